@@ -9,11 +9,8 @@
  */
 using System;
 using System.Windows.Forms;
-using VidCore;
-using Videola.Tables;
 using Videola.Properties;
 using Devart.Data.Universal;
-using Utils;
 
 namespace Videola
 {

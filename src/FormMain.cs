@@ -247,9 +247,12 @@ namespace Videola {
             dlgOpenDatabase.Filter = Properties.Resources.Info_DatabaseFilter;
             _szDataBase = WindowsRegistry.GetRegistry("System", "DataBase", @"c:\programme\videola\data\DBFILME.DB3");
             dlgOpenDatabase.InitialDirectory = _szDataBase;
+            // A file name that does not exist yet is accepted and becomes a new, empty database.
+            dlgOpenDatabase.CheckFileExists = false;
             // Returns false on cancel; the caller then decides whether to abort or retry.
             if (dlgOpenDatabase.ShowDialog() != DialogResult.OK) return false;
             _szDataBase = dlgOpenDatabase.FileName.Trim();
+            if (!Procs.DbExist(_szDataBase)) DbFilme.CreateDataBase(_szDataBase, 1);
             return true;
         }
         /// <summary>

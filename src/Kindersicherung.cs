@@ -89,7 +89,7 @@ namespace Videola {
                     if(TableSystem.FindRecord(uniConnection, szKey)) {
                         // FSK-Alter
                         int iFsk = Convert.ToInt16(TableSystem.szWert.Trim());
-                        UniDataReader tFsk = TableFsk.OpenTable(uniConnection, "ORDER BY F_INDEX");
+                        UniDataReader tFsk = TableFsk.OpenTable(uniConnection, " ORDER BY F_INDEX");
                         szKey = "F_FSK = '" + TableFsk.iAlter.ToString(CultureInfo.InvariantCulture).Trim() + "'";
                         // Rows come in F_INDEX order and the loop stops at the first age above the
                         // setting, so the ages are expected to rise with the index.
@@ -108,9 +108,9 @@ namespace Videola {
 
         /// <summary>
         /// Follows the same walk as GetKinderSicherung, but skips rows with empty text and compares
-        /// [F_FSK] with each row's iIndex, unquoted. Rows with index 1 and 2 yield "[F_FSK] = 1 OR
-        /// [F_FSK] = 2". With no qualifying row the result is "", and null means the lock is off or
-        /// no age is set.
+        /// [F_FSK] with each row's quoted sync id. Rows 00002-001 and 00003-001 yield "[F_FSK] =
+        /// '00002-001' OR [F_FSK] = '00003-001'". With no qualifying row the result is "", and null
+        /// means the lock is off or no age is set.
         /// </summary>
         public static string GetKinderSicherungSql(UniConnection uniConnection) {
             //=========================================
@@ -130,17 +130,17 @@ namespace Videola {
 
                         string szKriterium = "";
 
-                        UniDataReader tFsk = TableFsk.OpenTable(uniConnection, "ORDER BY F_INDEX");
-                        bool bControl = true;
+                        UniDataReader tFsk = TableFsk.OpenTable(uniConnection, " ORDER BY F_INDEX");
+                        bool bControl = TableFsk.NextRecord(tFsk);
                         while(bControl) {
                             if(TableFsk.szText.Trim().Length > 0) {
                                 if(TableFsk.iAlter > iFsk) {
                                     break;
                                 }
                                 if(szKriterium.Trim().Length > 0) {
-                                    szKriterium = szKriterium + " OR [F_FSK] = " + TableFsk.iIndex.ToString(CultureInfo.InvariantCulture).Trim();
+                                    szKriterium = szKriterium + " OR [F_FSK] = '" + TableFsk.szSyncId.Trim() + "'";
                                 } else {
-                                    szKriterium = "[F_FSK] = " + TableFsk.iIndex.ToString(CultureInfo.InvariantCulture).Trim();
+                                    szKriterium = "[F_FSK] = '" + TableFsk.szSyncId.Trim() + "'";
                                 }
                             }
                             // NextRecord copies the next row into TableFsk's fields and returns
@@ -158,7 +158,7 @@ namespace Videola {
 
         /// <summary>
         /// Works like GetKinderSicherungSql, but opens the chain with "(" and appends ") ", giving
-        /// "([F_FSK] = 1 OR [F_FSK] = 2) " ready to join other conditions. With no qualifying row,
+        /// "([F_FSK] = '00002-001' OR [F_FSK] = '00003-001') " ready to join other conditions. With no qualifying row,
         /// only ") " is returned.
         /// </summary>
         public static string GetKinderSicherungWhere(UniConnection uniConnection) {
@@ -178,17 +178,17 @@ namespace Videola {
 
                         string szKriterium = "";
 
-                        UniDataReader tFsk = TableFsk.OpenTable(uniConnection, "ORDER BY F_INDEX");
-                        bool bControl = true;
+                        UniDataReader tFsk = TableFsk.OpenTable(uniConnection, " ORDER BY F_INDEX");
+                        bool bControl = TableFsk.NextRecord(tFsk);
                         while(bControl) {
                             if(TableFsk.szText.Trim().Length > 0) {
                                 if(TableFsk.iAlter > iFsk) {
                                     break;
                                 }
                                 if(szKriterium.Trim().Length > 0) {
-                                    szKriterium = szKriterium + " OR [F_FSK] = " + TableFsk.iIndex.ToString(CultureInfo.InvariantCulture).Trim();
+                                    szKriterium = szKriterium + " OR [F_FSK] = '" + TableFsk.szSyncId.Trim() + "'";
                                 } else {
-                                    szKriterium = "([F_FSK] = " + TableFsk.iIndex.ToString(CultureInfo.InvariantCulture).Trim();
+                                    szKriterium = "([F_FSK] = '" + TableFsk.szSyncId.Trim() + "'";
                                 }
                             }
                             bControl = TableFsk.NextRecord(tFsk);

@@ -11,7 +11,7 @@ namespace Videola
     /// <summary>
     /// Über gui der Anwendung.
     /// </summary>
-    public class frmAbout : XtraForm
+    public class FormAbout : XtraForm
     {
         #region Data members
 
@@ -26,22 +26,22 @@ namespace Videola
 
         #region Operations
 
-        public frmAbout()
+        public FormAbout()
         {
             InitializeComponent();
         }
 
-        private void frmAbout_Load(object sender, EventArgs e)
+        private void FormAbout_Load(object sender, EventArgs e)
         {
             // The region is computed from Width and Height, so it has to run in Load, once the
             // form's size from InitializeComponent is final.
             SetRoundedRegion(15);
 
-            this.Text = string.Format("{0}{1}", "Über ", "Videola Next Edition");
+            this.Text = string.Format("{0}{1}", "Über ", Consts.SZ_APP_NAME);
             // The fourth placeholder gets an empty string, so nothing follows the third version
             // number.
-            labVersion.Text = string.Format("Version: {0}.{1}.{2}{3}   Build: {4} ({5})", "4", "3", "0", "", "77", "03.07.2016");
-            labAbout.Text = string.Format("Copyright © {0} calviTec. {1}", "2005-2016", Resources.TEXT_COPYRIGHT);
+            labVersion.Text = string.Format("Version: {0}.{1}.{2}{3}   Build: {4} ({5})", VersionInformationen.RMJ, VersionInformationen.RMM, VersionInformationen.RUP, VersionInformationen.RMU, VersionInformationen.BUILD, VersionInformationen.VER_DATUM);
+            labAbout.Text = string.Format("Copyright © {0} calviTec. {1}", VersionInformationen.COPY_RIGHT, Resources.TEXT_COPYRIGHT);
         }
 
         /// <summary>
@@ -119,7 +119,7 @@ namespace Videola
             hlVideola.Size = new Size(349, 36);
             hlVideola.TabIndex = 19;
             hlVideola.ToolTip = "Aufruf der Videola Website";
-            btnOK.Image = Resources.btn_ok;
+            btnOK.ImageOptions.Image = Resources.btn_ok;
             btnOK.Location = new Point(399, 375);
             btnOK.Name = "btnOK";
             btnOK.Size = new Size(92, 31);
@@ -149,13 +149,13 @@ namespace Videola
             Controls.Add(hlVideola);
             Controls.Add(btnOK);
             FormBorderStyle = FormBorderStyle.None;
-            Name = "frmAbout";
+            Name = "FormAbout";
             ShowIcon = false;
             ShowInTaskbar = false;
             StartPosition = FormStartPosition.CenterScreen;
             Text = "FrmSplash";
             TransparencyKey = Color.Purple;
-            Load += new EventHandler(frmAbout_Load);
+            Load += new EventHandler(FormAbout_Load);
             ((ISupportInitialize) hlVideola.Properties).EndInit();
             ((ISupportInitialize) pictureEdit2.Properties).EndInit();
             ResumeLayout(false);

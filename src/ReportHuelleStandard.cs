@@ -18,7 +18,7 @@ namespace Videola {
     using System.Drawing.Printing;
     using Videola.Properties;
 
-    public class repHuelleStandard : XtraReport {
+    public class ReportHuelleStandard : XtraReport {
         private IContainer components;
         private DetailBand Detail;
         private XRPictureBox PicPoster;
@@ -79,7 +79,7 @@ namespace Videola {
         /// Reused by every SetDb call, each of which replaces its text and connection.
         /// </summary>
         private readonly UniCommand cmd = new UniCommand();
-        public repHuelleStandard() {
+        public ReportHuelleStandard() {
             this.InitializeComponent();
         }
 
@@ -133,7 +133,7 @@ namespace Videola {
                 this.uniDataAdapter1.SelectCommand = this.cmd;
                 this.uniDataAdapter1.Fill(this.dsCover1);
             } catch (Exception exception) {
-                procs.WriteErrorLog(exception);
+                Procs.WriteErrorLog(exception);
             }
         }
 

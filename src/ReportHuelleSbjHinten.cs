@@ -18,7 +18,7 @@ namespace Videola
     using System.Drawing.Printing;
     using System.Windows.Forms;
 
-    public class repHuelleSbjHinten : XtraReport
+    public class ReportHuelleSbjHinten : XtraReport
     {
         private IContainer components;
         private TopMarginBand topMarginBand1;
@@ -83,7 +83,7 @@ namespace Videola
         private XRControlStyle StyleInhalt;
         private XRControlStyle StyleSchauspieler;
 
-        public repHuelleSbjHinten()
+        public ReportHuelleSbjHinten()
         {
             this.InitializeComponent();
         }
@@ -145,7 +145,7 @@ namespace Videola
             }
             catch (Exception ex)
             {
-                procs.WriteErrorLog(ex);
+                Procs.WriteErrorLog(ex);
             }
         }
 

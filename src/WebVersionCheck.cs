@@ -22,17 +22,17 @@ namespace Videola
 	// Die Anwendung muss für diesen Updatecheck beim Start eine XML-Datei von einem Webserver herunterladen, welche
 	// alle Versionsinformationen und den Link zum Updatefile enthalten kann.
 	// Wenn das Update verfügbar ist wird ein entsprechendes Ereignis ausgelöst.
-    public class webVersionCheck
+    public class WebVersionCheck
     {
         #region "Constructors"
 
         //Constructor überladen
-        public webVersionCheck()
+        public WebVersionCheck()
 		{
 		}
 
         //Constructor überladen
-        public webVersionCheck(string url, string installedVersion, UpdateAvailable updateAvailableEvent)
+        public WebVersionCheck(string url, string installedVersion, UpdateAvailable updateAvailableEvent)
 		{
             // The handler is attached before Check, so it is present when the asynchronous
             // response is parsed.
@@ -41,7 +41,7 @@ namespace Videola
 		}
 
         //Constructor überladen
-        public webVersionCheck(string url, string installedVersion, UpdateAvailable updateAvailableEvent, ExceptionOccurred exceptionOccurredEvent)
+        public WebVersionCheck(string url, string installedVersion, UpdateAvailable updateAvailableEvent, ExceptionOccurred exceptionOccurredEvent)
 		{
             // Both handlers are attached before Check for the same reason.
             UpdateAvailableEvent += updateAvailableEvent;
@@ -50,7 +50,7 @@ namespace Videola
 		}
 
         //Constructor überladen
-        public webVersionCheck(string url, string installedVersion, UpdateAvailableXmlDoc updateAvailableXmlDocEvent)
+        public WebVersionCheck(string url, string installedVersion, UpdateAvailableXmlDoc updateAvailableXmlDocEvent)
         {
             // The XmlDoc handler receives the whole parsed document instead of the extracted
             // fields.
@@ -59,7 +59,7 @@ namespace Videola
         }
 
         //Constructor überladen
-        public webVersionCheck(string url, string installedVersion, UpdateAvailableXmlDoc updateAvailableXmlDocEvent, ExceptionOccurred exceptionOccurredEvent)
+        public WebVersionCheck(string url, string installedVersion, UpdateAvailableXmlDoc updateAvailableXmlDocEvent, ExceptionOccurred exceptionOccurredEvent)
         {
             UpdateAvailableXmlDocEvent += updateAvailableXmlDocEvent;
             ExceptionOccurredEvent += exceptionOccurredEvent;
@@ -67,7 +67,7 @@ namespace Videola
         }
 
         //Constructor überladen
-        public webVersionCheck(string url, string installedVersion, UpdateAvailable updateAvailableEvent, ExceptionOccurred exceptionOccurredEvent, UpdateUnavailable updateUnavailableEvent)
+        public WebVersionCheck(string url, string installedVersion, UpdateAvailable updateAvailableEvent, ExceptionOccurred exceptionOccurredEvent, UpdateUnavailable updateUnavailableEvent)
 		{
             // This is the only constructor that also attaches a handler for the case where no
             // newer version exists.
@@ -617,7 +617,7 @@ namespace Videola
 
             public readonly byte[] Buffer;
             public readonly string InstalledVersion;
-            public readonly webVersionCheck Owner;
+            public readonly WebVersionCheck Owner;
             public readonly HttpWebRequest Request;
             public readonly StringBuilder RequestData;
             public readonly System.Text.Decoder StreamDecode;
@@ -627,7 +627,7 @@ namespace Videola
 
             #region "Constructors"
 
-            public RequestState(webVersionCheck owner, HttpWebRequest request, string installedVersion)
+            public RequestState(WebVersionCheck owner, HttpWebRequest request, string installedVersion)
             {
                 StreamDecode = System.Text.Encoding.UTF8.GetDecoder();
                 InstalledVersion = installedVersion;
