@@ -15,7 +15,7 @@ export http_proxy="http://127.0.0.1:$port"
 export MONO_HELP_VIEWER="${MONO_HELP_VIEWER:-xdg-open}"
 cd "$(dirname "$exe")"
 if [ -z "$DISPLAY" ]; then
-  xvfb-run -a -s "-screen 0 1280x1024x24" mono Videola.exe "$@"
+  xvfb-run -a -s "-screen 0 1600x1000x24" mono Videola.exe "$@"
 else
   mono Videola.exe "$@"
 fi

@@ -161,7 +161,6 @@ namespace DevExpress.XtraBars
             v.Available = Visibility == BarItemVisibility.Always;
             var img = kind == ViewKind.Large ? ImageOptions.LargeImage ?? ImageOptions.Image : ImageOptions.Image ?? ImageOptions.LargeImage;
             v.Image = img;
-            if (kind == ViewKind.Header) v.DisplayStyle = img != null ? ToolStripItemDisplayStyle.Image : ToolStripItemDisplayStyle.Text;
             string szTip = SuperTip?.ToString();
             v.ToolTipText = string.IsNullOrEmpty(szTip) ? Caption : szTip;
             if (v is ToolStripMenuItem m && ItemShortcut != null) m.ShortcutKeyDisplayString = new KeysConverter().ConvertToString(ItemShortcut.Key);

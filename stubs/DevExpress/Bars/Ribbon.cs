@@ -69,7 +69,7 @@ namespace DevExpress.XtraBars.Ribbon
         bool visible = true;
         internal RibbonControl Ribbon;
         internal readonly ToolStripButton Tab = new ToolStripButton();
-        internal readonly FlowLayoutPanel Panel = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false, Visible = false, Padding = new Padding(2) };
+        internal readonly FlowLayoutPanel Panel = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false, Visible = false, Padding = new Padding(2), AutoScroll = true };
 
         public RibbonPage()
         {
@@ -116,7 +116,7 @@ namespace DevExpress.XtraBars.Ribbon
         public override Size GetPreferredSize(Size proposedSize)
         {
             int w = Math.Max(StripWidth(), TextRenderer.MeasureText(Caption.Text ?? "", Caption.Font).Width + 8);
-            return new Size(w + 6, RibbonControl.BodyHeight - 6);
+            return new Size(w + 6, 80);
         }
 
         // The strip's own AutoSize is not dependable under Mono, so its width is summed here.
@@ -167,7 +167,7 @@ namespace DevExpress.XtraBars.Ribbon
 
     public class RibbonControl : Control, ISupportInitialize
     {
-        internal const int BodyHeight = 84;
+        internal const int BodyHeight = 104;
         readonly ToolStrip header = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.Top, RenderMode = ToolStripRenderMode.System };
         readonly Panel body = new Panel { Dock = DockStyle.Fill };
         readonly ToolStripDropDownButton appButton = new ToolStripDropDownButton("Menü") { ShowDropDownArrow = false };

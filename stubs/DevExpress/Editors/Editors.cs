@@ -27,6 +27,7 @@ namespace DevExpress.XtraEditors
         public BaseEdit()
         {
             SetStyle(ControlStyles.Selectable, false);
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             properties = CreateRepositoryItem();
             properties.PropertiesChanged += (s, e) => ApplyProperties();
             Inner = CreateInner();

@@ -19,6 +19,13 @@ namespace DevExpress.XtraEditors
         public FormBorderEffect FormBorderEffect { get; set; }
         public FormIconOptions IconOptions { get; }
         public UserLookAndFeel LookAndFeel => lookAndFeel ?? (lookAndFeel = new UserLookAndFeel(this));
+        // An MDI child takes its size from the MDI client; under Mono AutoSize fights a maximized child
+        // and the parent is never painted.
+        protected override void OnParentChanged(EventArgs e)
+        {
+            if (MdiParent != null) AutoSize = false;
+            base.OnParentChanged(e);
+        }
     }
 
     public static class XtraMessageBox

@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
+using DevExpress.XtraEditors;
 using DevExpress.XtraLayout.Utils;
 
 namespace DevExpress.XtraLayout.Utils
@@ -72,6 +73,7 @@ namespace DevExpress.XtraLayout
         int? textToControlDistance;
         internal Label CaptionLabel;
         internal bool? AppliedVisible;
+        internal int DesignHeight;
 
         public LayoutControlItem() { TextVisible = true; }
 
@@ -83,13 +85,13 @@ namespace DevExpress.XtraLayout
         public TextAlignModeItem TextAlignMode { get; set; }
         public Locations TextLocation { get; set; }
         public bool TrimClientAreaToControl { get; set; } = true;
-        public int TextToControlDistance { get => textToControlDistance ?? 3; set => textToControlDistance = value; }
+        public int TextToControlDistance { get => textToControlDistance ?? 12; set => textToControlDistance = value; }
 
         internal bool ShowsText => TextVisible && !string.IsNullOrEmpty(Text);
         internal bool TextOnTop => TextLocation == Locations.Top;
     }
 
-    public class LayoutGroupItemCollection
+    public class LayoutGroupItemCollection : IEnumerable<BaseLayoutItem>
     {
         readonly LayoutControlGroup owner;
         internal readonly List<BaseLayoutItem> Items = new List<BaseLayoutItem>();
@@ -98,6 +100,8 @@ namespace DevExpress.XtraLayout
         public BaseLayoutItem this[int index] => Items[index];
         public void Add(BaseLayoutItem item) { item.Parent = owner; Items.Add(item); owner.LayoutControl?.PerformLayout(); }
         public void AddRange(BaseLayoutItem[] items) { foreach (var it in items) Add(it); }
+        public IEnumerator<BaseLayoutItem> GetEnumerator() => Items.GetEnumerator();
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
     public class LayoutControlGroup : BaseLayoutItem
@@ -133,7 +137,7 @@ namespace DevExpress.XtraLayout
         public LayoutControl()
         {
             HiddenItems = new HiddenItemsCollection(this);
-            Root = new LayoutControlGroup { Name = "Root", GroupBordersVisible = false, TextVisible = false };
+            Root = new LayoutControlGroup { Name = "Root", GroupBordersVisible = false, EnableIndentsWithoutBorders = DefaultBoolean.True, TextVisible = false };
             DoubleBuffered = true;
             ResizeRedraw = true;
         }
@@ -178,10 +182,6 @@ namespace DevExpress.XtraLayout
             var groups = new List<(LayoutControlGroup, Rectangle, bool)>();
             var design = root.Size.IsEmpty ? ClientSize : root.Size;
             Collect(root, new Rectangle(Point.Empty, design), true, true, entries, xs, ys, groups);
-            xs.Add(new Span { A = 0, B = RootIndent, Shown = true, Fixed = true });
-            xs.Add(new Span { A = design.Width - RootIndent, B = design.Width, Shown = true, Fixed = true });
-            ys.Add(new Span { A = 0, B = RootIndent, Shown = true, Fixed = true });
-            ys.Add(new Span { A = design.Height - RootIndent, B = design.Height, Shown = true, Fixed = true });
             var mapX = Axis(xs, design.Width, ClientSize.Width);
             var mapY = Axis(ys, design.Height, ClientSize.Height);
             Rectangle Map(Rectangle r) => Rectangle.FromLTRB(mapX(r.Left), mapY(r.Top), mapX(r.Right), mapY(r.Bottom));
@@ -189,6 +189,9 @@ namespace DevExpress.XtraLayout
             foreach (var e in entries)
             {
                 if (!(e.Item is LayoutControlItem it) || it.Control == null) continue;
+                Show(it, e.Shown);
+                if (!e.Shown) continue;
+                if (it.DesignHeight == 0) it.DesignHeight = it.Control.Height;
                 var r = Map(e.R);
                 var pad = it.Padding;
                 var sp = it.Spacing;
@@ -215,9 +218,10 @@ namespace DevExpress.XtraLayout
                 // A fixed-size control keeps its designer size at the top left of a grown cell.
                 if (e.FixedW && ctl.Width > design0.Width) ctl.Width = Math.Max(design0.Width, 0);
                 if (e.FixedH && ctl.Height > design0.Height) ctl.Height = Math.Max(design0.Height, 0);
+                // Single-line editors and check boxes keep their own height, as their AutoHeight does.
+                if ((it.Control is TextEdit && !(it.Control is MemoEdit) || it.Control is CheckEdit) && it.DesignHeight > 0) ctl.Height = Math.Min(ctl.Height, it.DesignHeight);
                 if (it.Control.Parent != this) Controls.Add(it.Control);
                 it.Control.SetBounds(ctl.X, ctl.Y, Math.Max(ctl.Width, 0), Math.Max(ctl.Height, 0));
-                Show(it, e.Shown);
             }
             foreach (var h in HiddenItems.Items.OfType<LayoutControlItem>()) Show(h, false);
 
@@ -260,15 +264,12 @@ namespace DevExpress.XtraLayout
         void Collect(LayoutControlGroup g, Rectangle gr, bool bShown, bool bRoot, List<Entry> entries, List<Span> xs, List<Span> ys, List<(LayoutControlGroup, Rectangle, bool)> groups)
         {
             int l = 0, t = 0, r = 0, b = 0;
-            if (bRoot) l = t = r = b = RootIndent;
+            if (bRoot) { if (g.GroupBordersVisible || g.EnableIndentsWithoutBorders == DefaultBoolean.True) l = t = r = b = RootIndent; }
             else if (g.GroupBordersVisible) { l = r = b = 12; t = g.TextVisible ? 33 : 12; }
             else if (g.EnableIndentsWithoutBorders == DefaultBoolean.True) l = t = r = b = RootIndent;
-            if (!bRoot)
-            {
-                groups.Add((g, gr, bShown));
-                if (l > 0) { xs.Add(new Span { A = gr.Left, B = gr.Left + l, Shown = bShown, Fixed = true }); xs.Add(new Span { A = gr.Right - r, B = gr.Right, Shown = bShown, Fixed = true }); }
-                if (t > 0) { ys.Add(new Span { A = gr.Top, B = gr.Top + t, Shown = bShown, Fixed = true }); ys.Add(new Span { A = gr.Bottom - b, B = gr.Bottom, Shown = bShown, Fixed = true }); }
-            }
+            if (!bRoot) groups.Add((g, gr, bShown));
+            if (l > 0) { xs.Add(new Span { A = gr.Left, B = gr.Left + l, Shown = bShown, Fixed = true }); xs.Add(new Span { A = gr.Right - r, B = gr.Right, Shown = bShown, Fixed = true }); }
+            if (t > 0) { ys.Add(new Span { A = gr.Top, B = gr.Top + t, Shown = bShown, Fixed = true }); ys.Add(new Span { A = gr.Bottom - b, B = gr.Bottom, Shown = bShown, Fixed = true }); }
             int iNextY = 0;
             int iInnerW = gr.Width > l + r ? gr.Width - l - r : 300;
             foreach (var it in g.Items.Items)
@@ -278,9 +279,8 @@ namespace DevExpress.XtraLayout
                 if (size.IsEmpty)
                 {
                     // An item without designer geometry goes below the previous one, full width.
-                    var c = (it as LayoutControlItem)?.Control;
                     var lit = it as LayoutControlItem;
-                    int h = (c?.Height ?? 20) + 4 + (lit != null && lit.ShowsText && lit.TextOnTop ? 20 : 0);
+                    int h = (lit?.Control?.Height ?? 20) + 4 + (lit != null && lit.ShowsText && lit.TextOnTop ? 20 : 0);
                     loc = new Point(0, iNextY);
                     size = new Size(iInnerW, h);
                 }
