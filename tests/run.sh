@@ -8,6 +8,7 @@ packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //'
 runner="$packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe"
 dll=tests/Videola.Tests/bin/Release/net48/Videola.Tests.dll
 [ -n "$BUILDTAG" ] && dll=/tmp/$BUILDTAG/bin/Videola.Tests/net48/Videola.Tests.dll
+export VIDEOLA_SRC="$PWD"
 export HOME=$(mktemp -d)
 export VIDEOLA_PRINT_DIR="$HOME/Druck"
 set +e
