@@ -12,6 +12,9 @@ coproc SERVER { exec python3 stubs/webserver/server.py --port 0; }
 read -r _ port <&"${SERVER[0]}"
 trap 'kill $SERVER_PID 2>/dev/null' EXIT
 export http_proxy="http://127.0.0.1:$port"
+# Help.ShowHelp under Mono starts this program with the help file; without xdg-utils Debian's
+# sensible-browser opens it.
+command -v xdg-open >/dev/null || : "${MONO_HELP_VIEWER:=sensible-browser}"
 export MONO_HELP_VIEWER="${MONO_HELP_VIEWER:-xdg-open}"
 cd "$(dirname "$exe")"
 if [ -z "$DISPLAY" ]; then

@@ -39,8 +39,8 @@ namespace Videola
       // 1 or 2 to it.
       int miFehler = 0;
 
-      // This connection is only used to read the version, and it is closed again before any step
-      // opens its own connection.
+      // This connection is only used to read the version (and to rebuild the views of a current
+      // database), and it is closed again before any step opens its own connection.
       _db = DbFilme.OpenDb(szDataBase, true, true);
       if (_db != null)
       {
@@ -53,6 +53,10 @@ namespace Videola
           // keeps its previous value, which is 0 on the first call, and every step runs.
           _iDbVersion = Convert.ToInt32(TableSystem.szWert);
         }
+        // A database already at 21 may still hold V_DETAILS and V_PLAYER with the old column
+        // "F_FILEPFAD = FILEPATH", which fails every select on them; CreateView rebuilds the views
+        // as the update steps do.
+        if (_iDbVersion >= 21 && !DbFilme.CreateView(_db)) { miFehler = miFehler + 1; }
         // Closed before the steps run because each step reopens the database into the same _db
         // field.
         DbFilme.CloseDb(_db);

@@ -21,8 +21,8 @@ namespace Videola
         /// </summary>
         public static String[] tabNumOperator = new String[] { "=", "<>", ">=", "<=" };
         public static String[] tflt = new String[] { "assert", "bool", "char", "data", "edit", "write", "bug", "error", "read", "insert" };
-        public static String[] tabSortFields1 = new String[] { "", "F_BOX_NR", "F_FILMTITEL", "GENRE", "F_KOPIE", "LAND", "MEDIUM", "BEWERTUNG" };
-        public static String[] tabSortFields3 = new String[] { "", "F_BOX_NR", "F_FILMTITEL", "F_KOPIE", "MEDIUM" };
+        public static String[] tabSortFields1 = new String[] { "", "F_BOX_NR", "F_FILMTITEL", "GENRETEXT", "F_KOPIE", "LANDTEXT", "MEDIUMTEXT", "BEWERTUNGTEXT" };
+        public static String[] tabSortFields3 = new String[] { "", "F_BOX_NR", "F_FILMTITEL", "F_KOPIE", "MEDIUMTEXT" };
         public static String[] tabSortFields0 = new String[] { "", "F_BOX_NR", "F_FILMTITEL", "F_KOPIE" };
         public static String[] tabGridSortField = new String[] { "F_SYNCID", "F_BOX_NR", "F_KOPIE", "F_FILMTITEL", "F_GENRE", "F_LAND", "F_MEDIUM" };
         /// <summary>

@@ -604,6 +604,7 @@ namespace Videola
             // The chosen file is loaded by Image.FromFile; a file that is not a readable image
             // raises an exception here, as there is no try block around it.
             inpBild.Image = Image.FromFile(dlgFiles.FileName);
+            _bPictureChanged = true;
             FeldChanged();
         }
 
@@ -1434,9 +1435,10 @@ namespace Videola
         //  ----------------------------------------------------------------- //
         private string SetFskFilter(int iFskLow, int iFskHigh)
         {
-            // Builds a clause with a leading AND and inclusive bounds, e.g. low 6 and high 16 give
-            // " AND (F_FSK >= 6 AND F_FSK <= 16)".
-            string szFilterFsk = @" AND " + "(" + @"F_FSK" + @" >= " + iFskLow + @" AND " + @"F_FSK" + @" <= " + iFskHigh + @")";
+            // Builds a prefix with a trailing AND over the T_FSK rows with inclusive index bounds,
+            // whose sync ids the films store, e.g. low 2 and high 3 give
+            // "(F_FSK IN (SELECT F_SYNCID FROM T_FSK WHERE F_INDEX >= 2 AND F_INDEX <= 3)) AND ".
+            string szFilterFsk = @"(F_FSK IN (SELECT F_SYNCID FROM T_FSK WHERE F_INDEX >= " + iFskLow + @" AND F_INDEX <= " + iFskHigh + @")) AND ";
             return szFilterFsk;
         }
 

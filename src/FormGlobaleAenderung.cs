@@ -79,9 +79,9 @@ namespace Videola
                             // chosen text is resolved to a row first. The old id is copied out
                             // before the second FindRecord because both lookups go through the
                             // same static TableMedium.szSyncId.
-                            TableMedium.FindRecord(_db, "F_TEXT = '" + cmbAlterWert.SelectedText.Trim().Replace("'", "''") + "'");
+                            TableMedium.FindRecord(_db, "F_TEXT = '" + cmbAlterWert.Text.Trim().Replace("'", "''") + "'");
                             string szSyncIdAlt = TableMedium.szSyncId;
-                            TableMedium.FindRecord(_db, "F_TEXT = '" + cmbNeuerWert.SelectedText.Trim().Replace("'", "''") + "'");
+                            TableMedium.FindRecord(_db, "F_TEXT = '" + cmbNeuerWert.Text.Trim().Replace("'", "''") + "'");
                             string szSyncIdNeu = TableMedium.szSyncId;
 
                             // With old id 3 and new id 7 this becomes UPDATE T_FILME SET F_MEDIUM
@@ -94,9 +94,9 @@ namespace Videola
                         case 4:
                             // Same text-to-sync-id resolution as the medium case, against
                             // TableLand, reusing the two locals declared there.
-                            TableLand.FindRecord(_db, "F_TEXT = '" + cmbAlterWert.SelectedText.Trim().Replace("'", "''") + "'");
+                            TableLand.FindRecord(_db, "F_TEXT = '" + cmbAlterWert.Text.Trim().Replace("'", "''") + "'");
                             szSyncIdAlt = TableLand.szSyncId;
-                            TableLand.FindRecord(_db, "F_TEXT = '" + cmbNeuerWert.SelectedText.Trim().Replace("'", "''") + "'");
+                            TableLand.FindRecord(_db, "F_TEXT = '" + cmbNeuerWert.Text.Trim().Replace("'", "''") + "'");
                             szSyncIdNeu = TableLand.szSyncId;
 
                             _szSql = string.Format("UPDATE T_FILME SET {0} = '{1}' WHERE {0} = '{2}'"
@@ -106,9 +106,9 @@ namespace Videola
                             break;
                         case 5:
                             // Same resolution against TableSprache for the F_SPRACHE column.
-                            TableSprache.FindRecord(_db, "F_TEXT = '" + cmbAlterWert.SelectedText.Trim().Replace("'", "''") + "'");
+                            TableSprache.FindRecord(_db, "F_TEXT = '" + cmbAlterWert.Text.Trim().Replace("'", "''") + "'");
                             szSyncIdAlt = TableSprache.szSyncId;
-                            TableSprache.FindRecord(_db, "F_TEXT = '" + cmbNeuerWert.SelectedText.Trim().Replace("'", "''") + "'");
+                            TableSprache.FindRecord(_db, "F_TEXT = '" + cmbNeuerWert.Text.Trim().Replace("'", "''") + "'");
                             szSyncIdNeu = TableSprache.szSyncId;
 
                             _szSql = string.Format("UPDATE T_FILME SET {0} = '{1}' WHERE {0} = '{2}'"
@@ -118,9 +118,9 @@ namespace Videola
                             break;
                         case 6:
                             // Same resolution against TableGenre for the F_GENRE column.
-                            TableGenre.FindRecord(_db, "F_TEXT = '" + cmbAlterWert.SelectedText.Trim().Replace("'", "''") + "'");
+                            TableGenre.FindRecord(_db, "F_TEXT = '" + cmbAlterWert.Text.Trim().Replace("'", "''") + "'");
                             szSyncIdAlt = TableGenre.szSyncId;
-                            TableGenre.FindRecord(_db, "F_TEXT = '" + cmbNeuerWert.SelectedText.Trim().Replace("'", "''") + "'");
+                            TableGenre.FindRecord(_db, "F_TEXT = '" + cmbNeuerWert.Text.Trim().Replace("'", "''") + "'");
                             szSyncIdNeu = TableGenre.szSyncId;
 
                             _szSql = string.Format("UPDATE T_FILME SET {0} = '{1}' WHERE {0} = '{2}'"
@@ -130,9 +130,9 @@ namespace Videola
                             break;
                         case 7:
                             // Same resolution against TableFsk for the F_FSK column.
-                            TableFsk.FindRecord(_db, "F_TEXT = '" + cmbAlterWert.SelectedText.Trim().Replace("'", "''") + "'");
+                            TableFsk.FindRecord(_db, "F_TEXT = '" + cmbAlterWert.Text.Trim().Replace("'", "''") + "'");
                             szSyncIdAlt = TableFsk.szSyncId;
-                            TableFsk.FindRecord(_db, "F_TEXT = '" + cmbNeuerWert.SelectedText.Trim().Replace("'", "''") + "'");
+                            TableFsk.FindRecord(_db, "F_TEXT = '" + cmbNeuerWert.Text.Trim().Replace("'", "''") + "'");
                             szSyncIdNeu = TableFsk.szSyncId;
 
                             _szSql = string.Format("UPDATE T_FILME SET {0} = '{1}' WHERE {0} = '{2}'"
@@ -142,9 +142,9 @@ namespace Videola
                             break;
                         case 8:
                             // Same resolution against TableQualitaet for the F_QUALITAET column.
-                            TableQualitaet.FindRecord(_db, "F_TEXT = '" + cmbAlterWert.SelectedText.Trim().Replace("'", "''") + "'");
+                            TableQualitaet.FindRecord(_db, "F_TEXT = '" + cmbAlterWert.Text.Trim().Replace("'", "''") + "'");
                             szSyncIdAlt = TableQualitaet.szSyncId;
-                            TableQualitaet.FindRecord(_db, "F_TEXT = '" + cmbNeuerWert.SelectedText.Trim().Replace("'", "''") + "'");
+                            TableQualitaet.FindRecord(_db, "F_TEXT = '" + cmbNeuerWert.Text.Trim().Replace("'", "''") + "'");
                             szSyncIdNeu = TableQualitaet.szSyncId;
 
                             _szSql = string.Format("UPDATE T_FILME SET {0} = '{1}' WHERE {0} = '{2}'"
@@ -154,9 +154,9 @@ namespace Videola
                             break;
                         case 9:
                             // Same resolution against TableBewertung for the F_BEWERTUNG column.
-                            TableBewertung.FindRecord(_db, "F_TEXT = '" + cmbAlterWert.SelectedText.Trim().Replace("'", "''") + "'");
+                            TableBewertung.FindRecord(_db, "F_TEXT = '" + cmbAlterWert.Text.Trim().Replace("'", "''") + "'");
                             szSyncIdAlt = TableBewertung.szSyncId;
-                            TableBewertung.FindRecord(_db, "F_TEXT = '" + cmbNeuerWert.SelectedText.Trim().Replace("'", "''") + "'");
+                            TableBewertung.FindRecord(_db, "F_TEXT = '" + cmbNeuerWert.Text.Trim().Replace("'", "''") + "'");
                             szSyncIdNeu = TableBewertung.szSyncId;
 
                             _szSql = string.Format("UPDATE T_FILME SET {0} = '{1}' WHERE {0} = '{2}'"
@@ -167,9 +167,9 @@ namespace Videola
                         default:
                             // Any index other than 0 to 9 lands here, including -1 when no field
                             // is chosen, and is treated as the 2D/3D field.
-                            Table2D3D.FindRecord(_db, "F_TEXT = '" + cmbAlterWert.SelectedText.Trim().Replace("'", "''") + "'");
+                            Table2D3D.FindRecord(_db, "F_TEXT = '" + cmbAlterWert.Text.Trim().Replace("'", "''") + "'");
                             szSyncIdAlt = Table2D3D.szSyncId;
-                            Table2D3D.FindRecord(_db, "F_TEXT = '" + cmbNeuerWert.SelectedText.Trim().Replace("'", "''") + "'");
+                            Table2D3D.FindRecord(_db, "F_TEXT = '" + cmbNeuerWert.Text.Trim().Replace("'", "''") + "'");
                             szSyncIdNeu = Table2D3D.szSyncId;
 
                             _szSql = string.Format("UPDATE T_FILME SET {0} = '{1}' WHERE {0} = '{2}'"
@@ -736,7 +736,7 @@ namespace Videola
         /// </summary>
         private DevExpress.XtraEditors.TextEdit inpNeuerWert;
         /// <summary>
-        /// New-value combo, read by index for F_PRINT and by its selected text for the lookup
+        /// New-value combo, read by index for F_PRINT and by its text for the lookup
         /// fields.
         /// </summary>
         private DevExpress.XtraEditors.ComboBoxEdit cmbNeuerWert;

@@ -273,24 +273,20 @@ namespace Videola
 
         /// <summary>
         /// Switches to a database file chosen through SelectDataBase and points all table views at
-        /// it. The order is: caption shows the new path, old connection is closed, an existing file
-        /// goes through DbUpdate.DbAktuell, then the file is opened.
+        /// it. The order is: an existing file goes through DbUpdate.DbAktuell, the file is opened,
+        /// and only then the caption shows the new path and the old connection is closed.
         /// </summary>
         private void OpenDataBase()
         {
             if(!SelectDataBase()) return;
 
-            labDBOpen.Caption = _szDataBase;
-            if(_db != null)
-                DbFilme.CloseDb(_db);
-            
             // DbUpdate.DbAktuell runs only for a file that already exists; a path to a missing
             // file goes straight to OpenDb.
             if (File.Exists(_szDataBase))
                 DbUpdate.DbAktuell(_szDataBase);
 
-            _db = DbFilme.OpenDb(_szDataBase, false, true);
-            if (_db == null)
+            var dbNeu = DbFilme.OpenDb(_szDataBase, false, true);
+            if (dbNeu == null)
             {
                 // DbFilme.errorCode 14 selects the three-line wrong-format message; any other
                 // failure shows the generic open error. The return comes before the registry
@@ -300,6 +296,10 @@ namespace Videola
                     : Properties.Resources.ERR_DBOPEN);
                 return;
             }
+            labDBOpen.Caption = _szDataBase;
+            if(_db != null)
+                DbFilme.CloseDb(_db);
+            _db = dbNeu;
 
             // Stores the path under "System"/"DataBase", where the backup command and later starts
             // read it.
@@ -461,9 +461,9 @@ namespace Videola
             _szDataBase  = WindowsRegistry.GetRegistry("System", "DataBase", "c:\\programme\\videola\\data\\DBFILME.DB3");
             var szBackupDir  = WindowsRegistry.GetRegistry("System", "BackupDir", szCurrentDir);
             var szBackupDb  = WindowsRegistry.GetRegistry("System", "BackupDB", "DBFILME");
-            // The target is folder + "\" + trimmed name + ".db3". For example, BackupDir
+            // The target is folder + separator + trimmed name + ".db3". For example, BackupDir
             // "X:\Sicherung" and BackupDB " Filme " give "X:\Sicherung\Filme.db3".
-            Procs.ShowFehlerMessage(Procs.DateiKopieren(_szDataBase, $"{szBackupDir}\\{szBackupDb.Trim()}.db3")
+            Procs.ShowFehlerMessage(Procs.DateiKopieren(_szDataBase, $"{szBackupDir}{Path.DirectorySeparatorChar}{szBackupDb.Trim()}.db3")
                 ? Properties.Resources.ERR_DBBACKUPOK
                 : Properties.Resources.ERR_DBBACKUP);
         }
@@ -737,11 +737,12 @@ namespace Videola
         private void barButtonItemDetailsPrev_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             var szRow = "";
+            var bOk = false;
             if (_bProtokoll) Procs.WriteProtokol("barButtonItemDetailsPrev");
             try
             {
                 var frm = (FormTabView)GetFormHandle("FormTabView");
-                frm.GetPageRow(3, out szRow);
+                bOk = frm.GetPageRow(3, out szRow);
             }
             catch
             {
@@ -751,7 +752,8 @@ namespace Videola
             try
             {
                 var frmDetails = (FormDetails)GetFormHandle("FormDetails");
-                frmDetails.PrevSatz("F_INDEX = " + szRow);
+                // A move refused at the first row gets a condition that finds nothing, so PrevSatz reports it.
+                frmDetails.PrevSatz(bOk ? "F_INDEX = " + szRow : "0 = 1");
             }
             catch
             {
@@ -765,11 +767,12 @@ namespace Videola
         private void barButtonItemDetailsForward_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             var szRow = "";
+            var bOk = false;
             if (_bProtokoll) Procs.WriteProtokol("barButtonItemDetailsForward");
             try
             {
                 var frm = (FormTabView)GetFormHandle("FormTabView");
-                frm.GetPageRow(2, out szRow);
+                bOk = frm.GetPageRow(2, out szRow);
             }
             catch
             {
@@ -779,7 +782,8 @@ namespace Videola
             try
             {
                 var frmDetails = (FormDetails)GetFormHandle("FormDetails");
-                frmDetails.NextSatz("F_INDEX = " + szRow);
+                // A move refused at the last row gets a condition that finds nothing, so NextSatz reports it.
+                frmDetails.NextSatz(bOk ? "F_INDEX = " + szRow : "0 = 1");
             }
             catch
             {
@@ -885,14 +889,17 @@ namespace Videola
         }
 
         /// <summary>
-        /// Builds the help file path from the upper-cased working directory and the file name
-        /// stored in the resources. If Help.ShowHelp fails, the help error message is shown.
+        /// Builds the help file path from the working directory and the file name stored in the
+        /// resources. If the file is missing or Help.ShowHelp fails, the help error message is shown.
         /// </summary>
         private void barButtonItemHilfeHilfe_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            var szCurrentDir = $"{Directory.GetCurrentDirectory().ToUpper()}{Path.DirectorySeparatorChar}{Properties.Resources.Info_HELP_FILE}";
+            var szCurrentDir = $"{Directory.GetCurrentDirectory()}{Path.DirectorySeparatorChar}{Properties.Resources.Info_HELP_FILE}";
             try
             {
+                // Mono's Help.ShowHelp starts MONO_HELP_VIEWER without looking for the file, where
+                // .NET throws for a missing one.
+                if (!File.Exists(szCurrentDir)) throw new FileNotFoundException(szCurrentDir);
                 Help.ShowHelp(thisForm, szCurrentDir);
             }
             catch
@@ -903,7 +910,7 @@ namespace Videola
 
         /// <summary>
         /// Runs when the details sort menu closes: re-reads the sort settings with false, then
-        /// calls FilmGesehen on the details window.
+        /// hands the sort key to Sortieren of the details window.
         /// </summary>
         private void barSubItemDetailsSortBegriffe_CloseUp(object sender, EventArgs e)
         {
@@ -913,7 +920,7 @@ namespace Videola
             try
             {
                 var frm = (FormDetails)GetFormHandle("FormDetails");
-                frm.FilmGesehen();
+                frm.Sortieren(_iSortBegriff);
             }
             catch
             {
@@ -1001,12 +1008,22 @@ namespace Videola
 
         /// <summary>
         /// On closing, the connection is closed with errors ignored. Column widths are then stored
-        /// only when the registry switch "AnzeigeTable"/"CustomSize" is true.
+        /// only when the registry switch "AnzeigeTable"/"CustomSize" is true, the window bounds
+        /// only when "WindowsKoord"/"Speichern" is true.
         /// </summary>
         private void FrmMain_FormClosing(object sender, FormClosingEventArgs e)
         {
             try { DbFilme.CloseDb(_db); } catch { }
             if (Convert.ToBoolean(WindowsRegistry.GetRegistry("AnzeigeTable", "CustomSize", "False"))) SaveColumnSize();
+            // Die Fensterkoordinaten (ohne Maximierung) für frmMain_Load des nächsten Starts sichern.
+            if (Convert.ToBoolean(WindowsRegistry.GetRegistry("WindowsKoord", "Speichern", "False")))
+            {
+                var rcFenster = WindowState == FormWindowState.Normal ? Bounds : RestoreBounds;
+                WindowsRegistry.SetRegistry("WindowsKoord", "Width", rcFenster.Width.ToString());
+                WindowsRegistry.SetRegistry("WindowsKoord", "Height", rcFenster.Height.ToString());
+                WindowsRegistry.SetRegistry("WindowsKoord", "Top", rcFenster.Top.ToString());
+                WindowsRegistry.SetRegistry("WindowsKoord", "Left", rcFenster.Left.ToString());
+            }
         }
 
         /// <summary>

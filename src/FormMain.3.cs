@@ -71,7 +71,7 @@ namespace Videola
             {
                 Array.ForEach(thisForm.MdiChildren, form =>
                 {
-                    if (form.Name == "FormPosterView")
+                    if (form.Name == "frmPosterView")
                     {
                         var frmPView = (FormPosterView)form;
 
@@ -128,6 +128,9 @@ namespace Videola
                         bChanged = frmDetails.CloseVidEdit();
                     }
                 });
+                // The gallery shows the table's data set, so the table first reloads what the
+                // editor saved.
+                if (bChanged) ((FormTabView)GetFormHandle("FormTabView")).TabRefresh();
             }
             else
             {
@@ -172,6 +175,7 @@ namespace Videola
                         frmPView.SetNewIndex(_szLfdNr);
                         frmPView.WindowState = FormWindowState.Maximized;
                         frmPView.Show();
+                        frmPView.PositionierePoster(_szLfdNr);
                     }
                 }
             }

@@ -449,10 +449,10 @@ namespace Videola {
                     var szZiel = WindowsRegistry.GetRegistry("System", "BackupDir", szDataDir);
                     var szDbName = WindowsRegistry.GetRegistry("System", "BackupDB", "DBFILME_BAK");
 
-                    // Target is BackupDir, a backslash, the trimmed backup name and ".DB3"; "
+                    // Target is BackupDir, a separator, the trimmed backup name and ".DB3"; "
                     // DBFILME_BAK " gives ...\DBFILME_BAK.DB3. A failed copy only shows a message,
                     // and startup continues.
-                    if (!Procs.DateiKopieren(_szDataBase, szZiel + @"\" + szDbName.Trim() + ".DB3"))
+                    if (!Procs.DateiKopieren(_szDataBase, szZiel + Path.DirectorySeparatorChar + szDbName.Trim() + ".DB3"))
                         Procs.ShowFehlerMessage(Properties.Resources.ERR_DBBACKUP);
                 }
 

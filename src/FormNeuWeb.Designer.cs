@@ -775,7 +775,7 @@ namespace Videola
             // 
             this.F_UID.Caption = "UID";
             this.F_UID.ColumnEdit = this.repositoryItemSpinEditFSK;
-            this.F_UID.FieldName = "F_UID";
+            this.F_UID.FieldName = "Uid";
             this.F_UID.Name = "F_UID";
             // 
             // repositoryItemSpinEditFSK
@@ -792,7 +792,7 @@ namespace Videola
             // F_FILMTITEL
             // 
             this.F_FILMTITEL.Caption = "Titel";
-            this.F_FILMTITEL.FieldName = "F_FILMTITEL";
+            this.F_FILMTITEL.FieldName = "Titel";
             this.F_FILMTITEL.Name = "F_FILMTITEL";
             this.F_FILMTITEL.Visible = true;
             this.F_FILMTITEL.VisibleIndex = 0;
@@ -801,7 +801,7 @@ namespace Videola
             // F_LAND
             // 
             this.F_LAND.Caption = "Land";
-            this.F_LAND.FieldName = "F_LAND";
+            this.F_LAND.FieldName = "Land";
             this.F_LAND.Name = "F_LAND";
             this.F_LAND.Visible = true;
             this.F_LAND.VisibleIndex = 1;
@@ -810,7 +810,7 @@ namespace Videola
             // F_JAHR
             // 
             this.F_JAHR.Caption = "Jahr";
-            this.F_JAHR.FieldName = "F_JAHR";
+            this.F_JAHR.FieldName = "Jahr";
             this.F_JAHR.Name = "F_JAHR";
             this.F_JAHR.Visible = true;
             this.F_JAHR.VisibleIndex = 2;
@@ -820,7 +820,7 @@ namespace Videola
             // 
             this.F_FSK.Caption = "FSK";
             this.F_FSK.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.F_FSK.FieldName = "F_FSK";
+            this.F_FSK.FieldName = "Fsk";
             this.F_FSK.GroupFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.F_FSK.Name = "F_FSK";
             // 

@@ -304,7 +304,9 @@ namespace Videola
                 var webResponse = (HttpWebResponse)webRequest.GetResponse();
                 var stream = webResponse.GetResponseStream();
                 if (picPoster != null && stream != null)
-                    picPoster.Image = Image.FromStream(stream);
+                    picPoster.Image = new Bitmap(Image.FromStream(stream));
+                // An open response keeps one of the two connections per server busy.
+                webResponse.Close();
             }
             catch (Exception ex)
             {
@@ -436,6 +438,12 @@ namespace Videola
                 // Non-numeric year text gives 0.
                 TableFilme.iJahr = Int32.TryParse(szJahr, out iNCountWert) ? iNCountWert : 0;
                 TableFilme.bPrint = true;
+                // Fields the preview does not fill start empty instead of keeping the last loaded film's values.
+                TableFilme.bSelect = false;
+                TableFilme.szAufloesung = TableFilme.sz2D3D = "00001-001";
+                TableFilme.szLink = TableFilme.szKommentar = "";
+                TableFilme.iGesehen = 0;
+                TableFilme.picBild = null;
                 if (inpLaufzeit.Text.Trim().Length > 0)
                     TableFilme.iFilmLaenge = Convert.ToInt16(inpLaufzeit.Text.Trim());
                 TableFilme.szSchauspieler = memoSchauspieler.Text.Trim();
@@ -477,9 +485,10 @@ namespace Videola
                     // Hier haben wir den Stream in das Byte-Array eingelesen
                     // Ab jetzt kannst du natuerlich wieder die Position wechseln oder den Stream schliessen
 
-                    TableFilme.picBild = bytes;
+                    TableLand.picBild = bytes;
                     ms.Close();
 
+                    TableLand.szSyncId = string.Format("{0:00000}-{1}", TableLand.GetLastNr(_db) + 1, _szSyncUser);
                     TableLand.InsertRecord(_db);
                     // Searching again after the insert is how the new row's sync id is obtained.
                     if (TableLand.FindRecord(_db, szZsatz.Trim()))
@@ -493,6 +502,7 @@ namespace Videola
                 else if (bSerienauffrischung)
                 {
                     TableGenre.szText = inpGenre.Text.Trim();
+                    TableGenre.szSyncId = string.Format("{0:00000}-{1}", TableGenre.GetLastNr(_db) + 1, _szSyncUser);
                     TableGenre.InsertRecord(_db);
                     if (TableGenre.FindRecord(_db, szZsatz))
                         TableFilme.szGenre = TableGenre.szSyncId;
@@ -505,6 +515,7 @@ namespace Videola
                 else if (bSerienauffrischung)
                 {
                     TableSprache.szText = inpSprache.Text.Trim();
+                    TableSprache.szSyncId = string.Format("{0:00000}-{1}", TableSprache.GetLastNr(_db) + 1, _szSyncUser);
                     TableSprache.InsertRecord(_db);
                     if (TableSprache.FindRecord(_db, szZsatz))
                         TableFilme.szSprache = TableSprache.szSyncId;
@@ -523,6 +534,7 @@ namespace Videola
                     // A new rating row takes its age from the same text; non-numeric text throws
                     // here and is caught below.
                     TableFsk.iAlter = Convert.ToInt16(inpFSK.Text.Trim());
+                    TableFsk.szSyncId = string.Format("{0:00000}-{1}", TableFsk.GetLastNr(_db) + 1, _szSyncUser);
                     TableFsk.InsertRecord(_db);
                     if (TableFsk.FindRecord(_db, szZsatz))
                         TableFilme.szFsk = TableFsk.szSyncId;

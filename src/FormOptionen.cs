@@ -559,7 +559,7 @@ namespace Videola
             Procs.WaitCursor(true);
 
             // Standardwerte einstellen;
-            inpBackupDatei.Text = "ARG0DBFILME_BAK";
+            inpBackupDatei.Text = "DBFILME_BAK";
             inpBackupDir.Text = string.Format("{0}{1}DATA",Directory.GetCurrentDirectory().ToUpper(),Path.DirectorySeparatorChar);
             chkBackup.Checked = false;
 

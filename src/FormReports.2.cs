@@ -127,7 +127,8 @@ namespace Videola
 
 			// szTechDetails collects one OR chain at a time and is cleared before each list. With
 			// two checked ratings a and b it becomes " [F_BEWERTUNG] = 'a' OR [F_BEWERTUNG] =
-			// 'b'". The leading space comes from formatting "{0} " with an empty {0}.
+			// 'b'". The leading space comes from formatting "{0} " with an empty {0}. Each chain
+			// goes into brackets, so the AND of the next filter or of the lock applies to all of it.
 			String szTechDetails = "";
 
 			// The Value of each item is the sync id stored by FillComboBoxes, not the display
@@ -152,8 +153,8 @@ namespace Videola
 			{
 			    _szCriteria =
 			        (_szCriteria.Length > 0)
-			        ? _szCriteria + " AND " + szTechDetails
-			        : " WHERE " + szTechDetails;
+			        ? _szCriteria + " AND (" + szTechDetails + ")"
+			        : " WHERE (" + szTechDetails + ")";
 			}
 
 
@@ -176,8 +177,8 @@ namespace Videola
 			{
 			    _szCriteria =
 			        (_szCriteria.Length > 0)
-			        ? _szCriteria + " AND " + szTechDetails
-			        : " WHERE " + szTechDetails;
+			        ? _szCriteria + " AND (" + szTechDetails + ")"
+			        : " WHERE (" + szTechDetails + ")";
 			}
 
 
@@ -200,8 +201,8 @@ namespace Videola
 			{
 			    _szCriteria =
 			        (_szCriteria.Length > 0)
-			        ? _szCriteria + " AND " + szTechDetails
-			        : " WHERE " + szTechDetails;
+			        ? _szCriteria + " AND (" + szTechDetails + ")"
+			        : " WHERE (" + szTechDetails + ")";
 			}
 
 
@@ -224,8 +225,8 @@ namespace Videola
 			{
 			    _szCriteria =
 			        (_szCriteria.Length > 0)
-			        ? _szCriteria + " AND " + szTechDetails
-			        : " WHERE " + szTechDetails;
+			        ? _szCriteria + " AND (" + szTechDetails + ")"
+			        : " WHERE (" + szTechDetails + ")";
 			}
 
 
@@ -248,8 +249,8 @@ namespace Videola
 			{
 			    _szCriteria =
 			        (_szCriteria.Length > 0)
-			        ? _szCriteria + " AND " + szTechDetails
-			        : " WHERE " + szTechDetails;
+			        ? _szCriteria + " AND (" + szTechDetails + ")"
+			        : " WHERE (" + szTechDetails + ")";
 			}
 
 
@@ -272,8 +273,8 @@ namespace Videola
 			{
 			    _szCriteria =
 			        (_szCriteria.Length > 0)
-			        ? _szCriteria + " AND " + szTechDetails
-			        : " WHERE " + szTechDetails;
+			        ? _szCriteria + " AND (" + szTechDetails + ")"
+			        : " WHERE (" + szTechDetails + ")";
 			}
 
 
@@ -296,8 +297,8 @@ namespace Videola
 			{
 			    _szCriteria =
 			        (_szCriteria.Length > 0)
-			        ? _szCriteria + " AND " + szTechDetails
-			        : " WHERE " + szTechDetails;
+			        ? _szCriteria + " AND (" + szTechDetails + ")"
+			        : " WHERE (" + szTechDetails + ")";
 			}
 
 			szTechDetails = "";
@@ -320,8 +321,8 @@ namespace Videola
 			{
 			    _szCriteria =
 			        (_szCriteria.Length > 0)
-			        ? _szCriteria + " AND " + szTechDetails
-			        : " WHERE " + szTechDetails;
+			        ? _szCriteria + " AND (" + szTechDetails + ")"
+			        : " WHERE (" + szTechDetails + ")";
 			}
 
 
@@ -347,8 +348,8 @@ namespace Videola
 			{
 			    _szCriteria =
 			        (_szCriteria.Length > 0)
-			        ? _szCriteria + " AND " + szTechDetails
-			        : " WHERE " + szTechDetails;
+			        ? _szCriteria + " AND (" + szTechDetails + ")"
+			        : " WHERE (" + szTechDetails + ")";
 			}
 
 
@@ -371,8 +372,8 @@ namespace Videola
 			{
 			    _szCriteria =
 			        (_szCriteria.Length > 0)
-			        ? _szCriteria + " AND " + szTechDetails
-			        : " WHERE " + szTechDetails;
+			        ? _szCriteria + " AND (" + szTechDetails + ")"
+			        : " WHERE (" + szTechDetails + ")";
 			}
 
 
@@ -395,8 +396,8 @@ namespace Videola
 			{
 			    _szCriteria =
 			        (_szCriteria.Length > 0)
-			        ? _szCriteria + " AND " + szTechDetails
-			        : " WHERE " + szTechDetails;
+			        ? _szCriteria + " AND (" + szTechDetails + ")"
+			        : " WHERE (" + szTechDetails + ")";
 			}
 
 
@@ -419,8 +420,8 @@ namespace Videola
 			{
 			    _szCriteria =
 			        (_szCriteria.Length > 0)
-			        ? _szCriteria + " AND " + szTechDetails
-			        : " WHERE " + szTechDetails;
+			        ? _szCriteria + " AND (" + szTechDetails + ")"
+			        : " WHERE (" + szTechDetails + ")";
 			}
 
 
@@ -445,8 +446,8 @@ namespace Videola
 			{
 			    _szCriteria =
 			        (_szCriteria.Length > 0)
-			        ? _szCriteria + " AND " + szTechDetails
-			        : " WHERE " + szTechDetails;
+			        ? _szCriteria + " AND (" + szTechDetails + ")"
+			        : " WHERE (" + szTechDetails + ")";
 			}
 
 
@@ -471,8 +472,8 @@ namespace Videola
 			{
 			    _szCriteria =
 			        (_szCriteria.Length > 0)
-			        ? _szCriteria + " AND " + szTechDetails
-			        : " WHERE " + szTechDetails;
+			        ? _szCriteria + " AND (" + szTechDetails + ")"
+			        : " WHERE (" + szTechDetails + ")";
 			}
 
 
@@ -495,8 +496,8 @@ namespace Videola
 			{
 			    _szCriteria =
 			        (_szCriteria.Length > 0)
-			        ? _szCriteria + " AND " + szTechDetails
-			        : " WHERE " + szTechDetails;
+			        ? _szCriteria + " AND (" + szTechDetails + ")"
+			        : " WHERE (" + szTechDetails + ")";
 			}
 
 

@@ -244,7 +244,7 @@ namespace Videola
             if (cmbMedium.EditValue != null) bOk = true;
             if (inpLagerOrt.Value > 0) bOk = true;
             if (inpKopie.Value > 0) bOk = true;
-            if (inpJahr.Text.Trim().Length > 0) bOk = true;
+            if (inpOriginalTitel.Text.Trim().Length > 0) bOk = true;
             return bOk;
         }
 

@@ -210,7 +210,7 @@ namespace Videola
             TableFilme.UnSelect(_dbFilme);
             // Grid suchen und Unselect ausführen.
 
-            for (var i = 1; i < gridView.RowCount; i++)
+            for (var i = 0; i < gridView.RowCount; i++)
                 gridView.SetRowCellValue(i, F_SELECT, false);
         }
 
@@ -631,9 +631,9 @@ namespace Videola
                 // Wird aus performance Gründe so gemacht. Beim Starten sind wir in Zeile 0.
                 // So wird der Key auch schon bei Aufruf geholt
                 case 2:
-                    // Moves forward unless iAktuelleRow + 1 exceeds RowCount; with 5 rows and
-                    // iAktuelleRow 3 the position becomes 4.
-                    if (iAktuelleRow + 1 > gridView.RowCount)
+                    // Moves forward while a next row exists; with 5 rows and iAktuelleRow 3 the
+                    // position becomes 4, at 4 the move is refused.
+                    if (iAktuelleRow + 1 >= gridView.RowCount)
                         boolOk = false;
                     else
                         iAktuelleRow++;
@@ -1054,7 +1054,7 @@ namespace Videola
             gridView.Columns["F_AUFLOESUNG"].Width = SetColumnWidth("F_AUFLOESUNG");
             gridView.Columns["F_QUALITAET"].Width = SetColumnWidth("F_QUALITAET");
             gridView.Columns["F_BEWERTUNG"].Width = SetColumnWidth("F_BEWERTUNG");
-            gridView.Columns["F_BEWERTUNG"].Width = SetColumnWidth("F_TONFORMAT");
+            gridView.Columns["F_TONFORMAT"].Width = SetColumnWidth("F_TONFORMAT");
             gridView.Columns["F_2D3D"].Width = SetColumnWidth("F_2D3D");
             gridView.Columns["F_KOMMENTAR"].Width = SetColumnWidth("F_KOMMENTAR");
             gridView.Columns["F_BILD"].Width = SetColumnWidth("F_BILD");
@@ -1325,19 +1325,20 @@ namespace Videola
             row["F_SYNCID"] = _lNaechsteLfdNr.ToString("000000000") + "-" + _szSyncUser;
             if (!_bDuplicate)
             {
-                // A plain new row gets lookup code 1 in every lookup column and zero counters.
+                // A plain new row gets the default lookup row 00001-001 in every lookup column
+                // and zero counters.
                 // "F_fsk" still finds the F_FSK column because DataRow column names are matched
                 // without regard to case when there is no exact match.
-                row["F_MEDIUM"] = 1;
-                row["F_LAND"] = 1;
-                row["F_SPRACHE"] = 1;
-                row["F_GENRE"] = 1;
-                row["F_fsk"] = 1;
-                row["F_QUALITAET"] = 1;
-                row["F_AUFLOESUNG"] = 1;
-                row["F_BEWERTUNG"] = 1;
-                row["F_TONFORMAT"] = 1;
-                row["F_2D3D"] = 1;
+                row["F_MEDIUM"] = "00001-001";
+                row["F_LAND"] = "00001-001";
+                row["F_SPRACHE"] = "00001-001";
+                row["F_GENRE"] = "00001-001";
+                row["F_fsk"] = "00001-001";
+                row["F_QUALITAET"] = "00001-001";
+                row["F_AUFLOESUNG"] = "00001-001";
+                row["F_BEWERTUNG"] = "00001-001";
+                row["F_TONFORMAT"] = "00001-001";
+                row["F_2D3D"] = "00001-001";
                 row["F_PRINT"] = true;
                 row["F_GESEHEN"] = 0;
                 row["F_SELECT"] = 0;

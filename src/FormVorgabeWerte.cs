@@ -542,7 +542,7 @@ namespace Videola
         }
         // und jetzt die aktualisierung vorbereiten
         UniCommand uniDelete = new UniCommand("DELETE FROM " + szTabelle + " WHERE F_INDEX = :F_INDEX", _db);
-        uniDelete.Parameters.Add("F_INDEX", ":F_INDEX");
+        uniDelete.Parameters.Add("F_INDEX", UniDbType.Int, 0, "F_INDEX");
         // Rebuilt on every delete so it always names the current table; Update runs it for each
         // row of that table that is marked deleted.
         _dbVorgabeAdapter.DeleteCommand = uniDelete;
@@ -821,7 +821,6 @@ namespace Videola
       btnNeuerSatz.Appearance.Options.UseBorderColor = true;
       btnNeuerSatz.Appearance.Options.UseTextOptions = true;
       btnNeuerSatz.Appearance.TextOptions.HAlignment = HorzAlignment.Center;
-      btnNeuerSatz.Enabled = false;
       btnNeuerSatz.ImageOptions.Image = Properties.Resources.btn_neu;
       btnNeuerSatz.Location = new Point(12, 7);
       btnNeuerSatz.LookAndFeel.SkinName = "Coffee";

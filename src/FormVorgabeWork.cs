@@ -107,9 +107,9 @@ namespace Videola
                         TableBewertung.szSyncId = string.Format("{0:00000}-{1}", lMaxNr, _szSyncUid);
 
                     }
-                    // The picture is written only when it changed. When it was removed, the image
-                    // is null, so picBild is not assigned here and keeps whatever value the Table
-                    // type already holds.
+                    // A new entry starts without a picture and a removed picture is stored as
+                    // null; otherwise the picture is written only when it changed.
+                    if (iAktion == 1 || _bPictureChanged) TableBewertung.picBild = null;
                     if (_bPictureChanged)
                     {
                         if (picBewertung.Image != null)
@@ -148,6 +148,7 @@ namespace Videola
                         // GetLastNr returns 11.
                         TableFsk.szSyncId = string.Format("{0:00000}-{1}", lMaxNr, _szSyncUid);
                     }
+                    if (iAktion == 1 || _bPictureChanged) TableFsk.picBild = null;
                     if (_bPictureChanged)
                     {
                         if (picFSK.Image != null)
@@ -174,6 +175,7 @@ namespace Videola
                         lMaxNr = TableGenre.GetLastNr(_db) + 1;
                         TableGenre.szSyncId = string.Format("{0:00000}-{1}", lMaxNr, _szSyncUid);
                     }
+                    if (iAktion == 1 || _bPictureChanged) TableGenre.picBild = null;
                     if (_bPictureChanged)
                     {
                         if (picGenreMedium.Image != null)
@@ -200,6 +202,7 @@ namespace Videola
                         TableLand.szSyncId = string.Format("{0:00000}-{1}", lMaxNr, _szSyncUid);
                     }
                     TableLand.szText = this.inpText.Text;
+                    if (iAktion == 1 || _bPictureChanged) TableLand.picBild = null;
                     if (_bPictureChanged)
                     {
                         if (picFlag.Image != null)
@@ -228,6 +231,7 @@ namespace Videola
                         TableMedium.szSyncId = string.Format("{0:00000}-{1}", lMaxNr, _szSyncUid);
                     }
                     TableMedium.szText = this.inpText.Text;
+                    if (iAktion == 1 || _bPictureChanged) TableMedium.picBild = null;
                     if (_bPictureChanged)
                     {
                         if (picGenreMedium.Image != null)
@@ -254,6 +258,7 @@ namespace Videola
                         TableAufloesung.szSyncId = string.Format("{0:00000}-{1}", lMaxNr, _szSyncUid);
                     }
                     TableAufloesung.szText = this.inpText.Text;
+                    if (iAktion == 1 || _bPictureChanged) TableAufloesung.picBild = null;
                     if (_bPictureChanged)
                     {
                         if (picAufloesung.Image != null)
@@ -282,6 +287,7 @@ namespace Videola
                         TableQualitaet.szSyncId = string.Format("{0:00000}-{1}", lMaxNr, _szSyncUid);
                     }
                     TableQualitaet.szText = this.inpText.Text;
+                    if (iAktion == 1 || _bPictureChanged) TableQualitaet.picBild = null;
                     if (_bPictureChanged)
                     {
                         if (picTonformat.Image != null)
@@ -309,6 +315,7 @@ namespace Videola
                         lMaxNr = TableSprache.GetLastNr(_db) + 1;
                         TableSprache.szSyncId = string.Format("{0:00000}-{1}", lMaxNr, _szSyncUid);
                     }
+                    if (iAktion == 1 || _bPictureChanged) TableSprache.picBild = null;
                     if (_bPictureChanged)
                     {
                         if (picFlag.Image != null)
@@ -334,6 +341,7 @@ namespace Videola
                         lMaxNr = TableSubtitle.GetLastNr(_db) + 1;
                         TableSubtitle.szSyncId = string.Format("{0:00000}-{1}", lMaxNr, _szSyncUid);
                     }
+                    if (iAktion == 1 || _bPictureChanged) TableSubtitle.picBild = null;
                     if (_bPictureChanged)
                     {
                         if (picFlag.Image != null)
@@ -359,6 +367,7 @@ namespace Videola
                         lMaxNr = Table2D3D.GetLastNr(_db) + 1;
                         Table2D3D.szSyncId = string.Format("{0:00000}-{1}", lMaxNr, _szSyncUid);
                     }
+                    if (iAktion == 1 || _bPictureChanged) Table2D3D.picBild = null;
                     if (_bPictureChanged)
                     {
                         if (pic2D3D.Image != null)
@@ -385,6 +394,7 @@ namespace Videola
                         lMaxNr = TableTonformat.GetLastNr(_db) + 1;
                         TableTonformat.szSyncId = string.Format("{0:00000}-{1}", lMaxNr, _szSyncUid);
                     }
+                    if (iAktion == 1 || _bPictureChanged) TableTonformat.picBild = null;
                     if (_bPictureChanged)
                     {
                         if (picTonformat.Image != null)
@@ -969,8 +979,7 @@ namespace Videola
                     this.picBewertung.Image = null;
                     break;
             }
-            // The flag is set even though SaveRecord skips null images, so the removal only raises
-            // bChanges.
+            // SaveRecord then stores the entry without a picture.
             _bPictureChanged = true;
         }
 

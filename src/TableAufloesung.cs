@@ -127,14 +127,15 @@ namespace Videola {
             }
 
             try {
-                // When F_BILD is NULL, picBild is left untouched and still holds the previous
-                // row's image.
+                // When F_BILD is NULL, picBild is cleared.
                 if(!sqReader.IsDBNull("F_BILD")) {
                     UniBlob blob = sqReader.GetUniBlob("F_BILD");
                     // The whole blob is copied into a new array sized by its length.
                     byte[] bColumnData = new byte[blob.Length];
                     _ = blob.Read(bColumnData, 0, (int)blob.Length);
                     picBild = bColumnData;
+                } else {
+                    picBild = null;
                 }
             } catch(Exception ex) {
                 picBild = null;

@@ -193,6 +193,10 @@ namespace Videola
                     val.Read(blob, 0, (int)val.Length);
                     picBild = blob;
                 }
+                else
+                {
+                    picBild = null;
+                }
             }
             catch (Exception ex)
             {

@@ -207,6 +207,10 @@ namespace Videola
 
                     picBild = bValue;
                 }
+                else
+                {
+                    picBild = null;
+                }
             }
             catch (Exception ex)
 

@@ -151,6 +151,10 @@ namespace Videola
 					blob.Read(bytes, 0, (int)blob.Length);
 					picBild = bytes;
 				}
+				else
+				{
+					picBild = null;
+				}
 			}
 			catch (Exception ex)
 			{

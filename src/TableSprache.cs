@@ -210,6 +210,10 @@ namespace Videola
 
                     picBild = bValue;
                 }
+                else
+                {
+                    picBild = null;
+                }
             }
             catch (Exception ex)
 

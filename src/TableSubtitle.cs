@@ -206,6 +206,10 @@ namespace Videola
 
                     picBild = bValue;
                 }
+                else
+                {
+                    picBild = null;
+                }
             }
             catch (Exception ex)
 

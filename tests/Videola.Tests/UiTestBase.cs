@@ -23,6 +23,8 @@ namespace Videola.Tests
         protected DialogResult Antwort = DialogResult.Yes;
         private readonly List<KeyValuePair<Func<Form, bool>, Action<Form>>> _dialoge = new List<KeyValuePair<Func<Form, bool>, Action<Form>>>();
         private readonly System.Windows.Forms.Timer _timer = new System.Windows.Forms.Timer { Interval = 50 };
+        private readonly System.Threading.Timer _wachhund;
+        private bool _bHaengt;
 
         protected UiTestBase()
         {
@@ -36,6 +38,8 @@ namespace Videola.Tests
             Application.ThreadException += FehlerMerken;
             _timer.Tick += (s, e) => BearbeiteDialoge();
             _timer.Start();
+            // A dialog that no handler answers would block the run: after 90 s every modal form is closed.
+            _wachhund = new System.Threading.Timer(_ => Notbremse(), null, 90000, 5000);
         }
 
         private void FehlerMerken(object sender, ThreadExceptionEventArgs e)
@@ -59,6 +63,17 @@ namespace Videola.Tests
                 if (szDatei == null) { buttons.First(b => b.Text == "Cancel").PerformClick(); return; }
                 f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = szDatei;
                 buttons.First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+            }));
+        }
+
+        private void Notbremse()
+        {
+            var frm = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.IsHandleCreated && !f.IsDisposed);
+            if (frm == null) return;
+            _bHaengt = true;
+            frm.BeginInvoke((Action)(() =>
+            {
+                foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.Close();
             }));
         }
 
@@ -116,6 +131,7 @@ namespace Videola.Tests
         public override void Dispose()
         {
             _timer.Stop();
+            _wachhund.Dispose();
             Application.ThreadException -= FehlerMerken;
             XtraMessageBox.TestAnswer = null;
             Antwort = DialogResult.No;
@@ -123,6 +139,7 @@ namespace Videola.Tests
                 if (!frm.IsDisposed) frm.Dispose();
             Warte(50);
             base.Dispose();
+            if (_bHaengt) throw new TimeoutException("Ein Dialog blieb unbeantwortet offen.");
         }
     }
 }

@@ -140,6 +140,8 @@ namespace DevExpress.XtraEditors
             tb.AcceptsReturn = true;
             tb.ScrollBars = ScrollBars.Vertical;
             tb.WordWrap = true;
+            // Mono resets a multiline text box to its last explicitly set height when its handle is made.
+            Resize += (s, e) => tb.Height = ClientSize.Height;
         }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemMemoEdit();
         public new RepositoryItemMemoEdit Properties => (RepositoryItemMemoEdit)base.Properties;

@@ -11,6 +11,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 
@@ -107,6 +108,9 @@ namespace DevExpress.XtraGrid.Views.Base
     public abstract class ColumnView : BaseView
     {
         IList _list = new object[0];
+        // While a lookup column is sorted: the rows in display-text order, and the sorted columns.
+        List<object> _sorted;
+        List<GridColumn> _textSort;
         PropertyDescriptorCollection _props = new PropertyDescriptorCollection(null);
         readonly Dictionary<Tuple<object, string>, Image> _images = new Dictionary<Tuple<object, string>, Image>();
         DataRowView _newRow;
@@ -120,7 +124,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public GridColumnCollection Columns { get; }
         public ColumnViewOptionsFind OptionsFind { get; } = new ColumnViewOptionsFind();
         public bool ActiveFilterEnabled { get; set; } = true;
-        public int RowCount => _list.Count;
+        public int RowCount => _sorted?.Count ?? _list.Count;
 
         public event CellValueChangedEventHandler CellValueChanging;
         public event CellValueChangedEventHandler CellValueChanged;
@@ -136,6 +140,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (src is DataTable t) src = t.DefaultView;
             else if (src is DataSet ds) src = ds.Tables.Count > 0 ? ds.Tables[0].DefaultView : null;
             _list = src as IList ?? (src as IListSource)?.GetList() ?? new object[0];
+            _sorted = null;
             _props = ListBindingHelper.GetListItemProperties(_list);
             if (_list is IBindingList bl) bl.ListChanged += OnListChanged;
             _images.Clear();
@@ -154,7 +159,8 @@ namespace DevExpress.XtraGrid.Views.Base
         void OnListChanged(object sender, ListChangedEventArgs e)
         {
             _images.Clear();
-            if (e.ListChangedType == ListChangedType.ItemChanged) { OnRowsChanged(e.NewIndex); return; }
+            if (_textSort != null) _sorted = SortByText();
+            else if (e.ListChangedType == ListChangedType.ItemChanged) { OnRowsChanged(e.NewIndex); return; }
             if (e.ListChangedType == ListChangedType.Reset) _props = ListBindingHelper.GetListItemProperties(_list);
             OnRowsChanged(-1);
             // The focus stays on the same record when rows move, are added or removed.
@@ -163,11 +169,11 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         static object Key(object item) => item is DataRowView rv ? rv.Row : item;
-        object Item(int h) => h >= 0 && h < _list.Count ? _list[h] : null;
+        object Item(int h) => h >= 0 && h < RowCount ? (_sorted ?? _list)[h] : null;
         int IndexOfKey(object key)
         {
             if (key != null)
-                for (int i = 0; i < _list.Count; i++) if (ReferenceEquals(Key(_list[i]), key)) return i;
+                for (int i = 0; i < RowCount; i++) if (ReferenceEquals(Key(Item(i)), key)) return i;
             return -1;
         }
         PropertyDescriptor Prop(string field) => string.IsNullOrEmpty(field) ? null : _props.Find(field, false) ?? _props.Find(field, true);
@@ -353,10 +359,38 @@ namespace DevExpress.XtraGrid.Views.Base
             if (_list is DataView dv)
             {
                 PostRow();
-                dv.Sort = string.Join(", ", Columns.Where(c => c.SortOrder != ColumnSortOrder.None && Prop(c.FieldName) != null)
-                    .OrderBy(c => c.SortSeq).Select(c => "[" + Prop(c.FieldName).Name + "]" + (c.SortOrder == ColumnSortOrder.Descending ? " DESC" : " ASC")));
+                var cols = Columns.Where(c => c.SortOrder != ColumnSortOrder.None && Prop(c.FieldName) != null).OrderBy(c => c.SortSeq).ToList();
+                // Lookup columns sort by their display text (the DataView can only sort by value).
+                _textSort = cols.Any(c => c.ColumnEdit is RepositoryItemLookUpEdit || c.ColumnEdit is RepositoryItemImageComboBox) ? cols : null;
+                _sorted = null;
+                dv.Sort = _textSort != null ? "" : string.Join(", ", cols.Select(c => "[" + Prop(c.FieldName).Name + "]" + (c.SortOrder == ColumnSortOrder.Descending ? " DESC" : " ASC")));
+                if (_textSort != null) OnListChanged(dv, new ListChangedEventArgs(ListChangedType.Reset, -1));
             }
             OnColumnsChanged();
+        }
+
+        List<object> SortByText()
+        {
+            var texte = new Dictionary<Tuple<GridColumn, object>, string>();
+            object SortKey(GridColumn c, object item)
+            {
+                object v = Prop(c.FieldName)?.GetValue(item);
+                if (!(c.ColumnEdit is RepositoryItemLookUpEdit || c.ColumnEdit is RepositoryItemImageComboBox)) return v is DBNull ? null : v;
+                var k = Tuple.Create(c, v);
+                if (!texte.TryGetValue(k, out var t)) texte[k] = t = c.ColumnEdit.GetDisplayText(v) ?? "";
+                return t;
+            }
+            int Compare(object a, object b)
+            {
+                foreach (var c in _textSort)
+                {
+                    object x = SortKey(c, a), y = SortKey(c, b);
+                    int r = x == null ? (y == null ? 0 : -1) : y == null ? 1 : x is string sx ? string.Compare(sx, (string)y, StringComparison.CurrentCulture) : Comparer.Default.Compare(x, y);
+                    if (r != 0) return c.SortOrder == ColumnSortOrder.Descending ? -r : r;
+                }
+                return 0;
+            }
+            return _list.Cast<object>().OrderBy(x => x, Comparer<object>.Create(Compare)).ToList();
         }
 
         internal int NextVisibleIndex() => Columns.Any() ? Columns.Max(c => c.VisibleIndex) + 1 : 0;

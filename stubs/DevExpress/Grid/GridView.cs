@@ -175,6 +175,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (_columnPanelRowHeight > 0) { _grid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.EnableResizing; _grid.ColumnHeadersHeight = _columnPanelRowHeight; }
             OnColumnsChanged();
             OnRowsChanged(-1);
+            if (!OptionsView.ColumnAutoWidth) return;
+            // Mono fits Fill columns only on a layout, by FillWeight; the column widths give the proportions.
+            foreach (var c in Columns) if (c.GridCol != null) c.GridCol.FillWeight = c.Width;
+            _grid.PerformLayout();
         }
 
         // One DataGridView column per GridColumn (check box, picture or text), shown in VisibleIndex order.
@@ -452,6 +456,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             return true;
         }
         protected override bool ProcessDataGridViewKey(KeyEventArgs e) => e.KeyCode == Keys.Enter || base.ProcessDataGridViewKey(e);
+        // The rows come from the view (virtual mode); Mono would rebind and move the current cell to row 0.
+        protected override void OnBindingContextChanged(EventArgs e) { }
     }
 }
 
