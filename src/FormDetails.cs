@@ -68,8 +68,8 @@ namespace Videola
         /// </summary>
         private string _szSyncUser = "001";
         /// <summary>
-        /// F_INDEX of the record on screen as text, updated by FillScreen; it stays "0" until a
-        /// record has been shown.
+        /// F_INDEX of the record on screen as text, updated by FillScreen and an insert; it stays
+        /// "0" until a record has been shown.
         /// </summary>
         private string _szAktuellerIndex = "0";
         /// <summary>
@@ -315,7 +315,8 @@ namespace Videola
             // used for errors.
             Procs.ShowFehlerMessage(Properties.Resources.ERR_DELETE_FILM_OK);
             // The emptied editors do not leave the screen marked dirty, because ClearScreen resets
-            // bDataChanged after its own change events.
+            // bDataChanged after its own change events; as after NeuerSatz, a later save inserts.
+            TableFilme.bRecordExist = false;
             ClearScreen();
             bDataChanged = false;
             // A delete counts as a change for the caller of CloseVidEdit.
@@ -1374,6 +1375,10 @@ namespace Videola
 					// Success is reported in the form's status area rather than in a message box;
 					// FeldChanged clears that text on the next edit.
 					Procs.ShowStatus(Properties.Resources.ERR_INSERT_FILM_OK, this);
+					// InsertRecord leaves lIndex on the film read before; later saves and the
+					// switch to another view need the key of the new row.
+					TableFilme.lIndex = TableFilme.GetLastNr(_db);
+					_szAktuellerIndex = TableFilme.lIndex.ToString();
                     bError = true;
                 }
             }

@@ -210,7 +210,7 @@ namespace Videola
             TableFilme.UnSelect(_dbFilme);
             // Grid suchen und Unselect ausführen.
 
-            for (var i = 0; i < gridView.RowCount; i++)
+            for (var i = gridView.RowCount - 1; i >= 0; i--)
                 gridView.SetRowCellValue(i, F_SELECT, false);
         }
 

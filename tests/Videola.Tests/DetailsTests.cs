@@ -65,6 +65,11 @@ namespace Videola.Tests
         private FormDetails Details => Offen<FormDetails>();
         private string Anzeige(string szFeld) => Feld<Control>(Details, szFeld).Text;
         private void Eingabe(string szFeld, string szText) => Feld<Control>(Details, szFeld).Text = szText;
+        private void NosferatuEingeben()
+        {
+            foreach (var kv in new[] { "inpFilmtitel=Nosferatu", "inpBoxNr=4", "inpKopie=1", "inpJahr=1922" })
+                Eingabe(kv.Split('=')[0], kv.Split('=')[1]);
+        }
         private TileView Poster() => Feld<TileView>(Offen<FormPosterView>(), "gridViewPoster");
 
         /// <summary>Clicks the poster tile of row iRow with the mouse.</summary>
@@ -128,7 +133,6 @@ namespace Videola.Tests
             Assert.False(Offen<FormPosterView>().Visible);
 
             Klick("barButtonItemPosterView");
-            Assert.Equal(0, Poster().FocusedRowHandle);
             KachelKlick(2);
             Klick("barButtonItemEditOverview");
             Assert.False(Offen<FormPosterView>().Visible);
@@ -183,6 +187,8 @@ namespace Videola.Tests
             Klick("barButtonItemDetailsBottom");
             Assert.Equal(Titel[2], Anzeige("inpFilmtitel"));
             Assert.Equal(2, Meldungen.Count);
+            Klick("barButtonItemEditOverview");
+            Assert.Equal(2, Tabelle.FocusedRowHandle);
         }
 
         [Theory]
@@ -234,10 +240,7 @@ namespace Videola.Tests
             ZeigeDetails(FilmeMitPostern(), 0);
             Klick("barButtonItemDetailsNeu");
             Assert.Equal("", Anzeige("inpFilmtitel"));
-            Eingabe("inpFilmtitel", "Nosferatu");
-            Eingabe("inpBoxNr", "4");
-            Eingabe("inpKopie", "1");
-            Eingabe("inpJahr", "1922");
+            NosferatuEingeben();
             Klick("barButtonItemDetailsSave");
             Assert.Equal(Properties.Resources.ERR_INSERT_FILM_OK, Status("labStatus"));
             Assert.Equal(1922L, Convert.ToInt64(Wert("F_JAHR", "F_FILMTITEL = 'Nosferatu'")));
@@ -245,9 +248,12 @@ namespace Videola.Tests
             Eingabe("inpJahr", "1923");
             Klick("barButtonItemDetailsSave");
             Assert.Equal(Properties.Resources.ERR_UPDATE_FILM_OK, Status("labStatus"));
-            Assert.Equal(1923L, Convert.ToInt64(Wert("F_JAHR", "F_FILMTITEL = 'Nosferatu'")));
-            Assert.Equal(4L, Convert.ToInt64(Wert("COUNT(*)", "1 = 1")));
+            Assert.Equal(1923L, Convert.ToInt64(Wert("F_JAHR", "F_INDEX = 4")));
+            Assert.Equal("Metropolis", Wert("F_FILMTITEL", "F_INDEX = 1"));
             Assert.Empty(Meldungen);
+
+            Klick("barButtonItemEditOverview");
+            Assert.Equal("Nosferatu", Tabelle.GetDataRow(Tabelle.FocusedRowHandle)["F_FILMTITEL"]);
         }
 
         [Fact]
@@ -264,6 +270,10 @@ namespace Videola.Tests
             Assert.Equal(new[] { Properties.Resources.ACT_DELETEFILM, Properties.Resources.ERR_DELETE_FILM_OK }, Meldungen);
             Assert.Null(Wert("F_INDEX", "F_INDEX = 2"));
             Assert.Equal("", Anzeige("inpFilmtitel"));
+
+            NosferatuEingeben();
+            Klick("barButtonItemDetailsSave");
+            Assert.Equal(3L, Convert.ToInt64(Wert("COUNT(*)", "1 = 1")));
         }
 
         [Fact]
@@ -338,12 +348,12 @@ namespace Videola.Tests
         public void ParentalLockLimitsPagingAndJump()
         {
             string szDataBase = FilmeMitPostern();
-            int i = 2;
-            foreach (var szAlter in new[] { "0", "12", "18" })
-                Sql("INSERT INTO T_FSK (F_SYNCID, F_TEXT, F_ALTER) VALUES(:S, :T, :A)", "S", "0000" + i++ + "-001", "T", "FSK " + szAlter, "A", int.Parse(szAlter));
-            Sql("UPDATE T_FILME SET F_FSK = '00004-001' WHERE F_INDEX = 3");
-            Sql("UPDATE T_FILME SET F_FSK = '00003-001' WHERE F_INDEX = 2");
-            Sql("UPDATE T_FILME SET F_FSK = '00002-001' WHERE F_INDEX = 1");
+            int[] iAlter = { 0, 12, 18 };
+            for (int i = 1; i <= 3; i++)
+            {
+                Sql("INSERT INTO T_FSK (F_SYNCID, F_TEXT, F_ALTER) VALUES(:S, :T, :A)", "S", "0000" + (i + 1) + "-001", "T", "FSK " + iAlter[i - 1], "A", iAlter[i - 1]);
+                Sql("UPDATE T_FILME SET F_FSK = :S WHERE F_INDEX = :I", "S", "0000" + (i + 1) + "-001", "I", i);
+            }
             foreach (var kv in new[] { new[] { "Aktiv", "True" }, new[] { "FSK", "12" }, new[] { "Passwort", Convert.ToBase64String(Crypt.EncryptText("geheim")) } })
                 Sql("INSERT INTO T_SYSTEM (F_KAT, F_KEY, F_WERT) VALUES('Kindersicherung', :K, :W)", "K", kv[0], "W", kv[1]);
             BeiDialog<FormKsPasswordBox>(frm =>

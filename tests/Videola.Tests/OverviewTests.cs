@@ -215,9 +215,10 @@ namespace Videola.Tests
             Maus(Zeile("Casablanca"), "F_SELECT");
             Klick("barButtonItemShowSelected");
             Assert.Equal(new[] { "Casablanca", "Metropolis" }, Spalte());
+            Klick("barButtonItemUnselect");
+            Assert.Equal(0, Tabelle.RowCount);
             Klick("barButtonItemShowSelected");
             Assert.Equal(4, Tabelle.RowCount);
-            Klick("barButtonItemUnselect");
             Assert.All(Spalte("F_SELECT"), v => Assert.Equal("False", v));
             Assert.Equal(0L, Convert.ToInt64(Wert("SELECT COUNT(*) FROM T_FILME WHERE F_SELECT = 1")));
         }
