@@ -4,7 +4,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Devart.Data.Universal;
-using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using Xunit;
 
@@ -69,14 +68,14 @@ namespace Videola.Tests
 
         private DataGridView Grid => Feld<DataGridView>(Tabelle, "_grid");
 
-        private int Spalte(string szFeld, int _) => Feld<DataGridViewColumn>(Tabelle.Columns[szFeld], "GridCol").Index;
+        private int GridSpalte(string szFeld) => Feld<DataGridViewColumn>(Tabelle.Columns[szFeld], "GridCol").Index;
 
         private int Zeile(string szTitel) => Spalte().IndexOf(szTitel);
 
         /// <summary>Types text into a grid cell as a user would.</summary>
         private void Tippe(int iRow, string szFeld, string szText)
         {
-            Grid.CurrentCell = Grid[Spalte(szFeld, 0), iRow];
+            Grid.CurrentCell = Grid[GridSpalte(szFeld), iRow];
             Grid.BeginEdit(true);
             Grid.EditingControl.Text = szText;
             Grid.EndEdit();
@@ -86,7 +85,7 @@ namespace Videola.Tests
         /// <summary>Left mouse click into a grid cell, iX pixels from its left edge.</summary>
         private void Maus(int iRow, string szFeld, int iX = 5)
         {
-            var args = new DataGridViewCellMouseEventArgs(Spalte(szFeld, 0), iRow, iX, 5, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+            var args = new DataGridViewCellMouseEventArgs(GridSpalte(szFeld), iRow, iX, 5, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
             typeof(DataGridView).GetMethod("OnCellMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Grid, new object[] { args });
             Warte(50);
         }
@@ -246,7 +245,7 @@ namespace Videola.Tests
         public void StandardSpaltengroesseSetztDieBreitenZurueck()
         {
             Starte();
-            foreach (var szFeld in new[] { "F_FILMTITEL", "F_FSK", "F_BEWERTUNG", "F_TONFORMAT" }) Grid.Columns[Spalte(szFeld, 0)].Width = 222;
+            foreach (var szFeld in new[] { "F_FILMTITEL", "F_FSK", "F_BEWERTUNG", "F_TONFORMAT" }) Grid.Columns[GridSpalte(szFeld)].Width = 222;
             Klick("barButtonItemTabelleAnzeigeSpaltenReset");
             Assert.Equal(new[] { 130, 80, 90, 100 }, new[] { "F_FILMTITEL", "F_FSK", "F_BEWERTUNG", "F_TONFORMAT" }.Select(f => Tabelle.Columns[f].Width));
         }
@@ -259,7 +258,7 @@ namespace Videola.Tests
             Starte(false);
             WindowsRegistry.SetRegistry("AnzeigeTable", "CustomSize", szCustomSize);
             StarteProgramm(szDataBase);
-            Grid.Columns[Spalte("F_FILMTITEL", 0)].Width = 222;
+            Grid.Columns[GridSpalte("F_FILMTITEL")].Width = 222;
             frmMain.Close();
             Warte(100);
             Assert.Equal(szBreite, WindowsRegistry.GetRegistry("ColumnSize", "F_FILMTITEL", (string)null));
@@ -362,7 +361,7 @@ namespace Videola.Tests
             new System.Drawing.Bitmap(30, 40).Save(ms, System.Drawing.Imaging.ImageFormat.Png);
             Sql("UPDATE T_FILME SET F_BILD = :p0 WHERE F_FILMTITEL = 'Metropolis'", ms.ToArray());
             StarteProgramm(szDataBase);
-            var bild = (System.Drawing.Image)Grid[Spalte("F_BILD", 0), Zeile("Metropolis")].FormattedValue;
+            var bild = (System.Drawing.Image)Grid[GridSpalte("F_BILD"), Zeile("Metropolis")].FormattedValue;
             Assert.Equal(new System.Drawing.Size(30, 40), bild.Size);
         }
 

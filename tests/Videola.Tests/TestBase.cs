@@ -55,6 +55,9 @@ namespace Videola.Tests
             TableFilme.szLink = null;
             TableFilme.picBild = null;
             TableFilme.bPrint = true;
+            TableFilme.bSelect = false;
+            TableFilme.iGesehen = 0;
+            TableFilme.iFilmLaenge = 0;
             Assert.True(TableFilme.InsertRecord(_db));
         }
 
