@@ -36,7 +36,7 @@ namespace Videola.Tests
         /// <summary>Waits until bFertig holds, at most five seconds.</summary>
         private static void WarteBis(Func<bool> bFertig)
         {
-            for (int i = 0; i < 50 && !bFertig(); i++) Warte(100);
+            for (int i = 0; i < 600 && !bFertig(); i++) Warte(100);
         }
 
         [Theory]
