@@ -392,10 +392,11 @@ namespace Videola {
             //-------------------------
             // Event-Handling festlegen
             //-------------------------
-            _webVerCheck.ExceptionOccurredEvent += DownloadException;
-            _webVerCheck.UpdateAvailableEvent += UpdateIsAvailable;
+            // The check reports from a pool thread; the dialogs are opened on the UI thread.
+            _webVerCheck.ExceptionOccurredEvent += e => BeginInvoke((Action)(() => DownloadException(e)));
+            _webVerCheck.UpdateAvailableEvent += (n, d, a, c) => BeginInvoke((Action)(() => UpdateIsAvailable(n, d, a, c)));
             _webVerCheck.UpdateAvailableXmlDocEvent += UpdateIsAvailableXml;
-            _webVerCheck.UpdateUnavailableEvent += UpdateNotAvailable;
+            _webVerCheck.UpdateUnavailableEvent += () => BeginInvoke((Action)UpdateNotAvailable);
 
             //--------------------------------------------
             // Verzeichnis unter dem das Prog. installiert

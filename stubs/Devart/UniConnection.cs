@@ -13,12 +13,13 @@ namespace Devart.Data.Universal
 
         public UniConnection(string connectionString) { ConnectionString = connectionString; }
 
-        // Always SQLite: the Provider key is dropped, the rest goes to Mono.Data.Sqlite.
+        // Always SQLite: the Provider key is dropped, the rest goes to Mono.Data.Sqlite. Pooling is
+        // dropped too: Mono's pool resets statements of a connection another thread used, which crashes.
         public override string ConnectionString
         {
             get => Inner.ConnectionString;
             set => Inner.ConnectionString = string.Join(";", (value ?? "").Split(';')
-                .Where(p => !p.Split('=')[0].Trim().Equals("Provider", StringComparison.OrdinalIgnoreCase)));
+                .Where(p => !new[] { "Provider", "Pooling" }.Contains(p.Split('=')[0].Trim(), StringComparer.OrdinalIgnoreCase)));
         }
 
         public override string Database => Inner.Database;

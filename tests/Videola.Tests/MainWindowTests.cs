@@ -118,14 +118,14 @@ namespace Videola.Tests
             // no server listens on port 1
             WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:1");
             Form frmFehler = null;
+            BeiDialog(f => f.Text == "Download Fehler", f => { frmFehler = f; f.Controls.OfType<Button>().First().PerformClick(); });
             try
             {
                 Klick("barButtonItemExtrasUpdate");
-                WarteBis(() => (frmFehler = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Download Fehler")) != null);
+                WarteBis(() => frmFehler != null);
             }
             finally { WebRequest.DefaultWebProxy = null; }
             Assert.NotNull(frmFehler);
-            frmFehler.Controls.OfType<Button>().First().PerformClick();
         }
 
         [Fact]

@@ -54,6 +54,12 @@ namespace Videola.Tests
             _dialoge.Add(new KeyValuePair<Func<Form, bool>, Action<Form>>(f => f is T, f => handler((T)f)));
         }
 
+        /// <summary>Runs handler once when a form that bPasst accepts is open.</summary>
+        protected void BeiDialog(Func<Form, bool> bPasst, Action<Form> handler)
+        {
+            _dialoge.Add(new KeyValuePair<Func<Form, bool>, Action<Form>>(bPasst, handler));
+        }
+
         /// <summary>Answers the next file dialog (Mono's own dialog form) with szDatei, or cancels it.</summary>
         protected void DateiDialog(string szDatei)
         {
