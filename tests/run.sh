@@ -11,8 +11,6 @@ dll=tests/Videola.Tests/bin/Release/net48/Videola.Tests.dll
 export VIDEOLA_SRC="$PWD"
 export HOME=$(mktemp -d)
 export VIDEOLA_PRINT_DIR="$HOME/Druck"
-# Mono's file dialog refuses every name once it looks for a missing $HOME/Desktop
-mkdir -p "$HOME/Desktop"
 set +e
 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" "$dll" -noshadow -parallel none "$@" | tee "$HOME/xunit.log"
 rc=${PIPESTATUS[0]}

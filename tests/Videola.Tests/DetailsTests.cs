@@ -16,12 +16,6 @@ namespace Videola.Tests
     /// <summary>The details page (FormDetails, FormGoto) and the poster view, driven from the ribbon.</summary>
     public class DetailsTests : UiTestBase
     {
-        public DetailsTests()
-        {
-            // Mono's file dialog falls back to the desktop folder once its last folder is gone.
-            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
-        }
-
         private static readonly string[] Titel = { "Metropolis", "Casablanca", "Der dritte Mann" };
 
         /// <summary>Three films (box 1-3, copy 1-3), each with its own poster.</summary>

@@ -18,13 +18,6 @@ namespace Videola.Tests
     /// </summary>
     public class MainWindowTests : UiTestBase
     {
-        public MainWindowTests()
-        {
-            // From its second use in a process on, Mono's file dialog looks in the desktop folder
-            // and refuses every file name while that folder is missing.
-            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
-        }
-
         private string DbMitFilmen(string szName, params string[] aTitel)
         {
             if (_db != null) DbFilme.CloseDb(_db);

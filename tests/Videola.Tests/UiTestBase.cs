@@ -36,6 +36,8 @@ namespace Videola.Tests
                 return buttons == MessageBoxButtons.OK ? DialogResult.OK : Antwort;
             };
             Application.ThreadException += FehlerMerken;
+            // From its second use on, Mono's file dialog refuses every name while the desktop folder is missing.
+            System.IO.Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
             _timer.Tick += (s, e) => BearbeiteDialoge();
             _timer.Start();
             // A dialog that no handler answers would block the run: after 90 s every modal form is closed.
