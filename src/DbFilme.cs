@@ -277,30 +277,7 @@ namespace Videola
                 DbFilme.CreateTriggers(newDataBase);
                 DbFilme.CreateView(newDataBase);
 
-                // '00001-001' equals the default of T_FILME.F_SERVER, so a film inserted without a
-                // server value refers to this first row.
-                szSql = "INSERT INTO T_SERVER (F_SYNCID, F_TEXT) VALUES('00001-001', 'Kein Server')";
-                cmSql.CommandText = szSql;
-                cmSql.ExecuteNonQuery();
-
-                szSql = "INSERT INTO T_SERVER (F_SYNCID, F_TEXT) VALUES('00002-001', 'moviebase-alpha')";
-                cmSql.CommandText = szSql;
-                cmSql.ExecuteNonQuery();
-
-                szSql = "INSERT INTO T_SERVER (F_SYNCID, F_TEXT) VALUES('00003-001', 'moviebase-beta')";
-                cmSql.CommandText = szSql;
-                cmSql.ExecuteNonQuery();
-
-                // Row 00001-001 of every lookup table is the default entry that the T_FILME
-                // columns refer to.
-                foreach (string szTabelle in new[] { "T_BEWERTUNG", "T_TONFORMAT", "T_FSK", "T_GENRE", "T_LAND", "T_MEDIUM", "T_AUFLOESUNG", "T_QUALITAET", "T_SPRACHE", "T_SUBTITLE", "T_2D3D" })
-                {
-                    szSql = "INSERT INTO " + szTabelle + " (F_SYNCID, F_TEXT) VALUES(:F_SYNCID, :F_TEXT)";
-                    UniCommand cmInsert = new UniCommand(szSql, newDataBase);
-                    cmInsert.Parameters.Add("F_SYNCID", "00001-001");
-                    cmInsert.Parameters.Add("F_TEXT", "");
-                    cmInsert.ExecuteNonQuery();
-                }
+                InsertDefaults(newDataBase, ref szSql, "T_BEWERTUNG", "T_TONFORMAT", "T_FSK", "T_GENRE", "T_LAND", "T_MEDIUM", "T_AUFLOESUNG", "T_QUALITAET", "T_SPRACHE", "T_SUBTITLE", "T_2D3D");
 
                 // The schema built here is the current one, so DbUpdate.DbAktuell has nothing to do.
                 if (iAktion == 1)
@@ -394,6 +371,41 @@ namespace Videola
             }
 
             return bRet;
+        }
+
+        /// <summary>
+        /// Gives T_SERVER its three rows and each of the named lookup tables its default row
+        /// 00001-001. szSql holds the statement last sent, for the caller's error log; a failure
+        /// reaches the caller as UniException.
+        /// </summary>
+        public static void InsertDefaults(UniConnection db, ref string szSql, params string[] aszTabellen)
+        {
+            UniCommand cmSql = db.CreateCommand();
+
+            // '00001-001' equals the default of T_FILME.F_SERVER, so a film inserted without a
+            // server value refers to this first row.
+            szSql = "INSERT INTO T_SERVER (F_SYNCID, F_TEXT) VALUES('00001-001', 'Kein Server')";
+            cmSql.CommandText = szSql;
+            cmSql.ExecuteNonQuery();
+
+            szSql = "INSERT INTO T_SERVER (F_SYNCID, F_TEXT) VALUES('00002-001', 'moviebase-alpha')";
+            cmSql.CommandText = szSql;
+            cmSql.ExecuteNonQuery();
+
+            szSql = "INSERT INTO T_SERVER (F_SYNCID, F_TEXT) VALUES('00003-001', 'moviebase-beta')";
+            cmSql.CommandText = szSql;
+            cmSql.ExecuteNonQuery();
+
+            // Row 00001-001 of every lookup table is the default entry that the T_FILME
+            // columns refer to.
+            foreach (string szTabelle in aszTabellen)
+            {
+                szSql = "INSERT INTO " + szTabelle + " (F_SYNCID, F_TEXT) VALUES(:F_SYNCID, :F_TEXT)";
+                UniCommand cmInsert = new UniCommand(szSql, db);
+                cmInsert.Parameters.Add("F_SYNCID", "00001-001");
+                cmInsert.Parameters.Add("F_TEXT", "");
+                cmInsert.ExecuteNonQuery();
+            }
         }
 
         /// <summary>

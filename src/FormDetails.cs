@@ -1010,6 +1010,9 @@ namespace Videola
             cmbFSK.SelectedItem = null;
             inpBild.Image = null;
             inpKommentar.Text = @"";
+            // A new record starts unseen and without the last film's link.
+            inpGesehen.EditValue = 0;
+            szAktuellerFilmLink = "";
             // New records default to printable, matching the designer default of the check box.
             chkPrint.Checked = true;
             // Set so that the picture state of a new record is written by its first save even when

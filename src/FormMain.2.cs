@@ -454,8 +454,8 @@ namespace Videola
         /// </summary>
         private void barButtonItemExtrasWartungBackup_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // Fallback backup folder: the upper-cased working directory with a DATA subfolder.
-            var szCurrentDir = $"{Directory.GetCurrentDirectory().ToUpper()}{Path.DirectorySeparatorChar}DATA";
+            // Fallback backup folder: the working directory with a DATA subfolder.
+            var szCurrentDir = $"{Directory.GetCurrentDirectory()}{Path.DirectorySeparatorChar}DATA";
             // This also overwrites the _szDataBase field that OpenDataBase uses with the stored
             // registry value.
             _szDataBase  = WindowsRegistry.GetRegistry("System", "DataBase", "c:\\programme\\videola\\data\\DBFILME.DB3");
@@ -910,7 +910,8 @@ namespace Videola
 
         /// <summary>
         /// Runs when the details sort menu closes: re-reads the sort settings with false, then
-        /// hands the sort key to Sortieren of the details window.
+        /// hands the sort key to Sortieren of the details window and to the table view, whose
+        /// rows the details paging follows, and lets the table view search again.
         /// </summary>
         private void barSubItemDetailsSortBegriffe_CloseUp(object sender, EventArgs e)
         {
@@ -921,6 +922,9 @@ namespace Videola
             {
                 var frm = (FormDetails)GetFormHandle("FormDetails");
                 frm.Sortieren(_iSortBegriff);
+                var frmTab = (FormTabView)GetFormHandle("FormTabView");
+                frmTab.iSortBegriff = _iSortBegriff;
+                frmTab.NewSearch();
             }
             catch
             {

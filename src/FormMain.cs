@@ -403,7 +403,7 @@ namespace Videola {
             // ist ermitteln und Default-Datenverzeichnis für den
             // Backup holen.
             //--------------------------------------------
-            var szProgramDir = Directory.GetCurrentDirectory().ToUpper();
+            var szProgramDir = Directory.GetCurrentDirectory();
             var szProgramDirPath = Path.DirectorySeparatorChar;
             szDataDir = szProgramDir + szProgramDirPath + "DATA";
 

@@ -877,6 +877,7 @@ namespace Videola
             this.chkAutoDefaultsUpdate.StyleController = this.layoutControl5;
             this.chkAutoDefaultsUpdate.TabIndex = 4;
             this.chkAutoDefaultsUpdate.ToolTip = "Wenn ausgewählt, werden unbekannte Defaulteinstellungen aus dem Internet übernommen.";
+            this.chkAutoDefaultsUpdate.CheckedChanged += new System.EventHandler(this.chkAutoDefaultsUpdate_CheckedChanged);
             // 
             // Root
             // 

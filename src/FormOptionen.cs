@@ -162,9 +162,9 @@ namespace Videola
         /// </summary>
         private void LoadOptions()
         {
-            // The third argument builds the working directory in upper case plus a DATA subfolder,
-            // e.g. C:\Videola gives C:\VIDEOLA\DATA.
-            inpBackupDir.Text= WindowsRegistry.GetRegistry("System", "BackupDir",string.Format("{0}{1}DATA",Directory.GetCurrentDirectory().ToUpper(),Path.DirectorySeparatorChar));
+            // The third argument builds the working directory plus a DATA subfolder,
+            // e.g. C:\Videola gives C:\Videola\DATA.
+            inpBackupDir.Text= WindowsRegistry.GetRegistry("System", "BackupDir",string.Format("{0}{1}DATA",Directory.GetCurrentDirectory(),Path.DirectorySeparatorChar));
            inpBackupDatei.Text = WindowsRegistry.GetRegistry("System", "BackupDB", "DBFILME_BAK");
             chkBackup.Checked = Convert.ToBoolean(WindowsRegistry.GetRegistry("System", "BackupStart", "False"));
             chkPrintDate.Checked = Convert.ToBoolean(WindowsRegistry.GetRegistry("Report", "PrintDate", "True"));
@@ -203,9 +203,9 @@ namespace Videola
         {
             var iCount = 0;
 
-            // Backup directory and file name are stored trimmed and upper-cased, so " d:\Backup "
-            // is saved as "D:\BACKUP".
-            if (!WindowsRegistry.SetRegistry("System", "BackupDir", inpBackupDir.Text.Trim().ToUpper())) iCount = iCount + 1;
+            // Backup directory and file name are stored trimmed, the file name upper-cased, so
+            // " d:\Backup " is saved as "d:\Backup".
+            if (!WindowsRegistry.SetRegistry("System", "BackupDir", inpBackupDir.Text.Trim())) iCount = iCount + 1;
             if (!WindowsRegistry.SetRegistry("System", "BackupDB", inpBackupDatei.Text.Trim().ToUpper())) iCount = iCount + 1;
             if (!WindowsRegistry.SetRegistry("System", "BackupStart", chkBackup.Checked.ToString(CultureInfo.InvariantCulture).Trim())) iCount = iCount + 1;
 
@@ -560,7 +560,7 @@ namespace Videola
 
             // Standardwerte einstellen;
             inpBackupDatei.Text = "DBFILME_BAK";
-            inpBackupDir.Text = string.Format("{0}{1}DATA",Directory.GetCurrentDirectory().ToUpper(),Path.DirectorySeparatorChar);
+            inpBackupDir.Text = string.Format("{0}{1}DATA",Directory.GetCurrentDirectory(),Path.DirectorySeparatorChar);
             chkBackup.Checked = false;
 
             chkPrintDate.Checked = true;

@@ -281,6 +281,10 @@ namespace Videola
                          "SELECT F_SYNCID, F_TEXT, F_BILD FROM tmp_T_TONFORMAT; DROP TABLE tmp_T_TONFORMAT;";
                 dbCmd1.CommandText = _szSql;
                 dbCmd1.ExecuteNonQuery();
+
+                // The old schema has no T_AUFLOESUNG, T_2D3D and T_SERVER; they get the rows of a
+                // new database, which the copied films refer to.
+                DbFilme.InsertDefaults(_db, ref _szSql, "T_AUFLOESUNG", "T_2D3D");
             }
             catch (Exception ex)
             {

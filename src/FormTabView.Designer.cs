@@ -202,6 +202,7 @@ namespace Videola
             this.repositoryItemLookUpEditServer});
             this.grdFilme.Size = new System.Drawing.Size(1622, 596);
             this.grdFilme.TabIndex = 4;
+            this.grdFilme.ToolTipController = this.toolTipController;
             this.grdFilme.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView});
             // 

@@ -7,8 +7,8 @@
  * grid events that set bChanged and enable the save and undo buttons of the parent FormMain, and
  * SaveGrid builds update, insert and delete commands only for the kinds of change present, then
  * calls the adapter's Update. New and duplicated rows take their key from _lNaechsteLfdNr, which
- * is fetched from the database again after each reload and save, while registry values control
- * column widths and visibility.
+ * advances with each new row and is fetched from the database again after each reload and save,
+ * while registry values control column widths and visibility.
  */
 using System;
 using System.Data;
@@ -1387,6 +1387,8 @@ namespace Videola
 
             // Neuer Key
             _szAktNeuNr = _lNaechsteLfdNr.ToString(CultureInfo.InvariantCulture);
+            // Another new row before the next save gets the following number.
+            _lNaechsteLfdNr = _lNaechsteLfdNr + 1;
             // _szAktNeuNr and _bNeuerSatz make GetAktuelleLfdNr report the new key until the row
             // is left.
             _bNeuerSatz = true;

@@ -231,13 +231,17 @@ namespace Videola.Tests
         [Fact]
         public void NewFilmIsInsertedThenUpdated()
         {
-            ZeigeDetails(FilmeMitPostern(), 0);
+            string szDataBase = FilmeMitPostern();
+            Sql("UPDATE T_FILME SET F_GESEHEN = 2, F_LINK = 'film.mkv' WHERE F_INDEX = 1");
+            ZeigeDetails(szDataBase, 0);
             Klick("barButtonItemDetailsNeu");
             Assert.Equal("", Anzeige("inpFilmtitel"));
             NosferatuEingeben();
             Klick("barButtonItemDetailsSave");
             Assert.Equal(Properties.Resources.ERR_INSERT_FILM_OK, Status("labStatus"));
             Assert.Equal(1922L, Convert.ToInt64(Wert("F_JAHR", "F_FILMTITEL = 'Nosferatu'")));
+            Assert.Equal(0L, Convert.ToInt64(Wert("F_GESEHEN", "F_FILMTITEL = 'Nosferatu'")));
+            Assert.True(string.IsNullOrEmpty((string)Wert("F_LINK", "F_FILMTITEL = 'Nosferatu'")));
 
             Eingabe("inpJahr", "1923");
             Klick("barButtonItemDetailsSave");
@@ -325,7 +329,7 @@ namespace Videola.Tests
         }
 
         [Fact]
-        public void SortMenuOnTheDetailsPageOnlyChangesTheSortKey()
+        public void SortMenuOnTheDetailsPageSetsThePagingOrder()
         {
             ZeigeDetails(FilmeMitPostern(), 0);
             var menu = (ToolStripDropDownItem)Feld<List<ToolStripItem>>(Feld<DevExpress.XtraBars.BarSubItem>(frmMain, "barSubItemDetailsSortBegriffe"), "Views")[0];
@@ -336,6 +340,9 @@ namespace Videola.Tests
             Assert.True(Feld<DevExpress.XtraBars.BarButtonItem>(frmMain, "barButtonItemTabelleSort4").Down);
             Assert.Equal("0", Anzeige("inpGesehen"));
             Assert.False(Details.bDataChanged);
+            Klick("barButtonItemDetailsTop");
+            Klick("barButtonItemDetailsForward");
+            Assert.Equal("Der dritte Mann", Anzeige("inpFilmtitel"));
         }
 
         [Fact]

@@ -261,7 +261,8 @@ namespace Videola.Tests
             Assert.Equal("Drama", new UniCommand("SELECT T_GENRE.F_TEXT FROM T_FILME, T_GENRE WHERE T_FILME.F_GENRE = T_GENRE.F_SYNCID AND F_FILMTITEL = 'Casablanca'", _db).ExecuteScalar());
             Assert.Equal(3, Scalar("SELECT F_GESEHEN FROM T_FILME WHERE F_FILMTITEL = 'Alien'"));
             Assert.Equal(0, Scalar("SELECT COUNT(*) FROM sqlite_master WHERE name LIKE 'tmp%'"));
-            Assert.Equal(1, Scalar("SELECT COUNT(*) FROM sqlite_master WHERE type = 'view' AND name = 'V_DETAILS'"));
+            Assert.Equal(2, Scalar("SELECT COUNT(*) FROM V_DETAILS"));
+            Assert.Equal(2, Scalar("SELECT COUNT(*) FROM V_COVER"));
         }
     }
 }

@@ -208,7 +208,47 @@ namespace Videola.Tests
             bool bJa = antwort == DialogResult.Yes;
             Assert.Equal(bJa ? "DBFILME_BAK" : "SICHERUNG", WindowsRegistry.GetRegistry("System", "BackupDB", ""));
             Assert.Equal(bJa ? "True" : "False", WindowsRegistry.GetRegistry("Report", "PrintDate", ""));
-            Assert.Equal(bJa ? szHome.ToUpper() : null, WindowsRegistry.GetRegistry("System", "BackupDir", (string)null));
+            Assert.Equal(bJa ? szHome : null, WindowsRegistry.GetRegistry("System", "BackupDir", (string)null));
+        }
+
+        [Fact]
+        public void BackupFolderChosenInOptionenIsUsedByCommandAndAtStart()
+        {
+            string szDataBase = NewDatabase();
+            string szZiel = Path.Combine(szDir, "sicherung");
+            Directory.CreateDirectory(szZiel);
+            Bei<FormOptionen>(frm =>
+            {
+                Feld<ButtonEdit>(frm, "inpBackupDir").Text = szZiel;
+                Feld<CheckEdit>(frm, "chkBackup").Checked = true;
+                Taste(frm, "btnSave");
+                Taste(frm, "btnClose");
+            });
+            StarteProgramm(szDataBase);
+            Klick("barButtonItemExtrasOptionen");
+            Klick("barButtonItemExtrasWartungBackup");
+            Assert.True(File.Exists(Path.Combine(szZiel, "DBFILME_BAK.db3")));
+            frmMain.Close();
+            Warte(100);
+            StarteProgramm(szDataBase);
+            Assert.True(File.Exists(Path.Combine(szZiel, "DBFILME_BAK.DB3")));
+            Assert.Equal(new[] { Properties.Resources.ERR_DBBACKUPOK }, Meldungen);
+        }
+
+        [Fact]
+        public void OptionenAsksToSaveWhenOnlyTheDefaultsBoxWasTicked()
+        {
+            string szDataBase = NewDatabase();
+            Bei<FormOptionen>(frm =>
+            {
+                Feld<CheckEdit>(frm, "chkAutoDefaultsUpdate").Checked = true;
+                Taste(frm, "btnClose");
+            });
+            StarteProgramm(szDataBase);
+            Antwort = DialogResult.Yes;
+            Klick("barButtonItemExtrasOptionen");
+            Assert.Equal(new[] { Properties.Resources.ACT_SAVECHANGES }, Meldungen);
+            Assert.Equal("True", WindowsRegistry.GetRegistry("Web", "AutoDefaultsUpdate", ""));
         }
 
         /// <summary>Ages 0, 12 and 18 with pictures (the lock's list shows only those) and one film for each.</summary>
@@ -349,6 +389,37 @@ namespace Videola.Tests
             Assert.Equal("Die Aktion wurde erfolgreich ausgeführt.", Meldungen[2]);
             _db = DbFilme.OpenDb(szDataBase, false, true);
             Assert.Equal(szFilme, new Devart.Data.Universal.UniCommand("SELECT group_concat(F_FILMTITEL || ':' || substr(F_GENRE, 5, 1) || ':' || F_BOX_NR || ':' || F_PRINT, ' ') FROM (SELECT * FROM T_FILME ORDER BY F_FILMTITEL)", _db).ExecuteScalar());
+        }
+
+        [Fact]
+        public void VorgabenLastListAufloesungIsScrolledIntoViewClickedAndGetsAnEntry()
+        {
+            string szDataBase = NewDatabase();
+            bool bFrei = false;
+            long lAnzahl = -1;
+            Bei<FormVorgabeWerte>(frm =>
+            {
+                var nav = Feld<Control>(frm, "navVorgaben");
+                var btn = nav.Controls.Find("navAufloesung", true).Single();
+                ((ScrollableControl)btn.Parent).ScrollControlIntoView(btn);
+                // The whole link must be seen, above the button panel laid over the bar's foot.
+                var pt = frm.PointToClient(btn.PointToScreen(new Point(btn.Width / 2, btn.Height - 1)));
+                bFrei = pt.Y < Feld<Control>(frm, "panelControl1").Top && frm.GetChildAtPoint(pt) == nav;
+                if (bFrei) Klicke(btn);
+                Bei<FormVorgabeWork>(w =>
+                {
+                    Feld<TextEdit>(w, "inpText").Text = "4K";
+                    Taste(w, "btnSave");
+                });
+                Taste(frm, "btnNeuerSatz");
+                lAnzahl = Zahl(Feld<Devart.Data.Universal.UniConnection>(frm, "_db"), "SELECT COUNT(*) FROM T_AUFLOESUNG WHERE F_TEXT = '4K'");
+                Taste(frm, "btnClose");
+            });
+            StarteProgramm(szDataBase);
+            Klick("barButtonItemExtrasVorgaben");
+            Assert.True(bFrei);
+            Assert.Equal(1, lAnzahl);
+            Assert.Empty(Meldungen);
         }
     }
 }

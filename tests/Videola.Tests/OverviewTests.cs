@@ -280,6 +280,19 @@ namespace Videola.Tests
         }
 
         [Fact]
+        public void MehrereNeueFilmeVorDemSpeichernBekommenEigeneNummern()
+        {
+            Starte();
+            foreach (var szTitel in new[] { "Nosferatu", "Faust", "Tabu" })
+            {
+                Klick("barButtonItemTabelleAddRow");
+                Tippe(Spalte().IndexOf(""), "F_FILMTITEL", szTitel);
+            }
+            Klick("barButtonItemTabelleSave");
+            Assert.Equal(3L, Convert.ToInt64(Wert("SELECT COUNT(DISTINCT F_SYNCID) FROM T_FILME WHERE F_FILMTITEL IN ('Nosferatu', 'Faust', 'Tabu')")));
+        }
+
+        [Fact]
         public void SpeichernSchreibtGeaenderteUndGeloeschteZeilen()
         {
             Starte();
@@ -401,6 +414,37 @@ namespace Videola.Tests
             Warte(100);
             Assert.Contains(Properties.Resources.ACT_SAVEBEFORECLOSE, Meldungen);
             Assert.Equal(1L, Convert.ToInt64(Wert($"SELECT COUNT(*) FROM T_FILME WHERE F_FILMTITEL = '{szTitel}'")));
+        }
+
+        [Fact]
+        public void TooltipDerTabelleZeigtDieVerborgenenSpalten()
+        {
+            Starte();
+            var frmTab = Offen<FormTabView>();
+            var controller = Feld<DevExpress.Utils.ToolTipController>(frmTab, "toolTipController");
+            Assert.Same(controller, Feld<DevExpress.XtraGrid.GridControl>(frmTab, "grdFilme").ToolTipController);
+            // The mouse rests on the title cell of the grid's hosted view.
+            var r = Grid.GetCellDisplayRectangle(GridSpalte("F_FILMTITEL"), Zeile("Metropolis"), false);
+            typeof(Control).GetMethod("OnMouseMove", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Grid, new object[] { new MouseEventArgs(MouseButtons.None, 0, r.X + 5, r.Y + 5, 0) });
+            Warte(800);
+            string szTip = Feld<string>(controller, "shown");
+            Assert.StartsWith("Metropolis\r\n", szTip);
+            Assert.Contains("\r\n F_SYNCID: 00001-001", szTip);
+        }
+
+        [Fact]
+        public void ZeilenumbruchMachtZeilenMitLangemTextHoeher()
+        {
+            Starte(false);
+            Sql("UPDATE T_FILME SET F_INHALT = :p0 WHERE F_FILMTITEL = 'Casablanca'", string.Concat(Enumerable.Repeat("Ein Barbesitzer in Marokko hilft seiner alten Liebe. ", 6)));
+            StarteProgramm(szDataBase);
+            int iNormal = Grid.Rows[Zeile("M")].Height;
+            Klick("barButtonItemTabelleAnzeigeZeilenUmbruch");
+            Assert.True(Grid.Rows[Zeile("Casablanca")].Height > 2 * iNormal);
+            Assert.True(Grid.Rows[Zeile("Metropolis")].Height > iNormal);
+            Assert.Equal(iNormal, Grid.Rows[Zeile("M")].Height);
+            Klick("barButtonItemTabelleAnzeigeZeilenUmbruch");
+            Assert.All(Grid.Rows.Cast<DataGridViewRow>(), r => Assert.Equal(iNormal, r.Height));
         }
     }
 }

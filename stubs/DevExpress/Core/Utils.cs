@@ -133,6 +133,49 @@ namespace DevExpress.Utils
         public static ToolTipController DefaultController => defaultController ?? (defaultController = new ToolTipController());
         readonly System.Windows.Forms.ToolTip tip = new System.Windows.Forms.ToolTip();
         public void SetToolTip(Control control, string text) { if (control != null) tip.SetToolTip(control, text ?? ""); }
+
+        // Controls given to the controller (a grid's ToolTipController) and their children (the grid's hosted view) ask
+        // GetActiveObjectInfo when the mouse rests on them; the position is in the given control's client coordinates.
+        readonly HashSet<Control> watched = new HashSet<Control>();
+        System.Windows.Forms.Timer hover;
+        Control hoverOwner, hoverAt;
+        Point hoverPoint;
+        string shown;
+
+        internal void AddControl(Control owner)
+        {
+            Watch(owner, owner);
+            foreach (Control c in owner.Controls) Watch(owner, c);
+            owner.ControlAdded += (s, e) => Watch(owner, e.Control);
+        }
+
+        void Watch(Control owner, Control c)
+        {
+            if (!watched.Add(c)) return;
+            if (hover == null) { hover = new System.Windows.Forms.Timer { Interval = 500 }; hover.Tick += (s, e) => { hover.Stop(); ShowHint(hoverOwner, hoverAt, hoverPoint); }; }
+            c.MouseMove += (s, e) => { if (c == hoverAt && e.Location == hoverPoint) return; hoverOwner = owner; hoverAt = c; hoverPoint = e.Location; hover.Stop(); hover.Start(); };
+            c.MouseLeave += (s, e) => { hover.Stop(); tip.Hide(c); shown = null; };
+        }
+
+        // Raises GetActiveObjectInfo for point pt of control at (owner or one of its children) and shows e.Info's text.
+        internal void ShowHint(Control owner, Control at, Point pt)
+        {
+            if (owner.IsDisposed || at.IsDisposed) return;
+            var p = pt;
+            for (var c = at; c != owner && c != null; c = c.Parent) p.Offset(c.Left, c.Top);
+            var e = new ToolTipControllerGetActiveObjectInfoEventArgs(owner, p);
+            GetActiveObjectInfo?.Invoke(this, e);
+            string text = e.Info?.Text;
+            if (text == shown) return;
+            shown = text;
+            if (string.IsNullOrEmpty(text)) tip.Hide(at); else tip.Show(text, at, pt.X + 12, pt.Y + 20, AutoPopDelay);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) { hover?.Dispose(); tip.Dispose(); }
+            base.Dispose(disposing);
+        }
     }
 
     public class DefaultToolTipController : Component

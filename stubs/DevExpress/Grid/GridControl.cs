@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 
@@ -41,6 +42,10 @@ namespace DevExpress.XtraGrid
                 value.SetData(_dataSource);
             }
         }
+
+        ToolTipController _toolTipController;
+        // The controller asks its GetActiveObjectInfo handlers for the tooltip of the point the mouse rests on.
+        public ToolTipController ToolTipController { get => _toolTipController; set { _toolTipController = value; value?.AddControl(this); } }
 
         public BaseView GetViewAt(Point pt) => ClientRectangle.Contains(pt) ? _mainView : null;
         public void RefreshDataSource() => _mainView?.ReloadData();

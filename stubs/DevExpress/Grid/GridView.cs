@@ -69,6 +69,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridView : ColumnView
     {
         const int ButtonWidth = 18;
+        const TextFormatFlags WrapFlags = TextFormatFlags.WordBreak | TextFormatFlags.TextBoxControl | TextFormatFlags.NoPrefix | TextFormatFlags.EndEllipsis | TextFormatFlags.VerticalCenter;
         static readonly Image NoImage = new Bitmap(1, 1);
         readonly GridHost _grid = new GridHost();
         readonly ContextMenuStrip _pickMenu = new ContextMenuStrip();
@@ -76,7 +77,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         readonly Dictionary<RepositoryItemLookUpEdit, Dictionary<string, string>> _lookups = new Dictionary<RepositoryItemLookUpEdit, Dictionary<string, string>>();
         GridColumn _focusedColumn;
         int _rowHeight = -1, _columnPanelRowHeight = -1;
-        bool _sync, _changingRaised, _editInit;
+        bool _sync, _changingRaised, _editInit, _fitted, _fitPending;
 
         public GridView()
         {
@@ -170,7 +171,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             _grid.SelectionMode = OptionsBehavior.Editable ? DataGridViewSelectionMode.CellSelect : DataGridViewSelectionMode.FullRowSelect;
             _grid.RowHeadersVisible = OptionsView.ShowIndicator;
             _grid.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
-            _grid.AutoSizeRowsMode = OptionsView.RowAutoHeight ? DataGridViewAutoSizeRowsMode.DisplayedCells : DataGridViewAutoSizeRowsMode.None;
             if (_rowHeight > 0) _grid.RowTemplate.Height = _rowHeight;
             if (_columnPanelRowHeight > 0) { _grid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.EnableResizing; _grid.ColumnHeadersHeight = _columnPanelRowHeight; }
             OnColumnsChanged();
@@ -246,7 +246,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         protected override void OnRowsChanged(int rowHandle)
         {
             _lookups.Clear();
-            if (rowHandle >= 0) { if (rowHandle < _grid.RowCount) _grid.InvalidateRow(rowHandle); return; }
+            if (rowHandle >= 0) { if (rowHandle < _grid.RowCount) { _grid.InvalidateRow(rowHandle); FitRows(rowHandle, rowHandle + 1); } return; }
             int n = RowCount + (ShowNewLine ? 1 : 0);
             if (_grid.RowCount != n)
             {
@@ -261,6 +261,37 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             _grid.Invalidate();
             SyncCurrentCell();
+            FitRows(0, _grid.RowCount);
+        }
+
+        // Mono sizes rows without word wrap, so with RowAutoHeight each row gets the height of its wrapped memo
+        // texts, at least the normal height; turning it off gives every row the normal height again.
+        bool Wraps(DataGridViewColumn dc) => OptionsView.RowAutoHeight && dc.Visible && Kind(dc) == 0 && dc.DefaultCellStyle.WrapMode == DataGridViewTriState.True;
+        static Rectangle TextBounds(Rectangle r, Padding p) => new Rectangle(r.X + p.Left, r.Y + p.Top + 1, r.Width - p.Horizontal - 3, r.Height - p.Vertical - 4);
+
+        void FitRows(int from, int to)
+        {
+            if (!OptionsView.RowAutoHeight && !_fitted) return;
+            _fitted = OptionsView.RowAutoHeight;
+            var cols = Columns.Where(c => c.GridCol != null && Wraps(c.GridCol)).ToList();
+            for (int r = from; r < to && r < _grid.RowCount; r++)
+            {
+                int h = _grid.RowTemplate.Height;
+                foreach (var c in cols)
+                {
+                    var st = c.GridCol.InheritedStyle;
+                    string s = r < RowCount ? GetRowCellDisplayText(r, c) : "";
+                    if (s.Length > 0) h = Math.Max(h, TextRenderer.MeasureText(s, st.Font ?? _grid.Font, TextBounds(new Rectangle(0, 0, c.GridCol.Width, int.MaxValue / 2), st.Padding).Size, WrapFlags).Height + st.Padding.Vertical + 4);
+                }
+                if (_grid.Rows[r].Height != h) _grid.Rows[r].Height = h;
+            }
+        }
+
+        void FitLater()
+        {
+            if (_fitPending || !_fitted || !_grid.IsHandleCreated) return;
+            _fitPending = true;
+            _grid.BeginInvoke((Action)(() => { _fitPending = false; FitRows(0, _grid.RowCount); }));
         }
 
         void ResetRows()
@@ -374,6 +405,15 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         void OnCellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && Wraps(_grid.Columns[e.ColumnIndex]) && !_grid[e.ColumnIndex, e.RowIndex].IsInEditMode)
+            {
+                // Mono's text cell draws one line; wrapped cells draw their text with word break.
+                e.Paint(e.CellBounds, DataGridViewPaintParts.All & ~DataGridViewPaintParts.ContentForeground);
+                var fore = (e.State & DataGridViewElementStates.Selected) != 0 ? e.CellStyle.SelectionForeColor : e.CellStyle.ForeColor;
+                TextRenderer.DrawText(e.Graphics, Convert.ToString(e.FormattedValue), e.CellStyle.Font, TextBounds(e.CellBounds, e.CellStyle.Padding), fore, WrapFlags);
+                e.Handled = true;
+                return;
+            }
             if (e.RowIndex < 0 || e.RowIndex >= RowCount || !IsButton(Col(e.ColumnIndex))) return;
             e.Paint(e.CellBounds, DataGridViewPaintParts.All);
             var r = new Rectangle(e.CellBounds.Right - ButtonWidth - 2, e.CellBounds.Top + 1, ButtonWidth, e.CellBounds.Height - 3);
@@ -395,6 +435,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         void OnColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)
         {
+            if (Wraps(e.Column)) FitLater();
             if (!(e.Column.Tag is GridColumn c) || _sync) return;
             c.SetWidth(e.Column.Width);
             if (!OptionsView.ColumnAutoWidth) ColumnWidthChanged?.Invoke(this, new ColumnEventArgs(c));

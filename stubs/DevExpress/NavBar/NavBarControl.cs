@@ -130,11 +130,13 @@ namespace DevExpress.XtraNavBar
         int iInit;
         readonly ToolTip toolTip = new ToolTip();
         readonly List<(NavBarGroup Group, int Index, Button Button)> linkButtons = new List<(NavBarGroup, int, Button)>();
+        // The links scroll inside this panel (see FitLinks).
+        readonly Panel pnlLinks = new Panel { AutoScroll = true, Dock = DockStyle.Top };
 
         public NavBarControl()
         {
             Groups = new NavBarGroupCollection(this);
-            AutoScroll = true;
+            Controls.Add(pnlLinks);
             BackColor = SystemColors.Window;
             BorderStyle = BorderStyle.FixedSingle;
         }
@@ -170,13 +172,40 @@ namespace DevExpress.XtraNavBar
             Rebuild();
         }
 
+        protected override void OnParentChanged(EventArgs e)
+        {
+            base.OnParentChanged(e);
+            if (Parent != null) Parent.Layout += (s, a) => { if (s == Parent) FitLinks(); };
+        }
+
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            FitLinks();
+            base.OnLayout(e);
+        }
+
+        // The link area ends where a sibling in front of the bar (e.g. a button panel over its foot) begins,
+        // so that every link can be scrolled into the part that is seen.
+        void FitLinks()
+        {
+            int iHeight = ClientSize.Height;
+            if (Parent != null)
+                foreach (Control c in Parent.Controls)
+                {
+                    if (c == this) break;
+                    if (c.Visible && c.Top > Top && c.Bounds.IntersectsWith(Bounds)) iHeight = Math.Min(iHeight, c.Top - Top - (Height - ClientSize.Height) / 2);
+                }
+            iHeight = Math.Max(iHeight, 0);
+            if (pnlLinks.Height != iHeight) pnlLinks.Height = iHeight;
+        }
+
         // One caption per group, then one flat button per link, top to bottom.
         internal void Rebuild()
         {
             if (iInit > 0) return;
-            SuspendLayout();
-            foreach (Control c in Controls.Cast<Control>().ToList()) c.Dispose();
-            Controls.Clear();
+            pnlLinks.SuspendLayout();
+            foreach (Control c in pnlLinks.Controls.Cast<Control>().ToList()) c.Dispose();
+            pnlLinks.Controls.Clear();
             linkButtons.Clear();
             var ctls = new List<Control>();
             foreach (var g in Groups.All)
@@ -206,9 +235,9 @@ namespace DevExpress.XtraNavBar
                 }
             }
             // Docked Top: the last added sits on top, so add in reverse order.
-            for (int i = ctls.Count - 1; i >= 0; i--) Controls.Add(ctls[i]);
+            for (int i = ctls.Count - 1; i >= 0; i--) pnlLinks.Controls.Add(ctls[i]);
             ShowSelection();
-            ResumeLayout();
+            pnlLinks.ResumeLayout();
         }
 
         void ShowSelection()
