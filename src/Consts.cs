@@ -366,7 +366,7 @@ namespace Videola
             "F_FILMTITEL, " +
             "F_BILD, " +
             "F_GESEHEN " +
-            "from T_FILME ORDER BY F_GESEHEN DESC LIMIT 9";
+            "from T_FILME ORDER BY F_GESEHEN DESC LIMIT 10";
         public const String SZ_KATALOG_SQL = "SELECT * FROM V_KATALOG ";
 
         public const int FIELD_PRINT = 0;

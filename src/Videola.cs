@@ -485,7 +485,7 @@ namespace Videola
         /// This query returns at most nine films, highest F_GESEHEN first. Films with equal values
         /// come back in no defined order.
         /// </summary>
-        public const string SZ_TOP10_SQL = "SELECT F_FILMTITEL, F_BILD, F_GESEHEN from T_FILME ORDER BY F_GESEHEN DESC LIMIT 9";
+        public const string SZ_TOP10_SQL = "SELECT F_FILMTITEL, F_BILD, F_GESEHEN from T_FILME ORDER BY F_GESEHEN DESC LIMIT 10";
         public const string SZ_KATALOG_SQL = "SELECT * FROM V_KATALOG ";
 
         // Tabfelder zuordnen
