@@ -24,7 +24,7 @@ namespace Videola
 
                 CryptoStream cs = new CryptoStream(ms,
                    desProvider.CreateEncryptor(key, iv), CryptoStreamMode.Write);
-                byte[] byData = new ASCIIEncoding().GetBytes(data);
+                byte[] byData = new UTF8Encoding().GetBytes(data);
                 cs.Write(byData, 0, byData.Length);
                 cs.FlushFinalBlock();
                 byte[] crypted = ms.ToArray();
@@ -48,7 +48,7 @@ namespace Videola
                     desProvider.CreateDecryptor(key, iv), CryptoStreamMode.Read);
                 byte[] byData = new byte[data.Length];
                 cs.Read(byData, 0, byData.Length);
-                return new ASCIIEncoding().GetString(byData) ;
+                return new UTF8Encoding().GetString(byData) ;
             }
             catch (Exception)
             {

@@ -21,7 +21,7 @@ namespace Videola.Tests
         }
 
         [Theory]
-        [InlineData("geheim", 3)]
+        [InlineData("Schlüssel", 3)]
         [InlineData("falsch", 2)]
         public void ParentalLockAtStartAsksForThePassword(string szEingabe, int iFilme)
         {
@@ -32,7 +32,7 @@ namespace Videola.Tests
             AddFilm("Bambi", 1942, 1, szFsk: "00002-001");
             AddFilm("Zurück in die Zukunft", 1985, 2, szFsk: "00003-001");
             AddFilm("Alien", 1979, 3, szFsk: "00004-001");
-            foreach (var kv in new[] { new[] { "Aktiv", "True" }, new[] { "FSK", "12" }, new[] { "Passwort", System.Convert.ToBase64String(Crypt.EncryptText("geheim")) } })
+            foreach (var kv in new[] { new[] { "Aktiv", "True" }, new[] { "FSK", "12" }, new[] { "Passwort", System.Convert.ToBase64String(Crypt.EncryptText("Schlüssel")) } })
             {
                 TableSystem.szKat = "Kindersicherung"; TableSystem.szKey = kv[0]; TableSystem.szWert = kv[1];
                 Assert.True(TableSystem.InsertRecord(_db));
