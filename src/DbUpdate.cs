@@ -47,10 +47,11 @@ namespace Videola
         // The schema version lives in the system table as the row with category DB and key
         // VERSION.
         string szFilter = "F_KAT = 'DB' AND F_KEY = 'VERSION'";
+        _iDbVersion = 0;
         if (TableSystem.FindRecord(_db, szFilter))
         {
           // The stored value is text, so it is converted here. With no VERSION row, _iDbVersion
-          // keeps its previous value, which is 0 on the first call, and every step runs.
+          // stays 0 and every step runs.
           _iDbVersion = Convert.ToInt32(TableSystem.szWert);
         }
         // A database already at 21 may still hold V_DETAILS and V_PLAYER with the old column
@@ -216,6 +217,8 @@ namespace Videola
       FormSynConv lo = new FormSynConv(_db, szDataBase);
       // ShowDialog blocks until the user closes the form, so the upgrade chain pauses here.
       lo.ShowDialog();
+      lo.Dispose();
+      if (_db != null) { DbFilme.CloseDb(_db); }
       return true;
     }
 
@@ -249,6 +252,7 @@ namespace Videola
         Procs.WriteErrorLog(e);
         mbTrue = false;
       }
+      if (_db != null) { DbFilme.CloseDb(_db); }
       return mbTrue;
     }
 
@@ -278,6 +282,7 @@ namespace Videola
         mbTrue = false;
       }
 
+      if (_db != null) { DbFilme.CloseDb(_db); }
       return mbTrue;
     }
 
@@ -302,6 +307,7 @@ namespace Videola
         mbTrue = false;
       }
 
+      if (_db != null) { DbFilme.CloseDb(_db); }
       return mbTrue;
     }
 
@@ -749,6 +755,7 @@ namespace Videola
         Procs.WriteErrorLog(e);
         mbTrue = false;
       }
+      if (_db != null) { DbFilme.CloseDb(_db); }
       return mbTrue;
     }
 
@@ -841,6 +848,7 @@ namespace Videola
         Procs.WriteErrorLog(e);
         mbTrue = false;
       }
+      if (_db != null) { DbFilme.CloseDb(_db); }
       return mbTrue;
     }
 
@@ -871,6 +879,7 @@ namespace Videola
         Procs.WriteErrorLog(e);
         mbTrue = false;
       }
+      if (_db != null) { DbFilme.CloseDb(_db); }
       return mbTrue;
     }
 
@@ -969,6 +978,9 @@ namespace Videola
         MemoryStream ms = new MemoryStream();
         Properties.Resources.default_qualitaet.Save(ms, ImageFormat.Png);
         Byte[] buffer = new Byte[ms.Length];
+        ms.Position = 0;
+        ms.Read(buffer, 0, Convert.ToInt32(ms.Length));
+        ms.Close();
         // Seeds row 00001-001 with empty text through bound parameters. It is the row that every
         // film now points to through F_QUALITAET.
         SQL = "INSERT INTO T_QUALITAET(F_SYNCID, F_TEXT, F_BILD) VALUES(:F_SYNCID, :F_TEXT, :F_BILD)";
@@ -1005,6 +1017,7 @@ namespace Videola
         mbTrue = false;
       }
 
+      if (_db != null) { DbFilme.CloseDb(_db); }
       return mbTrue;
     }
 
@@ -1077,11 +1090,12 @@ namespace Videola
         Procs.WriteErrorLog(e);
         mbTrue = false;
       }
+      if (_db != null) { DbFilme.CloseDb(_db); }
       return mbTrue;
     }
     /// <summary>
     /// The connection shared by every method here. Each step overwrites it with its own OpenDb
-    /// result, and only DbAktuell and UpdateVersion close it.
+    /// result and closes it again before returning.
     /// </summary>
     private static UniConnection _db;
     /// <summary>

@@ -23,6 +23,19 @@ namespace Videola.Tests
         private long TableServerCount() => Scalar("SELECT COUNT(*) FROM T_SERVER");
 
         [Fact]
+        public void UpdateFromSchema19StoresTheDefaultQualityPicture()
+        {
+            string szDataBase = NewDatabase();
+            // schema 19: the resolutions still are the quality table, and there are no servers
+            new Devart.Data.Universal.UniCommand("DROP VIEW IF EXISTS V_COVER; DROP VIEW IF EXISTS V_DETAILS; DROP VIEW IF EXISTS V_KATALOG; DROP VIEW IF EXISTS V_OVERVIEW; DROP VIEW IF EXISTS V_PLAYER; " +
+                "DROP INDEX I_FILME_11; ALTER TABLE T_FILME DROP COLUMN F_AUFLOESUNG; DROP TABLE T_QUALITAET; DROP TRIGGER IF EXISTS update_t_aufloesung_f_update; " +
+                "ALTER TABLE T_FILME DROP COLUMN F_SERVER; ALTER TABLE T_FILME DROP COLUMN F_SHARE; ALTER TABLE T_FILME DROP COLUMN F_FILEPFAD; ALTER TABLE T_FILME DROP COLUMN F_BILDCOMPRESS; DROP TABLE T_SERVER; " +
+                "ALTER TABLE T_AUFLOESUNG RENAME TO T_QUALITAET; UPDATE T_SYSTEM SET F_WERT = '19' WHERE F_KAT = 'DB' AND F_KEY = 'VERSION'", _db).ExecuteNonQuery();
+            Assert.True(DbUpdate.DbAktuell(szDataBase));
+            Assert.Equal(1, Scalar("SELECT instr(hex(F_BILD), '89504E47') FROM T_QUALITAET WHERE F_SYNCID = '00001-001'"));
+        }
+
+        [Fact]
         public void FilmIsInsertedFoundUpdatedAndDeleted()
         {
             NewDatabase();
