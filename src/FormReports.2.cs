@@ -740,9 +740,9 @@ namespace Videola
 			myDataReader = DbFilme.DbSqlOpen(_db, "SELECT DISTINCT F_JAHR FROM T_FILME ORDER BY F_JAHR;");
 			while (myDataReader.Read())
 			{
-			    // The value is trimmed before it is passed to Procs.IsNull, so a null database
-			    // value would already have failed in GetString.
-			    szValue = Procs.IsNull(myDataReader.GetString(myDataReader.GetOrdinal("F_JAHR")).Trim());
+			    // A null database value is passed to Procs.IsNull as an empty string, and any other
+			    // value is trimmed first.
+			    szValue = Procs.IsNull(myDataReader.IsDBNull(myDataReader.GetOrdinal("F_JAHR")) ? "" : myDataReader.GetString(myDataReader.GetOrdinal("F_JAHR")).Trim());
 			    cmbJahr.Properties.Items.Add(szValue, szValue, CheckState.Unchecked, true);
 			}
 			DbFilme.DbSqlClose(myDataReader);

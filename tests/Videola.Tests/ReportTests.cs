@@ -120,7 +120,8 @@ namespace Videola.Tests
         {
             string szDataBase = NewDatabase();
             for (int i = 1; i <= 12; i++) AddFilm("Film " + i, 1990 + i, i);
-            new UniCommand("UPDATE T_FILME SET F_SCHAUSPIELER = 'Star'", _db).ExecuteNonQuery();
+            // a film without a year must not keep the window's year list from loading
+            new UniCommand("UPDATE T_FILME SET F_SCHAUSPIELER = 'Star'; UPDATE T_FILME SET F_JAHR = NULL WHERE F_FILMTITEL = 'Film 12'", _db).ExecuteNonQuery();
             StarteProgramm(szDataBase);
             Bericht("barButtonItemDateiDruckenVorschau", frm => Waehle(frm, iReport));
             Assert.Equal(iFilme, _texte.Where(s => s.StartsWith("Film ")).Distinct().Count());
