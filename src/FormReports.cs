@@ -178,7 +178,7 @@ namespace Videola
                     break;
 
                 case 2:
-                    szSql = "SELECT F_FILMTITEL, F_BILD, F_GESEHEN from T_FILME ORDER BY F_GESEHEN DESC LIMIT 9";
+                    szSql = "SELECT F_FILMTITEL, F_BILD, F_GESEHEN from T_FILME ORDER BY F_GESEHEN DESC LIMIT 10";
                     var rep2 = new ReportTop10();
                     rep2.SetDb(_db, szSql);
                     rep2.SetHeader(_szHeader);
@@ -234,6 +234,8 @@ namespace Videola
             }
             catch (Exception x)
             {
+                Waitinfo.StopWaitInfo();
+                _report.Dispose();
                 Procs.WriteErrorLog(x);
                 Procs.ShowFehlerMessage("Problem beim Drucken. " + x.Message + " ");
             }

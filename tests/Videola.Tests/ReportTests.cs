@@ -113,7 +113,7 @@ namespace Videola.Tests
         [Theory]
         [InlineData(0, "Filmtitel", 12, 1)]
         [InlineData(1, "Darsteller: Star", 12, 3)]
-        [InlineData(2, "0 mal gesehen", 9, 1)]
+        [InlineData(2, "0 mal gesehen", 10, 1)]
         [InlineData(3, "Filmtitel", 12, 1)]
         [InlineData(4, "Kommentar:", 12, 6)]
         public void JederBerichtZeigtSeineZeilen(int iReport, string szText, int iFilme, int iSeiten)
