@@ -88,7 +88,7 @@ namespace Videola
             // an empty filter.
             if (EnterAnyField())
             {
-                if (inpVollTextSuchbegriff.Text.Length > 0)
+                if (inpVollTextSuchbegriff.Text.Trim().Length > 0)
                 {
                     // Each checked field adds a LIKE '%term%' test on the trimmed term. The first
                     // test opens with " WHERE " and the rest are joined with " OR ". Indexes
@@ -202,7 +202,7 @@ namespace Videola
                 if (bKs)
                 {
                     string szKs = Kindersicherung.GetKinderSicherungWhere(_db);
-                    if (szKs != null) szCriteria = szWhere + " AND " + szKs;
+                    if (szKs != null) szCriteria = szWhere.Length > 0 ? szWhere + " AND " + szKs : " WHERE " + szKs;
                 }
                 // Logged after the child-protection clause is added, so the protocol shows the
                 // complete filter.
