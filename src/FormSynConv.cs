@@ -225,57 +225,57 @@ namespace Videola
                 dbCmd1.CommandText = _szSql;
                 dbCmd1.ExecuteNonQuery();
  
-                // Lookup sync IDs are computed again from the tmp_ table's own rowid, so they
-                // depend on the order in which the rows were inserted into the tmp_ table.
+                // Lookup sync IDs are copied from the tmp_ table, so they keep the values derived
+                // from the original rowid in the temp step.
                 _szSql = "INSERT INTO T_FSK (F_SYNCID, F_TEXT, F_ALTER, F_BILD) " +
-                         "SELECT substr('0000'||rowid, length('0000'||rowid)-4, 5) || '-001', " +
+                         "SELECT F_SYNCID, " +
                          "F_TEXT, F_ALTER, F_BILD FROM tmp_T_FSK; DROP TABLE tmp_T_FSK;";
                 dbCmd1.CommandText = _szSql;
                 dbCmd1.ExecuteNonQuery();
  
                 _szSql = "INSERT INTO T_BEWERTUNG (F_SYNCID, F_TEXT, F_BILD) " +
-                         "SELECT substr('0000'||rowid, length('0000'||rowid)-4, 5) || '-001', " +
+                         "SELECT F_SYNCID, " +
                          "F_TEXT, F_BILD FROM tmp_T_BEWERTUNG; DROP TABLE tmp_T_BEWERTUNG;";
                 dbCmd1.CommandText = _szSql;
                 dbCmd1.ExecuteNonQuery();
  
                 _szSql = "INSERT INTO T_GENRE (F_SYNCID, F_TEXT, F_BILD) " +
-                         "SELECT substr('0000'||rowid, length('0000'||rowid)-4, 5) || '-001', " +
+                         "SELECT F_SYNCID, " +
                          "F_TEXT, F_BILD FROM tmp_T_GENRE; DROP TABLE tmp_T_GENRE;";
                 dbCmd1.CommandText = _szSql;
                 dbCmd1.ExecuteNonQuery();
  
                 _szSql = "INSERT INTO T_LAND (F_SYNCID, F_TEXT, F_BILD, F_KENNUNG) " +
-                         "SELECT substr('0000'||rowid, length('0000'||rowid)-4, 5) || '-001', " +
+                         "SELECT F_SYNCID, " +
                          "F_TEXT, F_BILD, F_KENNUNG FROM tmp_T_LAND; DROP TABLE tmp_T_LAND;";
                 dbCmd1.CommandText = _szSql;
                 dbCmd1.ExecuteNonQuery();
  
                 _szSql = "INSERT INTO T_MEDIUM (F_SYNCID, F_TEXT, F_BILD) " +
-                         "SELECT substr('0000'||rowid, length('0000'||rowid)-4, 5) || '-001', " +
+                         "SELECT F_SYNCID, " +
                          "F_TEXT, F_BILD FROM tmp_T_MEDIUM; DROP TABLE tmp_T_MEDIUM;";
                 dbCmd1.CommandText = _szSql;
                 dbCmd1.ExecuteNonQuery();
  
                 _szSql = "INSERT INTO T_QUALITAET (F_SYNCID, F_TEXT, F_BILD) " +
-                         "SELECT substr('0000'||rowid, length('0000'||rowid)-4, 5) || '-001', " +
+                         "SELECT F_SYNCID, " +
                          "F_TEXT, F_BILD FROM tmp_T_QUALITAET; DROP TABLE tmp_T_QUALITAET;";
                 dbCmd1.CommandText = _szSql;
                 dbCmd1.ExecuteNonQuery();
  
                 _szSql = "INSERT INTO T_SPRACHE (F_SYNCID, F_TEXT, F_BILD) " +
-                         "SELECT substr('0000'||rowid, length('0000'||rowid)-4, 5) || '-001', " +
+                         "SELECT F_SYNCID, " +
                          "F_TEXT, F_BILD FROM tmp_T_SPRACHE; DROP TABLE tmp_T_SPRACHE;";
                 dbCmd1.CommandText = _szSql;
                 dbCmd1.ExecuteNonQuery();
  
                 _szSql = "INSERT INTO T_SUBTITLE (F_SYNCID, F_TEXT, F_BILD) " +
-                         "SELECT substr('0000'||rowid, length('0000'||rowid)-4, 5) || '-001', " +
+                         "SELECT F_SYNCID, " +
                          "F_TEXT, F_BILD FROM tmp_T_SUBTITLE; DROP TABLE tmp_T_SUBTITLE;";
                 dbCmd1.CommandText = _szSql;
                 dbCmd1.ExecuteNonQuery();
  
-                // Unlike the other lookup tables, this one copies the F_SYNCID stored in the tmp_
+                // Like the other lookup tables, this one copies the F_SYNCID stored in the tmp_
                 // table rather than deriving it from rowid.
                 _szSql = "INSERT INTO T_TONFORMAT (F_SYNCID, F_TEXT, F_BILD) " +
                          "SELECT F_SYNCID, F_TEXT, F_BILD FROM tmp_T_TONFORMAT; DROP TABLE tmp_T_TONFORMAT;";
@@ -314,6 +314,7 @@ namespace Videola
                 pbFortschritt.Properties.Stopped = false;
                 pbFortschritt.Text = "Datenbank wird aktualisiert ....";
                 pbFortschritt.Refresh();
+                btnClose.Enabled = false;
 
                 // Funktion, welche in der BackgroundWorker ausgeführt werden soll
                 thread.DoWork += (x, s) =>
@@ -383,6 +384,13 @@ namespace Videola
                 {
                     // RunWorkerCompleted runs on the UI thread because the worker was started from
                     // the click handler, so controls can be updated directly here.
+                    if (s.Error != null)
+                    {
+                        Procs.WriteErrorLog(s.Error);
+                        _iError++;
+                    }
+
+                    btnClose.Enabled = true;
                     btnClose.Text = "Schliessen";
                     btnClose.ToolTip = "Datenbankupdate schliessen.";
                     btnClose.Refresh();

@@ -233,9 +233,10 @@ namespace Videola.Tests
                 szSql += "CREATE TABLE " + szTabelle + " (F_INDEX INTEGER PRIMARY KEY AUTOINCREMENT, F_TEXT VARCHAR(30), F_BILD IMAGE);";
             foreach (var szTabelle in new[] { "T_BEWERTUNG", "T_GENRE", "T_MEDIUM", "T_QUALITAET", "T_SPRACHE", "T_SUBTITLE", "T_TONFORMAT", "T_FSK", "T_LAND" })
                 szSql += "INSERT INTO " + szTabelle + " (F_TEXT) VALUES('');";
-            szSql += "INSERT INTO T_GENRE (F_TEXT) VALUES('Drama');" +
+            // a deleted genre leaves a gap in the old numbers
+            szSql += "INSERT INTO T_GENRE (F_TEXT) VALUES('Krimi'), ('Drama'); DELETE FROM T_GENRE WHERE F_TEXT = 'Krimi';" +
                 "INSERT INTO T_FILME (F_BOX_NR, F_KOPIE, F_FILMTITEL, F_ORIGINALTITEL, F_MEDIUM, F_LAND, F_GENRE, F_QUALITAET, F_BEWERTUNG, F_FSK, F_SPRACHE, F_SUBTITLE, F_TONFORMAT, F_PRINT, F_GESEHEN) " +
-                "VALUES(1, 1, 'Casablanca', 'Casablanca', 1, 1, 2, 1, 1, 1, 1, 1, 1, 1, 0), (2, 1, 'Alien', 'Alien', 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 3);";
+                "VALUES(1, 1, 'Casablanca', 'Casablanca', 1, 1, 3, 1, 1, 1, 1, 1, 1, 1, 0), (2, 1, 'Alien', 'Alien', 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 3);";
             new UniCommand(szSql, dbAlt).ExecuteNonQuery();
             dbAlt.Close();
 
