@@ -25,8 +25,10 @@ namespace Videola {
             string UrlStat = UPP_STAT + _sm + szMac + _sv + szVersion;
 
             try {
-                WebClient webClient = new WebClient();
-                byte[] bData = webClient.DownloadData(UrlStat);
+                byte[] bData;
+                using(WebClient webClient = new WebClient()) {
+                    bData = webClient.DownloadData(UrlStat);
+                }
                 if(Convert.ToInt32(System.Text.Encoding.ASCII.GetString(bData)) != 1) {
                     bResult = false;
                 }
