@@ -132,8 +132,8 @@ namespace Videola
 
         /// <summary>
         /// Each column is read in its own try block. A failing read of F_INDEX, F_SYNCID or F_TEXT
-        /// only logs and keeps the previous value. A null F_BILD leaves picBild unchanged rather
-        /// than clearing it; only an exception while reading the image sets it to null. The method
+        /// only logs and keeps the previous value. A null F_BILD, or an exception while reading the
+        /// image, sets picBild to null. The method
         /// always returns true.
         /// </summary>
         public static bool GetData(UniDataReader sqReader)
