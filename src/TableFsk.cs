@@ -112,8 +112,9 @@ namespace Videola
 					bFound = GetData(sqReader);
 				}
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				Procs.WriteErrorLog(ex);
 				bFound = false;
 			}
 			finally
