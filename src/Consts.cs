@@ -85,7 +85,7 @@ namespace Videola
 
         public const String NO_JFG = "Keine Jugendfreigabe";
 
-        public const String INFO_URL = "http:\\\\videola.example\\whatsnew\\whatsnew.rtf";
+        public const String INFO_URL = "http://videola.example/whatsnew/whatsnew.rtf";
         
         public const String SZ_TAB_SQL = "select " +
                 " F_INDEX, " +

@@ -150,7 +150,7 @@ namespace Videola
         public const string NO_JFG = "Keine Jugendfreigabe";
 
         // Sonstige URLs
-        public const string INFO_URL = "http:\\\videola.calvitec.de\\whatsnew\\whatsnew.rtf";
+        public const string INFO_URL = "http://videola.calvitec.de/whatsnew/whatsnew.rtf";
 
         // SQL-Ausdrücke der Haupttabelle
         public const string SZ_TAB_SQL = "select  F_INDEX, F_SYNCID, F_SELECT, " +
@@ -623,11 +623,12 @@ namespace Videola
                 byte[] retVal = new byte[data.Length];
                 // The buffer is sized to the encrypted length, which is never smaller than the
                 // decrypted text because padding adds one to eight bytes.
-                csDecrypted.Read(retVal, 0, retVal.Length);
+                int total = 0, n;
+                while ((n = csDecrypted.Read(retVal, total, retVal.Length - total)) > 0) total += n;
 
                 // ASCII decoding mirrors the encoding in EncryptText; any character that was
                 // replaced by '?' during encryption stays '?'.
-                return (new System.Text.ASCIIEncoding()).GetString(retVal);
+                return (new System.Text.ASCIIEncoding()).GetString(retVal, 0, total);
             }
             catch
             {
