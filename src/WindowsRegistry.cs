@@ -178,7 +178,7 @@ namespace Videola
             try
             {
                 // Der Key wird ganz gelöscht.
-                RegistryKey rkd = Registry.CurrentUser.OpenSubKey(KEY_SUB, true);
+                using (RegistryKey rkd = Registry.CurrentUser.OpenSubKey(KEY_SUB, true))
                 // OpenSubKey takes KEY_SUB as a path relative to HKEY_CURRENT_USER and opens it
                 // writable, because deleting needs write access; if the key is missing there is
                 // nothing to delete, and the result is still true.
