@@ -135,6 +135,8 @@ namespace Videola
 
                     picBild = picImageBytes;
                 }
+                else
+                    picBild = null;
             }
             catch (Exception ex)
             {
@@ -387,6 +389,8 @@ namespace Videola
 
                     picBild = picImageBytes;
                 }
+                else
+                    picBild = null;
             }
             catch (Exception ex)
             {
@@ -641,6 +645,8 @@ namespace Videola
 
                     picBild = picImageBytes;
                 }
+                else
+                    picBild = null;
             }
             catch (Exception ex)
             {
@@ -885,6 +891,8 @@ namespace Videola
 
                     picBild = picImageBytes;
                 }
+                else
+                    picBild = null;
             }
             catch (Exception ex)
             {
