@@ -37,7 +37,7 @@ namespace Videola
         /// <summary>
         /// Schema version read from the system table. DbAktuell raises it after each block so the
         /// next block's comparison sees the new level. Being static, it keeps its value between
-        /// calls in the same process, which matters when no version row is found.
+        /// calls in the same process, so DbAktuell sets it to 0 before reading the version row.
         /// </summary>
         private static int db_version;
 
@@ -75,8 +75,8 @@ namespace Videola
                 // would be read from one row and written to another.
                 string s_where = string.Format("{0} = 'DB' AND {1} = 'VERSION'", "F_KAT", "F_KEY");
                 // FindRecord loads the matching row into tableSystem's fields. When no row
-                // matches, db_version is left as it was: 0 on the first call in a process, which
-                // makes every block run.
+                // matches, db_version stays 0, which makes every block run.
+                db_version = 0;
                 if (tableSystem.FindRecord(dbConn, s_where)) {
                     // Convert.ToInt32 throws FormatException for a stored value that is not a
                     // number. Nothing in this method catches it, so the exception leaves
@@ -269,6 +269,9 @@ namespace Videola
             dbConn = dbFilme.OpenDb(szBackup, true, true);
             frmSynConv frmConv = new frmSynConv(dbConn, szBackup);
             frmConv.ShowDialog();
+            frmConv.Dispose();
+            if (dbConn != null)
+                dbFilme.CloseDb(dbConn);
             // Always true, whatever happens inside the dialog, so this step never adds to the
             // error count.
             return true;
@@ -314,6 +317,11 @@ namespace Videola
                 procs.WriteErrorLog(ex);
                 bOK = false;
             }
+            finally
+            {
+                if (dbConn != null)
+                    dbFilme.CloseDb(dbConn);
+            }
 
 
             return bOK;
@@ -354,6 +362,11 @@ namespace Videola
                 procs.WriteErrorLog(ex);
                 bOK = false;
             }
+            finally
+            {
+                if (dbConn != null)
+                    dbFilme.CloseDb(dbConn);
+            }
 
             return bOK;
         }
@@ -381,6 +394,11 @@ namespace Videola
                 procs.WriteErrorLog("Create dB - Script");
                 procs.WriteErrorLog(ex);
                 bOK = false;
+            }
+            finally
+            {
+                if (dbConn != null)
+                    dbFilme.CloseDb(dbConn);
             }
 
             return bOK;
@@ -1118,6 +1136,11 @@ namespace Videola
                 procs.WriteErrorLog(ex);
                 bOK = false;
             }
+            finally
+            {
+                if (dbConn != null)
+                    dbFilme.CloseDb(dbConn);
+            }
 
             return bOK;
         }
@@ -1263,6 +1286,11 @@ namespace Videola
                 procs.WriteErrorLog(ex);
                 bOK = false;
             }
+            finally
+            {
+                if (dbConn != null)
+                    dbFilme.CloseDb(dbConn);
+            }
 
             return bOK;
         }
@@ -1304,6 +1332,11 @@ namespace Videola
                 procs.WriteErrorLog(string.Format("Create dB - Script: {0}", dbScript));
                 procs.WriteErrorLog(ex);
                 bOK = false;
+            }
+            finally
+            {
+                if (dbConn != null)
+                    dbFilme.CloseDb(dbConn);
             }
 
             return bOK;
