@@ -60,7 +60,13 @@ namespace Videola
             path.AddArc(0, Height - radius, radius, radius, 90, 90);
             path.AddLine(0, Height - radius, 0, radius);
             path.AddArc(0, 0, radius, radius, 180, 90);
+            var oldRegion = Region;
             Region = new Region(path);
+            path.Dispose();
+            if (oldRegion != null)
+            {
+                oldRegion.Dispose();
+            }
         }
 
         private void btnOK_Click(object sender, EventArgs e)
