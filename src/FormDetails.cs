@@ -585,9 +585,9 @@ namespace Videola
         //  ----------------------------------------------------------------- //
         public void CopyPic()
         {
-            // Puts the current cover on the clipboard through SetDataObject; the picture in the
-            // form is left as it is.
-            Clipboard.SetDataObject(inpBild.Image);
+            // Puts the current cover, if there is one, on the clipboard through SetDataObject; the
+            // picture in the form is left as it is.
+            if (inpBild.Image != null) Clipboard.SetDataObject(inpBild.Image);
             FeldChanged();
         }
 
@@ -852,7 +852,7 @@ namespace Videola
             TableFilme.iBoxNr = Convert.ToInt32(inpBoxNr.Text);
             // Box number and copy are parsed from the displayed text; their spin edits limit them
             // to 0 through 99999.
-            TableFilme.iKopie = Convert.ToInt32(inpKopie.Text);
+            TableFilme.iKopie = inpKopie.Text.Trim().Length > 0 ? Convert.ToInt32(inpKopie.Text) : 0;
             //  ------------------------------- //
             //  Medium                          //
             //  ------------------------------- //
@@ -1031,11 +1031,11 @@ namespace Videola
             //  ------------------------------- //
             //  Genre                           //
             //  ------------------------------- //
-            int iCounter = 0;
             // Each lookup table is read the same way: rows in F_SYNCID order, the row's picture
             // added to the combo's image list, and an item whose description and value are both
-            // the row's text, with iCounter as image index. Because the value is the text,
-            // FillScreen and GetScreen can select and read entries by text.
+            // the row's text, with that row's image as image index (-1 for a row without one).
+            // Because the value is the text, FillScreen and GetScreen can select and read entries
+            // by text.
             var dataGenre = TableGenre.OpenTable(_db, " ORDER BY F_SYNCID");
             while (TableGenre.NextRecord(dataGenre))
             {
@@ -1056,10 +1056,7 @@ namespace Videola
                 //  --------------------------- //
                 //  Combo Laden                 //
                 //  --------------------------- //
-                cmbGenre.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(TableGenre.szText, TableGenre.szText, iCounter));
-                // The counter advances for every row, with or without picture, so the n-th item
-                // refers to image index n.
-                iCounter++;
+                cmbGenre.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(TableGenre.szText, TableGenre.szText, TableGenre.picBild != null ? ilGenre.Images.Count - 1 : -1));
             }
             // The reader is closed before the next table is opened.
             TableGenre.CloseTable(dataGenre);
@@ -1067,7 +1064,6 @@ namespace Videola
             //  ------------------------------- //
             //  Medium                          //
             //  ------------------------------- //
-            iCounter = 0;
             // Medium, Auflösung, Qualität, Land, Bewertung, Sprache, Untertitel and Tonformat
             // repeat the genre block with their own combo and image list.
             var dataMedium = TableMedium.OpenTable(_db, " ORDER BY F_SYNCID");
@@ -1088,15 +1084,13 @@ namespace Videola
                 //  --------------------------- //
                 //  Combo Laden                 //
                 //  --------------------------- //
-                cmbMedium.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(TableMedium.szText, TableMedium.szText, iCounter));
-                iCounter++;
+                cmbMedium.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(TableMedium.szText, TableMedium.szText, TableMedium.picBild != null ? ilMedium.Images.Count - 1 : -1));
             }
             TableMedium.CloseTable(dataMedium);
 
             //  ------------------------------- //
             //  Aufloesung                      //
             //  ------------------------------- //
-            iCounter = 0;
             var dataAuflösung = TableAufloesung.OpenTable(_db, " ORDER BY F_SYNCID");
             while (TableAufloesung.NextRecord(dataAuflösung))
             {
@@ -1115,15 +1109,13 @@ namespace Videola
                 //  --------------------------- //
                 //  Combo Laden                 //
                 //  --------------------------- //
-                cmbAufloesung.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(TableAufloesung.szText, TableAufloesung.szText, iCounter));
-                iCounter++;
+                cmbAufloesung.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(TableAufloesung.szText, TableAufloesung.szText, TableAufloesung.picBild != null ? ilAufloesung.Images.Count - 1 : -1));
             }
             TableAufloesung.CloseTable(dataAuflösung);
 
             //  ------------------------------- //
             //  Qualitaet                       //
             //  ------------------------------- //
-            iCounter = 0;
             var dataQualitaet = TableQualitaet.OpenTable(_db, " ORDER BY F_SYNCID");
             while (TableQualitaet.NextRecord(dataQualitaet))
             {
@@ -1142,15 +1134,13 @@ namespace Videola
                 //  --------------------------- //
                 //  Combo Laden                 //
                 //  --------------------------- //
-                cmbQualitaet.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(TableQualitaet.szText, TableQualitaet.szText, iCounter));
-                iCounter++;
+                cmbQualitaet.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(TableQualitaet.szText, TableQualitaet.szText, TableQualitaet.picBild != null ? ilQualitaet.Images.Count - 1 : -1));
             }
             TableQualitaet.CloseTable(dataQualitaet);
 
             //  ------------------------------- //
             //  Land                            //
             //  ------------------------------- //
-            iCounter = 0;
             var dataLand = TableLand.OpenTable(_db, " ORDER BY F_SYNCID");
             while (TableLand.NextRecord(dataLand))
             {
@@ -1169,14 +1159,12 @@ namespace Videola
                 //  --------------------------- //
                 //  Combo Laden                 //
                 //  --------------------------- //
-                cmbLand.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(TableLand.szText, TableLand.szText, iCounter));
-                iCounter++;
+                cmbLand.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(TableLand.szText, TableLand.szText, TableLand.picBild != null ? ilLand.Images.Count - 1 : -1));
             }
             TableLand.CloseTable(dataLand);
             //  ------------------------------- //
             //  Bewertung                       //
             //  ------------------------------- //
-            iCounter = 0;
             // The rating combo is not set to sort in the designer, so ratings appear in F_SYNCID
             // order, while most other combos sort their items by text.
             var dataBewertung = TableBewertung.OpenTable(_db, " ORDER BY F_SYNCID");
@@ -1197,14 +1185,12 @@ namespace Videola
                 //  --------------------------- //
                 //  Combo Laden                 //
                 //  --------------------------- //
-                cmbWertung.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(TableBewertung.szText, TableBewertung.szText, iCounter));
-                iCounter++;
+                cmbWertung.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(TableBewertung.szText, TableBewertung.szText, TableBewertung.picBild != null ? ilBewertung.Images.Count - 1 : -1));
             }
             TableBewertung.CloseTable(dataBewertung);
             //  ------------------------------- //
             //  Sprache                         //
             //  ------------------------------- //
-            iCounter = 0;
             var dataSprache = TableSprache.OpenTable(_db, " ORDER BY  F_SYNCID");
             while (TableSprache.NextRecord(dataSprache))
             {
@@ -1223,14 +1209,12 @@ namespace Videola
                 //  --------------------------- //
                 //  Combo Laden                 //
                 //  --------------------------- //
-                cmbSprache.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(TableSprache.szText, TableSprache.szText, iCounter));
-                iCounter++;
+                cmbSprache.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(TableSprache.szText, TableSprache.szText, TableSprache.picBild != null ? ilSprache.Images.Count - 1 : -1));
             }
             TableSprache.CloseTable(dataSprache);
             //  ------------------------------- //
             //  Subtitle                        //
             //  ------------------------------- //
-            iCounter = 0;
             var dataSubtitle = TableSubtitle.OpenTable(_db, " ORDER BY  F_SYNCID");
             while (TableSubtitle.NextRecord(dataSubtitle))
             {
@@ -1249,14 +1233,12 @@ namespace Videola
                 //  --------------------------- //
                 //  Combo Laden                 //
                 //  --------------------------- //
-                cmbSubtitle.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(TableSubtitle.szText, TableSubtitle.szText, iCounter));
-                iCounter++;
+                cmbSubtitle.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(TableSubtitle.szText, TableSubtitle.szText, TableSubtitle.picBild != null ? ilSubtitle.Images.Count - 1 : -1));
             }
             TableSubtitle.CloseTable(dataSubtitle);
             //  ------------------------------- //
             //  Tonformat                       //
             //  ------------------------------- //
-            iCounter = 0;
             var dataTonformat = TableTonformat.OpenTable(_db, " ORDER BY F_SYNCID");
             while (TableTonformat.NextRecord(dataTonformat))
             {
@@ -1275,14 +1257,12 @@ namespace Videola
                 //  --------------------------- //
                 //  Combo Laden                 //
                 //  --------------------------- //
-                cmbTonformat.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(TableTonformat.szText, TableTonformat.szText, iCounter));
-                iCounter++;
+                cmbTonformat.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(TableTonformat.szText, TableTonformat.szText, TableTonformat.picBild != null ? ilTonformat.Images.Count - 1 : -1));
             }
             TableTonformat.CloseTable(dataTonformat);
             //  ------------------------------- //
             //  Fsk                             //
             //  ------------------------------- //
-            iCounter = 0;
             // The age-rating table is ordered by F_ALTER instead of sync id, and its combo is
             // unsorted, so the ratings appear in age order.
             var dataFsk = TableFsk.OpenTable(_db, " ORDER BY F_ALTER");
@@ -1303,14 +1283,12 @@ namespace Videola
                 //  --------------------------- //
                 //  Combo Laden                 //
                 //  --------------------------- //
-                cmbFSK.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(TableFsk.szText, TableFsk.szText, iCounter));
-                iCounter++;
+                cmbFSK.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(TableFsk.szText, TableFsk.szText, TableFsk.picBild != null ? ilFSK.Images.Count - 1 : -1));
             }
             TableFsk.CloseTable(dataFsk);
             //  ------------------------------- //
             //  2D3D                            //
             //  ------------------------------- //
-            iCounter = 0;
             // 2D/3D uses the same pattern; this combo sorts its items by text in the designer.
             var data2D3D = Table2D3D.OpenTable(_db, " ORDER BY F_SYNCID");
             while (Table2D3D.NextRecord(data2D3D))
@@ -1330,8 +1308,7 @@ namespace Videola
                 //  --------------------------- //
                 //  Combo Laden                 //
                 //  --------------------------- //
-                cmb2D3D.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(Table2D3D.szText, Table2D3D.szText, iCounter));
-                iCounter++;
+                cmb2D3D.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(Table2D3D.szText, Table2D3D.szText, Table2D3D.picBild != null ? il2D3D.Images.Count - 1 : -1));
             }
             // The combos are filled once per form and never cleared, so running this method a
             // second time would list every entry twice.

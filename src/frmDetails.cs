@@ -337,7 +337,10 @@ namespace Videola
         /// </summary>
         public void CopyPic()
         {
-            Clipboard.SetDataObject(inpBild.Image);
+            if (inpBild.Image != null)
+            {
+                Clipboard.SetDataObject(inpBild.Image, true);
+            }
             DataChanged();
         }
 
@@ -353,7 +356,16 @@ namespace Videola
             {
                 return;
             }
-            inpBild.Image = Image.FromFile(openFileDialog.FileName);
+            Image oldImage = inpBild.Image;
+            using (Image fileImage = Image.FromFile(openFileDialog.FileName))
+            {
+                inpBild.Image = new Bitmap(fileImage);
+            }
+            if (oldImage != null)
+            {
+                oldImage.Dispose();
+            }
+            bPictureChanged = true;
             DataChanged();
         }
 
@@ -403,9 +415,9 @@ namespace Videola
                 {
                     procs.WriteProtokol(string.Format("Direkt Sprung: Satz: {0}", gotoDialog.szFilmTitel.Trim()));
                 }
-                // For the title Alien this builds the szFskFilter text followed by F_FILMTITEL
-                // like '%Alien%', with quotes in the title doubled by SqlText.
-                szWhere = string.Format("{0} {1} like '%{2}%'", szFskFilter, "F_FILMTITEL", SqlText(gotoDialog.szFilmTitel.Trim()));
+                // For the title Alien this builds F_FILMTITEL like '%Alien%' followed by the
+                // szFskFilter text, with quotes in the title doubled by SqlText.
+                szWhere = string.Format("{0} like '%{1}%'{2}", "F_FILMTITEL", SqlText(gotoDialog.szFilmTitel.Trim()), szFskFilter);
                 if (tableFilme.FindRecord(dbConnection, szWhere))
                 {
                     FillScreen();
@@ -468,6 +480,7 @@ namespace Videola
                     }
                 }
             }
+            gotoDialog.Dispose();
             procs.WaitCursor(false);
         }
 
@@ -539,7 +552,7 @@ namespace Videola
                 tableFilme.szOriginalTitel = inpOriginalTitel.Text;
             }
             tableFilme.iBoxNr = Convert.ToInt32(inpBoxNr.Text);
-            tableFilme.iKopie = Convert.ToInt32(inpKopie.Text);
+            tableFilme.iKopie = inpKopie.Text.Trim().Length > 0 ? Convert.ToInt32(inpKopie.Text) : 0;
             // Each combo stores its lookup text. The text is looked up by F_TEXT in the lookup
             // table, and that row's sync id is stored in the film.
             string szWhere = string.Format("{0} = '{1}'", "F_TEXT", SqlText(cmbMedium.SelectedItem));
@@ -644,6 +657,7 @@ namespace Videola
             inpJahr.Text = "";
             inpInhalt.Text = "";
             inpFilmLaenge.Text = "";
+            inpGesehen.EditValue = 0;
             cmbGenre.SelectedItem = null;
             cmbQualitaet.SelectedItem = null;
             cmbWertung.EditValue = null;
@@ -659,12 +673,13 @@ namespace Videola
             // is saved.
             bPictureChanged = true;
             bDataChanged = false;
+            szAktuellerFilmLink = "";
             picFilmLinkLoaded.Image = Properties.Resources.btn_play_off;
         }
 
         /// <summary>
         /// Loads each lookup table into its image combo. Each item's description and value are both
-        /// the lookup text, and its image index follows the order in which rows are read.
+        /// the lookup text, and its image index points at the row's own image, or -1 when it has none.
         /// </summary>
         private void FillComboBoxes()
         {
@@ -679,9 +694,9 @@ namespace Videola
                     imageListGenre.Images.Add(Image.FromStream(stream));
                     stream.Close();
                 }
-                // The image index counts every row read, including rows without a picture; for
-                // example, the third row gets index 2.
-                cmbGenre.Properties.Items.Add(new ImageComboBoxItem(tableGenre.szText, tableGenre.szText, iIndex));
+                // The image index points at the image just added for this row; rows without a
+                // picture get -1.
+                cmbGenre.Properties.Items.Add(new ImageComboBoxItem(tableGenre.szText, tableGenre.szText, tableGenre.picBild != null ? imageListGenre.Images.Count - 1 : -1));
                 iIndex++;
             }
             tableGenre.CloseTable(readerGenre);
@@ -696,7 +711,7 @@ namespace Videola
                     imageListMedium.Images.Add(Image.FromStream(stream));
                     stream.Close();
                 }
-                cmbMedium.Properties.Items.Add(new ImageComboBoxItem(tableMedium.szText, tableMedium.szText, iIndex));
+                cmbMedium.Properties.Items.Add(new ImageComboBoxItem(tableMedium.szText, tableMedium.szText, tableMedium.picBild != null ? imageListMedium.Images.Count - 1 : -1));
                 iIndex++;
             }
             tableMedium.CloseTable(readerMedium);
@@ -711,7 +726,7 @@ namespace Videola
                     imageListQualitaet.Images.Add(Image.FromStream(stream));
                     stream.Close();
                 }
-                cmbQualitaet.Properties.Items.Add(new ImageComboBoxItem(tableQualitaet.szText, tableQualitaet.szText, iIndex));
+                cmbQualitaet.Properties.Items.Add(new ImageComboBoxItem(tableQualitaet.szText, tableQualitaet.szText, tableQualitaet.picBild != null ? imageListQualitaet.Images.Count - 1 : -1));
                 iIndex++;
             }
             tableQualitaet.CloseTable(readerQualitaet);
@@ -726,7 +741,7 @@ namespace Videola
                     imageListLand.Images.Add(Image.FromStream(stream));
                     stream.Close();
                 }
-                cmbLand.Properties.Items.Add(new ImageComboBoxItem(tableLand.szText, tableLand.szText, iIndex));
+                cmbLand.Properties.Items.Add(new ImageComboBoxItem(tableLand.szText, tableLand.szText, tableLand.picBild != null ? imageListLand.Images.Count - 1 : -1));
                 iIndex++;
             }
             tableLand.CloseTable(readerLand);
@@ -741,7 +756,7 @@ namespace Videola
                     imageListRating.Images.Add(Image.FromStream(stream));
                     stream.Close();
                 }
-                cmbWertung.Properties.Items.Add(new ImageComboBoxItem(tableBewertung.szText, tableBewertung.szText, iIndex));
+                cmbWertung.Properties.Items.Add(new ImageComboBoxItem(tableBewertung.szText, tableBewertung.szText, tableBewertung.picBild != null ? imageListRating.Images.Count - 1 : -1));
                 iIndex++;
             }
             tableBewertung.CloseTable(readerBewertung);
@@ -756,7 +771,7 @@ namespace Videola
                     imageListSprache.Images.Add(Image.FromStream(stream));
                     stream.Close();
                 }
-                cmbSprache.Properties.Items.Add(new ImageComboBoxItem(tableSprache.szText, tableSprache.szText, iIndex));
+                cmbSprache.Properties.Items.Add(new ImageComboBoxItem(tableSprache.szText, tableSprache.szText, tableSprache.picBild != null ? imageListSprache.Images.Count - 1 : -1));
                 iIndex++;
             }
             tableSprache.CloseTable(readerSprache);
@@ -771,7 +786,7 @@ namespace Videola
                     imageListSubtitle.Images.Add(Image.FromStream(stream));
                     stream.Close();
                 }
-                cmbSubtitle.Properties.Items.Add(new ImageComboBoxItem(tableSubtitle.szText, tableSubtitle.szText, iIndex));
+                cmbSubtitle.Properties.Items.Add(new ImageComboBoxItem(tableSubtitle.szText, tableSubtitle.szText, tableSubtitle.picBild != null ? imageListSubtitle.Images.Count - 1 : -1));
                 iIndex++;
             }
             tableSubtitle.CloseTable(readerSubtitle);
@@ -786,7 +801,7 @@ namespace Videola
                     imageListTonformat.Images.Add(Image.FromStream(stream));
                     stream.Close();
                 }
-                cmbTonformat.Properties.Items.Add(new ImageComboBoxItem(tableTonformat.szText, tableTonformat.szText, iIndex));
+                cmbTonformat.Properties.Items.Add(new ImageComboBoxItem(tableTonformat.szText, tableTonformat.szText, tableTonformat.picBild != null ? imageListTonformat.Images.Count - 1 : -1));
                 iIndex++;
             }
             tableTonformat.CloseTable(readerTonformat);
@@ -803,7 +818,7 @@ namespace Videola
                     imageListFSK.Images.Add(Image.FromStream(stream));
                     stream.Close();
                 }
-                cmbFSK.Properties.Items.Add(new ImageComboBoxItem(tableFsk.szText, tableFsk.szText, iIndex));
+                cmbFSK.Properties.Items.Add(new ImageComboBoxItem(tableFsk.szText, tableFsk.szText, tableFsk.picBild != null ? imageListFSK.Images.Count - 1 : -1));
                 iIndex++;
             }
             tableFsk.CloseTable(readerFsk);
@@ -818,7 +833,7 @@ namespace Videola
                     imageList2D3D.Images.Add(Image.FromStream(stream));
                     stream.Close();
                 }
-                cmb2D3D.Properties.Items.Add(new ImageComboBoxItem(table2D3D.szText, table2D3D.szText, iIndex));
+                cmb2D3D.Properties.Items.Add(new ImageComboBoxItem(table2D3D.szText, table2D3D.szText, table2D3D.picBild != null ? imageList2D3D.Images.Count - 1 : -1));
                 iIndex++;
             }
             table2D3D.CloseTable(reader2D3D);
