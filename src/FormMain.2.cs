@@ -190,6 +190,7 @@ namespace Videola
         {
             var fNeuWeb = new FormFilmVorschlag(_db, bKs, (FormMain)thisForm);
             try { fNeuWeb.ShowDialog(); } catch(Exception ex) { Procs.WriteErrorLog("fNeuWeb.ShowDialog"); Procs.WriteErrorLog(ex); }
+            fNeuWeb.Dispose();
         }
 
         /// <summary>
@@ -229,7 +230,7 @@ namespace Videola
             // bDataTakeOver on the same dialog object.
             try { fNeuWeb.ShowDialog(); } catch(Exception ex) { Procs.WriteErrorLog("fNeuWeb.ShowDialog"); Procs.WriteErrorLog(ex); }
             // Without a takeover nothing changes beyond the saves already done.
-            if (!fNeuWeb.bDataTakeOver) return;
+            if (!fNeuWeb.bDataTakeOver) { fNeuWeb.Dispose(); return; }
 
             foreach (var frmClose in thisForm.MdiChildren.Where(form => form.Name == "FormDetails").Cast<FormDetails>())
             {
@@ -244,6 +245,7 @@ namespace Videola
                 frmUpdate.WindowState = FormWindowState.Maximized;
                 frmUpdate.Show();
             }
+            fNeuWeb.Dispose();
 
             ribbon.SelectedPage = ribbon.Pages[1];
             ribbonTabelle.Visible = true;
@@ -327,6 +329,7 @@ namespace Videola
             {
                 var about = new FormAbout();
                 about.ShowDialog();
+                about.Dispose();
             }
             catch { // ignored
             }

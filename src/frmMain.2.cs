@@ -98,6 +98,10 @@ namespace Videola
                 procs.WriteErrorLog("fNeuWeb.ShowDialog");
                 procs.WriteErrorLog(ex);
             }
+            finally
+            {
+                fVorschlag.Dispose();
+            }
         }
 
         // neue Filme aus dem Internet holen
@@ -179,7 +183,10 @@ namespace Videola
 
             // The views change only if the dialog set bDataTakeOver.
             if (!fNeuWeb.bDataTakeOver)
+            {
+                fNeuWeb.Dispose();
                 return;
+            }
 
             // Detail editors are closed and the result of CloseVidEdit is ignored. Each table view
             // then gets NewWebFilter with the dialog's dtWebStart value, and is maximized and
@@ -199,6 +206,7 @@ namespace Videola
                 fT.WindowState = FormWindowState.Maximized;
                 fT.Show();
             }
+            fNeuWeb.Dispose();
 
             // Leaves the ribbon in the state OverView sets for the table page. It also shows fh,
             // hides ef and calls SetFilterMsg(true).
@@ -233,11 +241,6 @@ namespace Videola
             // even when the open fails.
             de.Caption = cj;
 
-            // Any handle already in ci is closed first. If the open below fails, ci is left null,
-            // and every dialog created later receives null.
-            if (ci != null)
-                dbFilme.CloseDb(ci);
-
             //Db Version, falls notwendig aktualisieren
             if (File.Exists(cj))
             {
@@ -245,11 +248,11 @@ namespace Videola
             }
 
             //  Datenbank Aktualität prüfen
-            ci = dbFilme.OpenDb(cj, false, true);
+            var ciNeu = dbFilme.OpenDb(cj, false, true);
             // A null handle means the open failed. dbFilme.errorCode 14 gets the three-part
             // wrong-format message and any other code gets ERR_DBOPEN. The registry is not written
             // and the table views keep their old handle.
-            if (ci == null)
+            if (ciNeu == null)
             {
                 if (dbFilme.errorCode == 14)
                     procs.ShowFehlerMessage(Resources.ERR_WRONGDBFORMAT1 + '\n' +
@@ -259,6 +262,12 @@ namespace Videola
                     procs.ShowFehlerMessage(Resources.ERR_DBOPEN);
                 return;
             }
+
+            // Any handle already in ci is closed only after the new file has opened. If the open
+            // fails, ci keeps its current handle.
+            if (ci != null)
+                dbFilme.CloseDb(ci);
+            ci = ciNeu;
 
             // Only a successful open writes cj to the System/DataBase registry value. The backup
             // command reads that value back as the file to copy.
@@ -283,8 +292,10 @@ namespace Videola
             procs.WaitCursor(true);
             try
             {
-                frmAbout frmAboutBox = new frmAbout();
-                frmAboutBox.ShowDialog();
+                using (frmAbout frmAboutBox = new frmAbout())
+                {
+                    frmAboutBox.ShowDialog();
+                }
             }
             catch {}
         }
@@ -383,7 +394,8 @@ namespace Videola
                 if (frmOpt.bNewColumnView)
                 {
                     frmTabView fT = (frmTabView) fGetForm("frmTabView");
-                    fT.NewColumnsView();
+                    if (fT != null)
+                        fT.NewColumnsView();
                 }
             }
         }
@@ -402,7 +414,8 @@ namespace Videola
                 if (frmV.bChanges)
                 {
                     frmTabView fT = (frmTabView)fGetForm("frmTabView");
-                    fT.UpdateComboBoxes();
+                    if (fT != null)
+                        fT.UpdateComboBoxes();
                 }
             }
         }
@@ -1103,7 +1116,8 @@ namespace Videola
             // view.
             bool bDown = hg.Down;
             frmTabView fT = (frmTabView)fGetForm("frmTabView");
-            fT.ShowSelected(bDown);
+            if (fT != null)
+                fT.ShowSelected(bDown);
         }
 
         private void barButtonItemTableUnSelect_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
