@@ -246,7 +246,7 @@ namespace Videola {
             // it holds that value and not whatever it held before.
             dlgOpenDatabase.Filter = Properties.Resources.Info_DatabaseFilter;
             _szDataBase = WindowsRegistry.GetRegistry("System", "DataBase", @"c:\programme\videola\data\DBFILME.DB3");
-            dlgOpenDatabase.InitialDirectory = _szDataBase;
+            dlgOpenDatabase.InitialDirectory = Path.GetDirectoryName(_szDataBase);
             // A file name that does not exist yet is accepted and becomes a new, empty database.
             dlgOpenDatabase.CheckFileExists = false;
             // Returns false on cancel; the caller then decides whether to abort or retry.

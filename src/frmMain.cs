@@ -848,7 +848,7 @@ namespace Videola
             // _CurrentDB is reset to the registry value first, so after a cancelled dialog it
             // holds the stored path and not one picked earlier.
             _CurrentDB = windowsRegistry.GetRegistry("System", "DataBase", @"c:\programme\videola\data\DBFILME.DB3");
-            openFileDialog1.InitialDirectory = _CurrentDB;
+            openFileDialog1.InitialDirectory = Path.GetDirectoryName(_CurrentDB);
             customSkinHelper.ApplyCustomSkin();
             if (openFileDialog1.ShowDialog() != DialogResult.OK)
             {
