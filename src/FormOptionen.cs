@@ -492,20 +492,22 @@ namespace Videola
             Procs.WaitCursor(true);
 
             // saved der Inhalt der Grids
-            if (!(SaveGrid() && SaveOptions()))
+            bool bSaved = SaveGrid() && SaveOptions();
+            if (!bSaved)
                 Procs.ShowFehlerMessage(Properties.Resources.ERR_SAVEOPT);  
             
             if (_bChangedKs)
             {
-                // A lock change clears the unsaved flag only when its write succeeded; the
-                // Change_KS notice goes through the same message helper used for errors.
+                // A lock change clears the unsaved flag only when its write and the writes above
+                // succeeded; the Change_KS notice goes through the same message helper used for
+                // errors.
                 if (SaveKinderSicherung())
                 {
                     Procs.ShowFehlerMessage(Properties.Resources.Change_KS);
-                    _bChanged = false;
+                    if (bSaved) _bChanged = false;
                 }
             }
-            else
+            else if (bSaved)
             {
                 _bChanged = false;
             }
@@ -513,8 +515,8 @@ namespace Videola
         }
 
         /// <summary>
-        /// If there are unsaved edits, asks before closing and saves only the grid and the registry
-        /// options; staged lock changes are written only by btnSave.
+        /// If there are unsaved edits, asks before closing and saves the grid, the registry options
+        /// and a staged lock change as btnSave does.
         /// </summary>
         private void btnClose_Click(object sender, EventArgs e)
         {
@@ -527,6 +529,8 @@ namespace Videola
                     // saved der Inhalt der Grids
                     if (!(SaveGrid() && SaveOptions()))
                         Procs.ShowFehlerMessage(Properties.Resources.ERR_SAVEOPT);
+                    if (_bChangedKs && SaveKinderSicherung())
+                        Procs.ShowFehlerMessage(Properties.Resources.Change_KS);
 
                     Procs.WaitCursor(false);
                 }
@@ -879,8 +883,8 @@ namespace Videola
 
         /// <summary>
         /// Records a column visibility change and keeps the select-all box in step: unchecking any
-        /// item clears it, and checking sets it once all items are checked. _bTa is set first so
-        /// the select-all handler ignores these updates.
+        /// item clears it, and checking sets it once all items are checked. _bTa is set while this
+        /// runs so the select-all handler ignores these updates.
         /// </summary>
         private void chkAnzeigeColumns_ItemCheck(object sender, DevExpress.XtraEditors.Controls.ItemCheckEventArgs e)
         {
@@ -896,6 +900,7 @@ namespace Videola
             {
                 if (chkAnzeigeColumns.CheckedItems.Count == chkAnzeigeColumns.ItemCount) chkSelectAlle.Checked = true;
             }
+            _bTa = false;
         }
     }
 }

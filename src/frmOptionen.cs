@@ -86,9 +86,10 @@ namespace Videola
                 {
                     //Lesen der FSK-Einstellung
                     szWhere = "F_KAT = 'Kindersicherung' AND F_KEY = 'FSK'";
-                    // With the lock on but no FSK row, bKSAktiv stays true and no list entry is
-                    // selected.
-                    if (tableSystem.FindRecord(conDefaultDB, szWhere))
+                    // With the lock on but no FSK row or an empty FSK value, bKSAktiv stays true
+                    // and no list entry is selected.
+                    if (tableSystem.FindRecord(conDefaultDB, szWhere) &&
+                        tableSystem.szWert.Trim().Length > 0)
                     {
                         // The stored value goes in unquoted, so it is compared as a number; for
                         // example, "16" gives F_ALTER = 16.
@@ -640,28 +641,33 @@ namespace Videola
             //Cursor auf warten setzen
             procs.WaitCursor(true);
             //Cover Headeraufbau in die registry sichern
+            bool bSaved = true;
             if (!SaveHeader() || !SaveOptions())
+            {
                 procs.ShowFehlerMessage(Properties.Resources.ERR_SAVEOPT);
-            // After a child-lock change, bChanged is cleared and Change_KS shown only when
-            // SaveKSSettings succeeds. Without such a change, bChanged is cleared whatever the
-            // header and option writes returned.
+                bSaved = false;
+            }
+            // After a child-lock change, Change_KS is shown only when SaveKSSettings succeeds,
+            // and bChanged is cleared only when the header and option writes succeeded too.
+            // Without such a change, bChanged is cleared only when those writes succeeded.
             if (bKSAendern)
             {
                 if (SaveKSSettings())
                 {
                     procs.ShowFehlerMessage(Properties.Resources.Change_KS);
-                    bChanged = false;
+                    if (bSaved)
+                        bChanged = false;
                 }
             }
-            else
+            else if (bSaved)
                 bChanged = false;
             //Cursor auf standard setzen
             procs.WaitCursor(false);
         }
 
         /// <summary>
-        /// Asks to save only when bChanged is set. A Yes writes headings and registry options as
-        /// btnSave_Click does, but not the child-lock state. The form closes whatever the answer or
+        /// Asks to save only when bChanged is set. A Yes writes headings, registry options and a
+        /// pending child-lock change as btnSave_Click does. The form closes whatever the answer or
         /// result.
         /// </summary>
         private void btnClose_Click(object sender, EventArgs e)
@@ -678,6 +684,8 @@ namespace Videola
                     //Cover Headeraufbau in die registry sichern
                     if (!SaveHeader() || !SaveOptions())
                         procs.ShowFehlerMessage(Properties.Resources.ERR_SAVEOPT);
+                    if (bKSAendern && SaveKSSettings())
+                        procs.ShowFehlerMessage(Properties.Resources.Change_KS);
                     //Cursor auf standard setzen
                     procs.WaitCursor(false);
                 }
@@ -712,7 +720,7 @@ namespace Videola
             procs.WaitCursor(true);
             //Standardwerte setzen
             inpBackupDatei.Text =
-                string.Format("{0}DBFILME_BAK", "ARG0");
+                "DBFILME_BAK";
             // The same default LoadOptions uses for a missing BackupDir: the upper-cased current
             // directory plus DATA.
             inpBackupDir.Text =
@@ -829,7 +837,8 @@ namespace Videola
                         //Bilder einlesen 
                         MemoryStream memStream = new MemoryStream(tableFsk.picBild);
                         //Bild in die ImageList einfügen
-                        ilFSK.Images.Add(Image.FromStream(memStream));
+                        using (Image imgFsk = Image.FromStream(memStream))
+                            ilFSK.Images.Add(new Bitmap(imgFsk));
                         memStream.Close();
                         //Text in die Listbox eintragen
                         lsKS.Items.Add(new DevExpress.XtraEditors.Controls.ImageListBoxItem(
@@ -1022,8 +1031,7 @@ namespace Videola
         /// <summary>
         /// Sets every column item to the state of the select-all box, unless bSelectedUpdate is
         /// set. chkAnzeigeColumns_ItemCheck sets that flag before it changes chkSelectAlle itself;
-        /// the method then returns at once and the flag stays set, since only the bulk path clears
-        /// it.
+        /// the method then returns at once, and that handler clears the flag again when it ends.
         /// </summary>
         private void chkSelectAlle_CheckedChanged(object sender, EventArgs e)
         {
@@ -1059,6 +1067,7 @@ namespace Videola
                 if (chkAnzeigeColumns.CheckedItems.Count == chkAnzeigeColumns.ItemCount)
                     chkSelectAlle.Checked = true;
             }
+            bSelectedUpdate = false;
         }
 
         /// <summary>
