@@ -236,6 +236,7 @@ namespace Videola
             {
                 Waitinfo.StopWaitInfo();
                 _report.Dispose();
+                _szCriteria = "";
                 Procs.WriteErrorLog(x);
                 Procs.ShowFehlerMessage("Problem beim Drucken. " + x.Message + " ");
             }

@@ -5,7 +5,7 @@
  * ReadPrintSettings, then BuildFilter, which extends the shared _where and rebuilds _orderBy. It
  * then creates the report class matching lbReport's index, sets the watermark and shows a preview
  * or the print dialog. Report 2 runs a fixed query, so its filter and sort inputs are disabled and
- * BuildFilter returns early for it. _where is emptied after each successful output.
+ * BuildFilter returns early for it. _where is emptied after each output attempt.
  */
 using System;
 using System.ComponentModel;
@@ -203,7 +203,7 @@ namespace Videola
                 case 2:
                     // This query ignores _where and _orderBy and reads T_FILME directly. It orders
                     // by F_GESEHEN descending and caps the row count with LIMIT.
-                    shCmd = "SELECT F_FILMTITEL, F_BILD, F_GESEHEN from T_FILME ORDER BY F_GESEHEN DESC LIMIT 9";
+                    shCmd = "SELECT F_FILMTITEL, F_BILD, F_GESEHEN from T_FILME ORDER BY F_GESEHEN DESC LIMIT 10";
                     repTop10 rep2 = new repTop10();
                     rep2.SetDb(_database, shCmd);
                     rep2.SetHeader(_header);
@@ -238,18 +238,20 @@ namespace Videola
                     _report.CreateDocument();
                     _report.PrintDialog();
                 }
-                // If an exception is thrown, these three steps do not run; the catch block logs
-                // the exception and shows its message instead.
-                waitinfo.StopWaitInfo();
-                _report.Dispose();
-                // Clearing _where lets the next click's BuildFilter start from an empty condition,
-                // because BuildFilter only appends.
-                _where = "";
             }
             catch (Exception ex)
             {
                 procs.WriteErrorLog(ex);
                 procs.ShowFehlerMessage("Problem beim Drucken. " + ex.Message + " ");
+            }
+            finally
+            {
+                // These three steps run whether or not an exception was thrown.
+                waitinfo.StopWaitInfo();
+                _report.Dispose();
+                // Clearing _where lets the next click's BuildFilter start from an empty condition,
+                // because BuildFilter only appends.
+                _where = "";
             }
             // Reached whether or not an exception occurred, so the normal cursor always comes
             // back.
@@ -363,9 +365,9 @@ namespace Videola
                 _where = _where.Length > 0 ? _where + " AND [F_REGISSEUR] LIKE '%" + SqlEscape(inpRegisseur.Text.Trim()) + "%'" : " WHERE [F_REGISSEUR] LIKE '%" + SqlEscape(inpRegisseur.Text.Trim()) + "%'";
 
             // Every checked item's Value is joined with OR in shList, then the group is joined to
-            // _where with AND. With two checked values a and b, shList is " [F_BEWERTUNG] = 'a' OR
-            // [F_BEWERTUNG] = 'b'" and the result is " WHERE  [F_BEWERTUNG] = 'a' OR [F_BEWERTUNG]
-            // = 'b'".
+            // _where with AND inside parentheses. With two checked values a and b, shList is
+            // " [F_BEWERTUNG] = 'a' OR [F_BEWERTUNG] = 'b'" and the result is
+            // " WHERE ( [F_BEWERTUNG] = 'a' OR [F_BEWERTUNG] = 'b')".
             string shList = "";
             int i;
             for (i = 0; i < cmbBewertung.Properties.Items.Count; i++)
@@ -376,7 +378,7 @@ namespace Videola
                     shList = string.Format(shList.Length > 0 ? "{0} OR [F_BEWERTUNG] = '{1}'" : "{0} [F_BEWERTUNG] = '{1}'", shList, cmbBewertung.Properties.Items[i].Value);
             }
             if (shList.Length > 0)
-                _where = _where.Length > 0 ? string.Format("{0} AND {1}", _where, shList) : string.Format(" WHERE {0}", shList);
+                _where = _where.Length > 0 ? string.Format("{0} AND ({1})", _where, shList) : string.Format(" WHERE ({0})", shList);
 
             // shList is emptied before each field so that every field gets its own OR group.
             shList = "";
@@ -386,7 +388,7 @@ namespace Videola
                     shList = string.Format(shList.Length > 0 ? "{0} OR [F_MEDIUM] = '{1}'" : "{0} [F_MEDIUM] = '{1}'", shList, cmbMedium.Properties.Items[i].Value);
             }
             if (shList.Length > 0)
-                _where = _where.Length > 0 ? string.Format("{0} AND {1}", _where, shList) : string.Format(" WHERE {0}", shList);
+                _where = _where.Length > 0 ? string.Format("{0} AND ({1})", _where, shList) : string.Format(" WHERE ({0})", shList);
 
             shList = "";
             for (i = 0; i < cmbGenre.Properties.Items.Count; i++)
@@ -395,7 +397,7 @@ namespace Videola
                     shList = string.Format(shList.Length > 0 ? "{0} OR [F_GENRE] = '{1}'" : "{0} [F_GENRE] = '{1}'", shList, cmbGenre.Properties.Items[i].Value);
             }
             if (shList.Length > 0)
-                _where = _where.Length > 0 ? string.Format("{0} AND {1}", _where, shList) : string.Format(" WHERE {0}", shList);
+                _where = _where.Length > 0 ? string.Format("{0} AND ({1})", _where, shList) : string.Format(" WHERE ({0})", shList);
 
             shList = "";
             for (i = 0; i < cmbLand.Properties.Items.Count; i++)
@@ -404,7 +406,7 @@ namespace Videola
                     shList = string.Format(shList.Length > 0 ? "{0} OR [F_LAND] = '{1}'" : "{0} [F_LAND] = '{1}'", shList, cmbLand.Properties.Items[i].Value);
             }
             if (shList.Length > 0)
-                _where = _where.Length > 0 ? string.Format("{0} AND {1}", _where, shList) : string.Format(" WHERE {0}", shList);
+                _where = _where.Length > 0 ? string.Format("{0} AND ({1})", _where, shList) : string.Format(" WHERE ({0})", shList);
 
             shList = "";
             for (i = 0; i < cmbFSK.Properties.Items.Count; i++)
@@ -413,7 +415,7 @@ namespace Videola
                     shList = string.Format(shList.Length > 0 ? "{0} OR [F_FSK] = '{1}'" : "{0} [F_FSK] = '{1}'", shList, cmbFSK.Properties.Items[i].Value);
             }
             if (shList.Length > 0)
-                _where = _where.Length > 0 ? string.Format("{0} AND {1}", _where, shList) : string.Format(" WHERE {0}", shList);
+                _where = _where.Length > 0 ? string.Format("{0} AND ({1})", _where, shList) : string.Format(" WHERE ({0})", shList);
 
             shList = "";
             for (i = 0; i < cmbSprache.Properties.Items.Count; i++)
@@ -422,7 +424,7 @@ namespace Videola
                     shList = string.Format(shList.Length > 0 ? "{0} OR [F_SPRACHE] = '{1}'" : "{0} [F_SPRACHE] = '{1}'", shList, cmbSprache.Properties.Items[i].Value);
             }
             if (shList.Length > 0)
-                _where = _where.Length > 0 ? string.Format("{0} AND {1}", _where, shList) : string.Format(" WHERE {0}", shList);
+                _where = _where.Length > 0 ? string.Format("{0} AND ({1})", _where, shList) : string.Format(" WHERE ({0})", shList);
 
             shList = "";
             for (i = 0; i < cmbQualitaet.Properties.Items.Count; i++)
@@ -431,7 +433,7 @@ namespace Videola
                     shList = string.Format(shList.Length > 0 ? "{0} OR [F_QUALITAET] = '{1}'" : "{0} [F_QUALITAET] = '{1}'", shList, cmbQualitaet.Properties.Items[i].Value);
             }
             if (shList.Length > 0)
-                _where = _where.Length > 0 ? string.Format("{0} AND {1}", _where, shList) : string.Format(" WHERE {0}", shList);
+                _where = _where.Length > 0 ? string.Format("{0} AND ({1})", _where, shList) : string.Format(" WHERE ({0})", shList);
 
             // The box number is written without quotes because FillFilterLists loads these values
             // as integers via GetInt32. The same holds for Kopie and Gesehen below.
@@ -442,7 +444,7 @@ namespace Videola
                     shList = string.Format(shList.Length > 0 ? "{0} OR [F_BOX_NR] = {1}" : "{0} [F_BOX_NR] = {1}", shList, cmbLagerort.Properties.Items[i].Value);
             }
             if (shList.Length > 0)
-                _where = _where.Length > 0 ? string.Format("{0} AND {1}", _where, shList) : string.Format(" WHERE {0}", shList);
+                _where = _where.Length > 0 ? string.Format("{0} AND ({1})", _where, shList) : string.Format(" WHERE ({0})", shList);
 
             shList = "";
             for (i = 0; i < cmbSubtitel.Properties.Items.Count; i++)
@@ -451,7 +453,7 @@ namespace Videola
                     shList = string.Format(shList.Length > 0 ? "{0} OR [F_SUBTITLE] = '{1}'" : "{0} [F_SUBTITLE] = '{1}'", shList, cmbSubtitel.Properties.Items[i].Value);
             }
             if (shList.Length > 0)
-                _where = _where.Length > 0 ? string.Format("{0} AND {1}", _where, shList) : string.Format(" WHERE {0}", shList);
+                _where = _where.Length > 0 ? string.Format("{0} AND ({1})", _where, shList) : string.Format(" WHERE ({0})", shList);
 
             shList = "";
             for (i = 0; i < cmbTonformat.Properties.Items.Count; i++)
@@ -460,7 +462,7 @@ namespace Videola
                     shList = string.Format(shList.Length > 0 ? "{0} OR [F_TONFORMAT] = '{1}'" : "{0} [F_TONFORMAT] = '{1}'", shList, cmbTonformat.Properties.Items[i].Value);
             }
             if (shList.Length > 0)
-                _where = _where.Length > 0 ? string.Format("{0} AND {1}", _where, shList) : string.Format(" WHERE {0}", shList);
+                _where = _where.Length > 0 ? string.Format("{0} AND ({1})", _where, shList) : string.Format(" WHERE ({0})", shList);
 
             shList = "";
             for (i = 0; i < cmb2D3D.Properties.Items.Count; i++)
@@ -469,7 +471,7 @@ namespace Videola
                     shList = string.Format(shList.Length > 0 ? "{0} OR [F_2D3D] = '{1}'" : "{0} [F_2D3D] = '{1}'", shList, cmb2D3D.Properties.Items[i].Value);
             }
             if (shList.Length > 0)
-                _where = _where.Length > 0 ? string.Format("{0} AND {1}", _where, shList) : string.Format(" WHERE {0}", shList);
+                _where = _where.Length > 0 ? string.Format("{0} AND ({1})", _where, shList) : string.Format(" WHERE ({0})", shList);
 
             // The year is quoted because FillFilterLists reads F_JAHR with GetString.
             shList = "";
@@ -479,7 +481,7 @@ namespace Videola
                     shList = string.Format(shList.Length > 0 ? "{0} OR [F_JAHR] = '{1}'" : "{0} [F_JAHR] = '{1}'", shList, cmbJahr.Properties.Items[i].Value);
             }
             if (shList.Length > 0)
-                _where = _where.Length > 0 ? string.Format("{0} AND {1}", _where, shList) : string.Format(" WHERE {0}", shList);
+                _where = _where.Length > 0 ? string.Format("{0} AND ({1})", _where, shList) : string.Format(" WHERE ({0})", shList);
 
             shList = "";
             for (i = 0; i < cmbKopie.Properties.Items.Count; i++)
@@ -488,7 +490,7 @@ namespace Videola
                     shList = string.Format(shList.Length > 0 ? "{0} OR [F_KOPIE] = {1}" : "{0} [F_KOPIE] = {1}", shList, cmbKopie.Properties.Items[i].Value);
             }
             if (shList.Length > 0)
-                _where = _where.Length > 0 ? string.Format("{0} AND {1}", _where, shList) : string.Format(" WHERE {0}", shList);
+                _where = _where.Length > 0 ? string.Format("{0} AND ({1})", _where, shList) : string.Format(" WHERE ({0})", shList);
 
             shList = "";
             for (i = 0; i < cmbGesehen.Properties.Items.Count; i++)
@@ -497,7 +499,7 @@ namespace Videola
                     shList = string.Format(shList.Length > 0 ? "{0} OR [F_GESEHEN] = {1}" : "{0} [F_GESEHEN] = {1}", shList, cmbGesehen.Properties.Items[i].Value);
             }
             if (shList.Length > 0)
-                _where = _where.Length > 0 ? string.Format("{0} AND {1}", _where, shList) : string.Format(" WHERE {0}", shList);
+                _where = _where.Length > 0 ? string.Format("{0} AND ({1})", _where, shList) : string.Format(" WHERE ({0})", shList);
 
             // The spin value counts months back from today. A value of 3 keeps rows whose
             // F_EINTRAG is on or after today minus three months, written as yyyy-MM-dd. Only one
@@ -682,6 +684,7 @@ namespace Videola
             rs = dbFilme.DbSqlOpen(_database, "SELECT DISTINCT F_JAHR FROM T_FILME ORDER BY F_JAHR;");
             while (rs.Read())
             {
+                if (rs.IsDBNull(rs.GetOrdinal("F_JAHR"))) continue;
                 shWert = procs.IsNull(rs.GetString(rs.GetOrdinal("F_JAHR")).Trim());
                 cmbJahr.Properties.Items.Add(shWert, shWert, CheckState.Unchecked, true);
             }
@@ -847,7 +850,7 @@ namespace Videola
             cmbSprache.RefreshEditValue();
             cmbSubtitel.EditValue = string.Empty;
             cmbSubtitel.RefreshEditValue();
-            // _where is not touched here; it is emptied after each successful output in
+            // _where is not touched here; it is emptied after each output attempt in
             // btnReport_Click.
             chkPrintPosters.Checked = false;
         }
