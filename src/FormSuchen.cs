@@ -76,9 +76,9 @@ namespace Videola
         }
 
         /// <summary>
-        /// Either the keyword tab or the detail tab decides the filter. A non-empty keyword makes
-        /// every detail field be ignored. Keyword conditions are joined with OR, and detail
-        /// conditions with AND.
+        /// Either the keyword tab or the detail tab decides the filter. A non-empty keyword with at
+        /// least one field ticked makes every detail field be ignored. Keyword conditions are
+        /// joined with OR, and detail conditions with AND.
         /// </summary>
         private void btnSuchen_Click(object sender, EventArgs e)
         {
@@ -88,7 +88,7 @@ namespace Videola
             // an empty filter.
             if (EnterAnyField())
             {
-                if (inpVollTextSuchbegriff.Text.Trim().Length > 0)
+                if (inpVollTextSuchbegriff.Text.Trim().Length > 0 && chkFields.CheckedItems.Count > 0)
                 {
                     // Each checked field adds a LIKE '%term%' test on the trimmed term. The first
                     // test opens with " WHERE " and the rest are joined with " OR ". Indexes

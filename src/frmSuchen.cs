@@ -74,9 +74,10 @@ namespace Videola {
       // With no usable criterion, the else branch shows an error and the dialog stays open with
       // szCriteria unchanged.
       if (HasSearchTerms()) {
-        // A non-empty full-text term takes precedence over the field inputs regardless of which
-        // tab is showing; the field branch below is then skipped entirely.
-        if (inpVollTextSuchbegriff.Text.Length > 0) {
+        // A non-empty full-text term with at least one checked field takes precedence over the
+        // field inputs regardless of which tab is showing; the field branch below is then skipped
+        // entirely.
+        if (inpVollTextSuchbegriff.Text.Length > 0 && HasCheckedField()) {
           // Volltextsuche                  
           string szSuchbegriff = SqlText(inpVollTextSuchbegriff.Text.Trim());
           // Items 0 to 5 follow the designer order: title, original title, actors, director,
@@ -261,7 +262,9 @@ namespace Videola {
           // szCriteria as the filter alone.
           var szWhere = kindersicherung.GetKinderSicherungWhere(dbConnection);
           if (szWhere != null) {
-            szCriteria = string.Format("{0} AND {1}", szFilter, szWhere);
+            szCriteria = szFilter.Length > 0
+              ? string.Format("{0} AND {1}", szFilter, szWhere)
+              : string.Format(" WHERE {0}", szWhere);
           }
         }
 
@@ -275,6 +278,7 @@ namespace Videola {
         bSuchen = true;
         Close();
       } else {
+        procs.WaitCursor(false);
         procs.ShowFehlerMessage(Resources.ERR_NOSEARCHTERM);
       }
     }
@@ -286,6 +290,7 @@ namespace Videola {
       // iRet is never reset to false below; each check can only switch it on, so the result is
       // true as soon as any one criterion is present.
       var iRet = inpJahr.Text.Trim().Length > 0 ||
+                 inpOriginalTitel.Text.Trim().Length > 0 ||
                  inpTitel.Text.Trim().Length > 0;
 
       // A full-text term counts only if at least one of the six fields is checked; a term with
@@ -360,6 +365,18 @@ namespace Videola {
       // Doubling single quotes lets the value sit inside a '...' literal; for example Ocean's
       // becomes Ocean''s. A null value becomes an empty string through Convert.ToString.
       return Convert.ToString(value).Replace("'", "''");
+    }
+
+    /// <summary>
+    /// Prüft ob mindestens ein Volltextfeld angehakt ist
+    /// </summary>
+    private bool HasCheckedField() {
+      for (var i = 0; i < 6; i++) {
+        if (chkFields.Items[i].CheckState == CheckState.Checked) {
+          return true;
+        }
+      }
+      return false;
     }
 
     /// <summary>
