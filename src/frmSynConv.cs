@@ -51,7 +51,7 @@ namespace Videola
     /// </summary>
     private int _errResult;
     /// <summary>
-    /// Is 1 until the worker finishes, then 0. It decides whether a click starts the upgrade or
+    /// Is 1 until the upgrade starts, 2 while it runs, then 0. It decides whether a click starts the upgrade or
     /// closes the dialog.
     /// </summary>
     private int _step = 1;
@@ -224,64 +224,64 @@ namespace Videola
         command.CommandText = _sql;
         command.ExecuteNonQuery();
 
-        // Each lookup F_SYNCID is rebuilt from the rowid of its tmp_ table rather than copied.
+        // Each lookup F_SYNCID is copied exactly as TransferTables wrote it.
         _sql =
           "INSERT INTO T_FSK (F_SYNCID, F_TEXT, F_ALTER, F_BILD) " +
-          "SELECT substr('0000'||rowid, length('0000'||rowid)-4, 5) || '-001', F_TEXT, F_ALTER, F_BILD FROM tmp_T_FSK; " +
+          "SELECT F_SYNCID, F_TEXT, F_ALTER, F_BILD FROM tmp_T_FSK; " +
           "DROP TABLE tmp_T_FSK;";
         command.CommandText = _sql;
         command.ExecuteNonQuery();
 
         _sql =
           "INSERT INTO T_BEWERTUNG (F_SYNCID, F_TEXT, F_BILD) " +
-          "SELECT substr('0000'||rowid, length('0000'||rowid)-4, 5) || '-001', F_TEXT, F_BILD FROM tmp_T_BEWERTUNG; " +
+          "SELECT F_SYNCID, F_TEXT, F_BILD FROM tmp_T_BEWERTUNG; " +
           "DROP TABLE tmp_T_BEWERTUNG;";
         command.CommandText = _sql;
         command.ExecuteNonQuery();
 
         _sql =
           "INSERT INTO T_GENRE (F_SYNCID, F_TEXT, F_BILD) " +
-          "SELECT substr('0000'||rowid, length('0000'||rowid)-4, 5) || '-001', F_TEXT, F_BILD FROM tmp_T_GENRE; " +
+          "SELECT F_SYNCID, F_TEXT, F_BILD FROM tmp_T_GENRE; " +
           "DROP TABLE tmp_T_GENRE;";
         command.CommandText = _sql;
         command.ExecuteNonQuery();
 
         _sql =
           "INSERT INTO T_LAND (F_SYNCID, F_TEXT, F_BILD, F_KENNUNG) " +
-          "SELECT substr('0000'||rowid, length('0000'||rowid)-4, 5) || '-001', F_TEXT, F_BILD, F_KENNUNG FROM tmp_T_LAND; " +
+          "SELECT F_SYNCID, F_TEXT, F_BILD, F_KENNUNG FROM tmp_T_LAND; " +
           "DROP TABLE tmp_T_LAND;";
         command.CommandText = _sql;
         command.ExecuteNonQuery();
 
         _sql =
           "INSERT INTO T_MEDIUM (F_SYNCID, F_TEXT, F_BILD) " +
-          "SELECT substr('0000'||rowid, length('0000'||rowid)-4, 5) || '-001', F_TEXT, F_BILD FROM tmp_T_MEDIUM; " +
+          "SELECT F_SYNCID, F_TEXT, F_BILD FROM tmp_T_MEDIUM; " +
           "DROP TABLE tmp_T_MEDIUM;";
         command.CommandText = _sql;
         command.ExecuteNonQuery();
 
         _sql =
           "INSERT INTO T_QUALITAET (F_SYNCID, F_TEXT, F_BILD) " +
-          "SELECT substr('0000'||rowid, length('0000'||rowid)-4, 5) || '-001', F_TEXT, F_BILD FROM tmp_T_QUALITAET; " +
+          "SELECT F_SYNCID, F_TEXT, F_BILD FROM tmp_T_QUALITAET; " +
           "DROP TABLE tmp_T_QUALITAET;";
         command.CommandText = _sql;
         command.ExecuteNonQuery();
 
         _sql =
           "INSERT INTO T_SPRACHE (F_SYNCID, F_TEXT, F_BILD) " +
-          "SELECT substr('0000'||rowid, length('0000'||rowid)-4, 5) || '-001', F_TEXT, F_BILD FROM tmp_T_SPRACHE; " +
+          "SELECT F_SYNCID, F_TEXT, F_BILD FROM tmp_T_SPRACHE; " +
           "DROP TABLE tmp_T_SPRACHE;";
         command.CommandText = _sql;
         command.ExecuteNonQuery();
 
         _sql =
           "INSERT INTO T_SUBTITLE (F_SYNCID, F_TEXT, F_BILD) " +
-          "SELECT substr('0000'||rowid, length('0000'||rowid)-4, 5) || '-001', F_TEXT, F_BILD FROM tmp_T_SUBTITLE; " +
+          "SELECT F_SYNCID, F_TEXT, F_BILD FROM tmp_T_SUBTITLE; " +
           "DROP TABLE tmp_T_SUBTITLE;";
         command.CommandText = _sql;
         command.ExecuteNonQuery();
 
-        // Unlike the other lookup tables, this one copies F_SYNCID exactly as TransferTables wrote
+        // Like the other lookup tables, this one copies F_SYNCID exactly as TransferTables wrote
         // it.
         _sql =
           "INSERT INTO T_TONFORMAT (F_SYNCID, F_TEXT, F_BILD) " +
@@ -301,13 +301,14 @@ namespace Videola
     }
 
     /// <summary>
-    /// Click handler of the single button. With _step at 1 it starts the upgrade; otherwise it sets
-    /// bSuccess from the error count and closes the form.
+    /// Click handler of the single button. With _step at 1 it starts the upgrade; with _step at 0 it sets
+    /// bSuccess from the error count and closes the form. While the upgrade runs, a click does nothing.
     /// </summary>
     private void cmdSynDb_Check(object sender, EventArgs e)
     {
       if(_step == 1)
       {
+        _step = 2;
         // DoWork runs on a thread-pool thread and touches no controls. RunWorkerCompleted is
         // raised on the UI thread the worker was created on, so only that handler updates the
         // button and the progress bar.
@@ -358,6 +359,11 @@ namespace Videola
         // branch.
         worker.RunWorkerCompleted += (s, t) =>
           {
+            if (t.Error != null)
+            {
+              procs.WriteErrorLog(t.Error);
+              _errResult += 1;
+            }
             cmdClose.Text = @"Schliessen";
             cmdClose.ToolTip = @"Datenbankupdate schliessen.";
             cmdClose.Refresh();
@@ -369,7 +375,7 @@ namespace Videola
 
         worker.RunWorkerAsync();
       }
-      else
+      else if(_step == 0)
       {
         // Any number of failed steps above zero makes bSuccess false.
         if(_errResult > 0)
