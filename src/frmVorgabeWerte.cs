@@ -303,13 +303,13 @@ namespace Videola
 
                 // Tables with F_KENNUNG show a flag picture in column 2 and the identifier in
                 // column 3.
-                if (sItemName == "navLand" || sItemName == "navSprache" || sItemName == "navSprache")
+                if (sItemName == "navLand" || sItemName == "navSprache" || sItemName == "navSubtitle")
                 {
                     gridView.Columns[2].Caption = Properties.Resources.VorWerte_Col_Flagge;
                     gridView.Columns[3].Caption = Properties.Resources.VorWerte_Col_Kennung;
                 }
                 // For FSK, column 2 holds the age and column 3 the picture.
-                if (sItemName == "navFSK")
+                else if (sItemName == "navFSK")
                 {
                     gridView.Columns[2].Caption = Properties.Resources.VorWerte_Col_Alter;
                     gridView.Columns[3].Caption = Properties.Resources.VorWerte_Col_Symbol;
@@ -447,7 +447,11 @@ namespace Videola
                 // The table name comes only from the fixed switch above; the row key is bound
                 // through the F_INDEX parameter.
                 var cmdDelete = new UniCommand(string.Format("DELETE FROM {0} WHERE F_INDEX = :F_INDEX", sTable), cnDataBase);
-                cmdDelete.Parameters.Add("F_INDEX", ":F_INDEX");
+                var prmIndex = cmdDelete.CreateParameter();
+                prmIndex.ParameterName = "F_INDEX";
+                prmIndex.SourceColumn = "F_INDEX";
+                prmIndex.SourceVersion = DataRowVersion.Original;
+                cmdDelete.Parameters.Add(prmIndex);
                 dpaAdapter.DeleteCommand = cmdDelete;
                 // Update runs DeleteCommand for each row of the named table that is marked
                 // Deleted.
