@@ -136,10 +136,10 @@ namespace Videola
 
                 case "navFSK":
                     TableFsk.szText = this.inpText.Text;
-                    // The code field holds the age here. Convert.ToInt32 on the trimmed text
-                    // throws a FormatException for an empty or non-numeric value, e.g. "" or "ab",
-                    // and nothing in this method catches it.
-                    TableFsk.iAlter = Convert.ToInt32(inpKennung.Text.Trim());
+                    // The code field holds the age here. An empty or non-numeric value, e.g. "" or
+                    // "ab", saves nothing and fails the save.
+                    if (!int.TryParse(inpKennung.Text.Trim(), out int iAlter)) return false;
+                    TableFsk.iAlter = iAlter;
                     if (iAktion == 1)
                     {
                         // Neuer Datensatz also vorher letzte Nummer erneuern
@@ -419,7 +419,7 @@ namespace Videola
                 // Wert gesetzt
                 bChanges = true;
             }
-            // Ends the only path through the method. The caller closes the dialog after showing
+            // Ends every path but the rejected age. The caller closes the dialog after showing
             // any error.
             return bResult;
         }
@@ -704,6 +704,8 @@ namespace Videola
                 // The row is read only after ShowControls, so the image lands in the box that is
                 // already visible and on top.
                 ReadRecord(_szNav);
+                // Filling the inputs raised their change events; that is no user edit.
+                _bChanged = false;
             }
             // Called at the end of loading, after any database read.
             Procs.WaitCursor(false);
@@ -864,8 +866,7 @@ namespace Videola
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {
-            // Any exception from SaveRecord, such as the age conversion, is not caught here and
-            // leaves the dialog open.
+            // Any exception from SaveRecord is not caught here and leaves the dialog open.
             if (!SaveRecord(_szNav, _iAktion)) Procs.ShowFehlerMessage(Properties.Resources.ERR_SAVEVORGABE);
             // No DialogResult is set to OK. After closing, the outcome is only visible through
             // bChanges.

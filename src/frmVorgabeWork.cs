@@ -157,6 +157,10 @@ namespace Videola
                         tableBewertung.picBild = bitmapData;
                         myMemoryStream.Close();
                     }
+                    else if (bPicChanges)
+                    {
+                        tableBewertung.picBild = null;
+                    }
                     // The action code alone picks insert or update. The same table object was
                     // filled above, including any picture bytes.
                     petSaved = iAktion == 1 ? tableBewertung.InsertRecord(DbVideola) : tableBewertung.UpdateRecord(DbVideola);
@@ -185,6 +189,10 @@ namespace Videola
                         tableFsk.picBild = bitmapData;
                         myMemoryStream.Close();
                     }
+                    else if (bPicChanges)
+                    {
+                        tableFsk.picBild = null;
+                    }
                     petSaved = iAktion == 1 ? tableFsk.InsertRecord(DbVideola) : tableFsk.UpdateRecord(DbVideola);
                     break;
                 case "navGenre":
@@ -206,6 +214,10 @@ namespace Videola
                         myMemoryStream.Read(bitmapData, 0, Convert.ToInt32(myMemoryStream.Length));
                         tableGenre.picBild = bitmapData;
                         myMemoryStream.Close();
+                    }
+                    else if (bPicChanges)
+                    {
+                        tableGenre.picBild = null;
                     }
                     petSaved = iAktion == 1 ? tableGenre.InsertRecord(DbVideola) : tableGenre.UpdateRecord(DbVideola);
                     break;
@@ -230,6 +242,10 @@ namespace Videola
                         myMemoryStream.Read(bitmapData, 0, Convert.ToInt32(myMemoryStream.Length));
                         tableLand.picBild = bitmapData;
                         myMemoryStream.Close();
+                    }
+                    else if (bPicChanges)
+                    {
+                        tableLand.picBild = null;
                     }
                     // The country code is stored as typed, without trimming. Only countries write
                     // szKennung here.
@@ -258,6 +274,10 @@ namespace Videola
                         tableMedium.picBild = bitmapData;
                         myMemoryStream.Close();
                     }
+                    else if (bPicChanges)
+                    {
+                        tableMedium.picBild = null;
+                    }
                     petSaved = iAktion == 1 ? tableMedium.InsertRecord(DbVideola) : tableMedium.UpdateRecord(DbVideola);
                     break;
                 case "navQualitaet":
@@ -279,6 +299,10 @@ namespace Videola
                         myMemoryStream.Read(bitmapData, 0, Convert.ToInt32(myMemoryStream.Length));
                         tableQualitaet.picBild = bitmapData;
                         myMemoryStream.Close();
+                    }
+                    else if (bPicChanges)
+                    {
+                        tableQualitaet.picBild = null;
                     }
                     petSaved = iAktion == 1 ? tableQualitaet.InsertRecord(DbVideola) : tableQualitaet.UpdateRecord(DbVideola);
                     break;
@@ -304,6 +328,10 @@ namespace Videola
                         tableSprache.picBild = bitmapData;
                         myMemoryStream.Close();
                     }
+                    else if (bPicChanges)
+                    {
+                        tableSprache.picBild = null;
+                    }
                     petSaved = iAktion == 1 ? tableSprache.InsertRecord(DbVideola) : tableSprache.UpdateRecord(DbVideola);
                     break;
                 case "navSubtitle":
@@ -326,6 +354,10 @@ namespace Videola
                         tableSubtitle.picBild = bitmapData;
                         myMemoryStream.Close();
                     }
+                    else if (bPicChanges)
+                    {
+                        tableSubtitle.picBild = null;
+                    }
                     petSaved = iAktion == 1 ? tableSubtitle.InsertRecord(DbVideola) : tableSubtitle.UpdateRecord(DbVideola);
                     break;
                 case "nav2D3D":
@@ -347,6 +379,10 @@ namespace Videola
                         myMemoryStream.Read(bitmapData, 0, Convert.ToInt32(myMemoryStream.Length));
                         table2D3D.picBild = bitmapData;
                         myMemoryStream.Close();
+                    }
+                    else if (bPicChanges)
+                    {
+                        table2D3D.picBild = null;
                     }
                     petSaved = iAktion == 1 ? table2D3D.InsertRecord(DbVideola) : table2D3D.UpdateRecord(DbVideola);
                     break;
@@ -371,6 +407,10 @@ namespace Videola
                         myMemoryStream.Read(bitmapData, 0, Convert.ToInt32(myMemoryStream.Length));
                         tableTonformat.picBild = bitmapData;
                         myMemoryStream.Close();
+                    }
+                    else if (bPicChanges)
+                    {
+                        tableTonformat.picBild = null;
                     }
                     petSaved = iAktion == 1 ? tableTonformat.InsertRecord(DbVideola) : tableTonformat.UpdateRecord(DbVideola);
                     break;
@@ -623,6 +663,7 @@ namespace Videola
                 // Only update mode reads from the database; insert mode opens with empty fields
                 // and no picture.
                 ViewVorgabe(szActivatedNav);
+                bChange = false;
             }
             // Last step of loading: it calls procs.WaitCursor with false once captions and data
             // are in place.
@@ -739,7 +780,20 @@ namespace Videola
         //#####################################
         private void btnOK_Click(object sender, EventArgs e)
         {
-            if (!SaveVorgabe(szActivatedNav, iActivatedAktion))
+            bool saved;
+            try
+            {
+                saved = SaveVorgabe(szActivatedNav, iActivatedAktion);
+            }
+            catch (FormatException)
+            {
+                saved = false;
+            }
+            catch (OverflowException)
+            {
+                saved = false;
+            }
+            if (!saved)
             {
                 procs.ShowFehlerMessage(Properties.Resources.ERR_SAVEVORGABE);
             }
@@ -788,7 +842,6 @@ namespace Videola
                     }
                     bPicChanges = true;
                 }
-                bPicChanges = true;
             }
             catch (Exception)
             {
@@ -818,6 +871,9 @@ namespace Videola
                     break;
                 case "navQualitaet":
                     picQualitaet.Image = null;
+                    break;
+                case "nav2D3D":
+                    pic2D3D.Image = null;
                     break;
                 default:
                     picBewertung.Image = null;
