@@ -86,7 +86,11 @@ namespace Videola
             
             int iAlter = System.Convert.ToInt16(tableSystem.szWert.Trim());
             var reader = tableFsk.OpenTable(db, "ORDER BY F_INDEX");
-            tableFsk.NextRecord(reader);
+            if (!tableFsk.NextRecord(reader))
+            {
+                tableFsk.CloseTable(reader);
+                return "";
+            }
             string szFilter = string.Format("F_FSK = '{0}'", tableFsk.iAlter.ToString(CultureInfo.InvariantCulture).Trim());
             while (tableFsk.NextRecord(reader))
             {
@@ -184,7 +188,8 @@ namespace Videola
                 ret = tableFsk.NextRecord(reader);
             }
             tableFsk.CloseTable(reader);
-            szFilter= string.Format("{0}) ", szFilter);
+            if (szFilter.Length > 0)
+                szFilter= string.Format("{0}) ", szFilter);
             return szFilter;
         }
         
