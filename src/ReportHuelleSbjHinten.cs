@@ -90,16 +90,16 @@ namespace Videola
 
         /// <summary>
         /// Shifts the printout by x and y in tenths of a millimetre, the report unit. Left and Top
-        /// grow by the offsets, and Right and Bottom take the old Left and Top values. With the
+        /// grow by the offsets, Right takes the old Left value and Bottom shrinks by y. With the
         /// default margins 300, 300, 610, 351 and x = 20, y = 10, the result is Left 320, Top 620,
-        /// Right 300, Bottom 610. Repeated calls add up.
+        /// Right 300, Bottom 341. Repeated calls add up.
         /// </summary>
         public void SetJustierung(int x, int y)
         {
             this.Margins.Left += x;
             this.Margins.Top += y;
             this.Margins.Right = this.Margins.Left - x;
-            this.Margins.Bottom = this.Margins.Top - y;
+            this.Margins.Bottom -= y;
         }
 
         /// <summary>
