@@ -192,7 +192,7 @@ namespace Videola {
             this.topMarginBand1,
             this.bottomMarginBand1});
             this.DataAdapter = this.uniDataAdapter1;
-            this.DataMember = "T_FILME";
+            this.DataMember = "V_COVER";
             this.DataSource = this.dsCover;
             this.Dpi = 254F;
             this.Landscape = true;
