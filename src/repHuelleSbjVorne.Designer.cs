@@ -18,8 +18,8 @@ namespace Videola
             Margins.Left = Margins.Left + x;
             Margins.Top = Margins.Top + y;
 
-            Margins.Right = Margins.Left - x;
-            Margins.Bottom = Margins.Top - y;
+            Margins.Right = Margins.Right - x;
+            Margins.Bottom = Margins.Bottom - y;
         }
 
         public void SetStyle(string font, Color colorTitelBack, Color colorTitelText, Color colorInhaltText)
