@@ -110,8 +110,8 @@ namespace Videola {
             this.StyleTitel.BackColor = colorTitelBack;
             this.StyleTitel.ForeColor = colorTitelText;
             this.StyleTitelMitte.Font = new Font(font, 14f, FontStyle.Bold);
-            this.StyleTitelMitte.BackColor = colorTitelBack;
-            this.StyleTitelMitte.ForeColor = colorTitelText;
+            this.StyleTitelMitte.BackColor = colorMitteBack;
+            this.StyleTitelMitte.ForeColor = colorMitteText;
             this.StyleSchauspieler.Font = new Font(font, 8f, FontStyle.Regular);
             this.StyleSchauspieler.ForeColor = colorSchauspielerText;
             this.StyleInhalt.Font = new Font(font, 9.75f, FontStyle.Regular);
