@@ -119,6 +119,7 @@ namespace Videola
             // bild
             try
             {
+                picBild = null;
                 if (!sqReader.IsDBNull("F_BILD"))
                 {
                     var bFile = sqReader.GetUniBlob("F_BILD");
