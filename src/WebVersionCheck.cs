@@ -568,35 +568,43 @@ namespace Videola
         {
             RequestState requestState = (RequestState)asynchronousResult.AsyncState;
             System.IO.Stream responseStream = requestState.ResponseStream;
-            // EndRead returns 0 only when the end of the stream is reached.
-            int read = responseStream.EndRead(asynchronousResult);
-
-            if ((read > 0))
+            try
             {
-                char[] charBuffer = new char[RequestState.BufferSize];
-                // The stored Decoder keeps partial UTF-8 sequences between calls, so a multibyte
-                // character split across two reads is still decoded correctly.
-                int len = requestState.StreamDecode.GetChars(requestState.Buffer, 0, read, charBuffer, 0);
-                string str = new string(charBuffer, 0, len);
+                // EndRead returns 0 only when the end of the stream is reached.
+                int read = responseStream.EndRead(asynchronousResult);
 
-                requestState.RequestData.Append(str);
-
-                // Each chunk schedules the next read on the same state, so the text accumulates
-                // until EndRead reports zero.
-                responseStream.BeginRead(requestState.Buffer, 0, RequestState.BufferSize, new AsyncCallback(ReadCallBack), requestState);
-
-            }
-            else
-            {
-                // A body of zero or one character is not parsed, and in that case no event at all
-                // is raised.
-                if ((requestState.RequestData.Length > 1))
+                if ((read > 0))
                 {
-                    requestState.Owner.ParseVersionText(requestState.RequestData.ToString(), requestState.InstalledVersion);
+                    char[] charBuffer = new char[RequestState.BufferSize];
+                    // The stored Decoder keeps partial UTF-8 sequences between calls, so a multibyte
+                    // character split across two reads is still decoded correctly.
+                    int len = requestState.StreamDecode.GetChars(requestState.Buffer, 0, read, charBuffer, 0);
+                    string str = new string(charBuffer, 0, len);
+
+                    requestState.RequestData.Append(str);
+
+                    // Each chunk schedules the next read on the same state, so the text accumulates
+                    // until EndRead reports zero.
+                    responseStream.BeginRead(requestState.Buffer, 0, RequestState.BufferSize, new AsyncCallback(ReadCallBack), requestState);
+
                 }
-                // The stream is closed only after parsing, so all event handlers run before it is
-                // closed.
+                else
+                {
+                    // A body of zero or one character is not parsed, and in that case no event at all
+                    // is raised.
+                    if ((requestState.RequestData.Length > 1))
+                    {
+                        requestState.Owner.ParseVersionText(requestState.RequestData.ToString(), requestState.InstalledVersion);
+                    }
+                    // The stream is closed only after parsing, so all event handlers run before it is
+                    // closed.
+                    responseStream.Close();
+                }
+            }
+            catch (Exception ex)
+            {
                 responseStream.Close();
+                requestState.Owner.ThrowException(ex);
             }
         }
         #endregion
