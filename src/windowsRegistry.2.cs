@@ -105,7 +105,8 @@ namespace Videola
             {
                 h = Registry.CurrentUser.OpenSubKey(SOFT_MAGI_MINE, true);
                 if(h != null)
-				    h.DeleteSubKey(szKey);
+				    using (h)
+				        h.DeleteSubKey(szKey);
             }
             catch (Exception ex)
             {
