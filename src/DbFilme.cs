@@ -286,7 +286,7 @@ namespace Videola
                     UniCommand cmVersion = new UniCommand(szSql, newDataBase);
                     cmVersion.Parameters.Add("F_KAT", "DB");
                     cmVersion.Parameters.Add("F_KEY", "VERSION");
-                    cmVersion.Parameters.Add("F_WERT", "21");
+                    cmVersion.Parameters.Add("F_WERT", VersionInformationen.DBVERSION);
                     cmVersion.ExecuteNonQuery();
                 }
 

@@ -71,7 +71,7 @@ namespace Videola
 
       // Evaluates to a comparison with 21, the newest version this code produces. A database
       // already at 21 or higher skips the whole chain and returns true.
-      if (_iDbVersion < Convert.ToInt32("21"))
+      if (_iDbVersion < Convert.ToInt32(VersionInformationen.DBVERSION))
       {
         // Step 12 is a no-op that only stamps version 12. _iDbVersion is not advanced here, but
         // every later test compares against a higher number, so the chain continues the same way.
