@@ -795,14 +795,14 @@ namespace Videola
             //  -------------------------------- //
             //  Kindersicherung einlesen         //
             //  -------------------------------- //
-            var iAlterVon = Kindersicherung.GetKinderSicherungAlter(_db, true);
-            // Lower and upper bounds of the child lock are read from the database; a lower bound
+            var iMaxAlter = Kindersicherung.GetKinderSicherungAlter(_db, true);
+            // Upper and lower bounds of the child lock are read from the database; an upper bound
             // of -1 turns the age filter off.
-            var iAlterBis = Kindersicherung.GetKinderSicherungAlter(_db, false);
+            var iMinAlter = Kindersicherung.GetKinderSicherungAlter(_db, false);
             // Computed once per load, so later changes to the child lock take effect only when the
             // form is opened again. Only GotoSatz uses the fragment; the jump methods receive
             // finished conditions from their caller.
-            _szFsk = iAlterVon == -1 ? "" : SetFskFilter(iAlterBis, iAlterVon);
+            _szFsk = iMaxAlter == -1 ? "" : SetFskFilter(iMinAlter, iMaxAlter);
 
             //  -------------------------------- //
             //  Felder aus DB füllen             //
@@ -1320,9 +1320,9 @@ namespace Videola
         //  ----------------------------------------------------------------- //
         private bool SaveRecord()
         {
-            // bError is set to true when the insert or update succeeds; it stays false on a failed
+            // bOk is set to true when the insert or update succeeds; it stays false on a failed
             // write, and the method then returns false.
-            var bError = false;
+            var bOk = false;
             if (!GetScreen())
             {
                 // Input rejected by GetScreen: nothing is written and the flags stay as they were.
@@ -1359,7 +1359,7 @@ namespace Videola
 					// switch to another view need the key of the new row.
 					TableFilme.lIndex = TableFilme.GetLastNr(_db);
 					_szAktuellerIndex = TableFilme.lIndex.ToString();
-                    bError = true;
+                    bOk = true;
                 }
             }
             else
@@ -1376,10 +1376,10 @@ namespace Videola
                 if (TableFilme.UpdateRecord(_db))
                 {
 					Procs.ShowStatus(Properties.Resources.ERR_UPDATE_FILM_OK, this);
-                    bError = true;
+                    bOk = true;
                 }
             }
-            if (!bError)
+            if (!bOk)
             {
                 // A failed write leaves bDataChanged and bRecordExist unchanged, so a retry takes
                 // the same path.
@@ -1423,8 +1423,7 @@ namespace Videola
             // Builds a prefix with a trailing AND over the T_FSK rows with inclusive index bounds,
             // whose sync ids the films store, e.g. low 2 and high 3 give
             // "(F_FSK IN (SELECT F_SYNCID FROM T_FSK WHERE F_INDEX >= 2 AND F_INDEX <= 3)) AND ".
-            string szFilterFsk = @"(F_FSK IN (SELECT F_SYNCID FROM T_FSK WHERE F_INDEX >= " + iFskLow + @" AND F_INDEX <= " + iFskHigh + @")) AND ";
-            return szFilterFsk;
+            return @"(F_FSK IN (SELECT F_SYNCID FROM T_FSK WHERE F_INDEX >= " + iFskLow + @" AND F_INDEX <= " + iFskHigh + @")) AND ";
         }
 
         //  ----------------------------------------------------------------- //

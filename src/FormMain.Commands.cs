@@ -71,37 +71,7 @@ namespace Videola
                     // Fixed column list of T_FILME. The dialog's criteria text is appended
                     // directly after "FROM T_FILME ", so it has to be text that SQL accepts after
                     // a FROM clause.
-                    const string star = "select  F_INDEX," +
-                                        " F_SYNCID," +
-                                        " F_SELECT," +
-                                        " F_PRINT," +
-                                        " F_BOX_NR," +
-                                        " F_BILD," +
-                                        " F_KOPIE," +
-                                        " F_FILMTITEL," +
-                                        " F_ORIGINALTITEL," +
-                                        " F_MEDIUM," +
-                                        " F_SCHAUSPIELER," +
-                                        " F_REGISSEUR," +
-                                        " F_FILMLAENGE," +
-                                        " F_JAHR," +
-                                        " F_LAND," +
-                                        " F_SPRACHE," +
-                                        " F_INHALT," +
-                                        " F_GENRE," +
-                                        " F_FSK," +
-                                        " F_AUFLOESUNG," +
-                                        " F_QUALITAET," +
-                                        " F_BEWERTUNG," +
-                                        " F_TONFORMAT," +
-                                        " F_2D3D," +
-                                        " F_KOMMENTAR," +
-                                        " F_GESEHEN " +
-                                        ", F_SERVER" +
-                                        ", F_SHARE" +
-                                        ", F_FILEPFAD" +
-                                        " FROM T_FILME ";
-                    frm.szCriteria = star + filter.szCriteria;
+                    frm.szCriteria = Consts.SZ_TAB_SQL + filter.szCriteria;
                     frm.NewSearch();
                 }
 
@@ -188,9 +158,9 @@ namespace Videola
         /// </summary>
         private void FilmVorschlag()
         {
-            var fNeuWeb = new FormFilmVorschlag(_db, bKs, (FormMain)thisForm);
-            try { fNeuWeb.ShowDialog(); } catch(Exception ex) { Procs.WriteErrorLog("fNeuWeb.ShowDialog"); Procs.WriteErrorLog(ex); }
-            fNeuWeb.Dispose();
+            var fVorschlag = new FormFilmVorschlag(_db, bKs, (FormMain)thisForm);
+            try { fVorschlag.ShowDialog(); } catch(Exception ex) { Procs.WriteErrorLog("fNeuWeb.ShowDialog"); Procs.WriteErrorLog(ex); }
+            fVorschlag.Dispose();
         }
 
         /// <summary>
@@ -269,8 +239,7 @@ namespace Videola
         private Form GetFormHandle(string szFormName)
         {
             var forms = thisForm.MdiChildren.Cast<XtraForm>();
-            var handle = forms.FirstOrDefault(form => form.Name == szFormName);
-            return handle;
+            return forms.FirstOrDefault(form => form.Name == szFormName);
         }
 
         /// <summary>
@@ -293,7 +262,7 @@ namespace Videola
                 // DbFilme.errorCode 14 selects the three-line wrong-format message; any other
                 // failure shows the generic open error. The return comes before the registry
                 // write, so the stored path changes only after a successful open.
-                Procs.ShowFehlerMessage(DbFilme.errorCode == 14
+                Procs.ShowFehlerMessage(DbFilme.errorCode == Consts.NOT_A_DATABASE
                     ? $"{Properties.Resources.ERR_WRONGDBFORMAT1}\n{Properties.Resources.ERR_WRONGDBFORMAT2}\n{Properties.Resources.ERR_WRONGDBFORMAT3}"
                     : Properties.Resources.ERR_DBOPEN);
                 return;
@@ -386,7 +355,7 @@ namespace Videola
 
             Procs.WaitCursor(true);
 
-            using (var printVorschau = new FormReports(0, _db))
+            using (var printVorschau = new FormReports((int)Ausgabe.Vorschau, _db))
             {
                 printVorschau.ShowDialog();
             }
@@ -408,7 +377,7 @@ namespace Videola
 
             Procs.WaitCursor(true);
 
-            using (var printVorschau = new FormReports(1, _db))
+            using (var printVorschau = new FormReports((int)Ausgabe.Drucker, _db))
             {
                 printVorschau.ShowDialog();
             }
@@ -461,7 +430,7 @@ namespace Videola
             var szCurrentDir = $"{Directory.GetCurrentDirectory()}{Path.DirectorySeparatorChar}DATA";
             // This also overwrites the _szDataBase field that OpenDataBase uses with the stored
             // registry value.
-            _szDataBase  = WindowsRegistry.GetRegistry("System", "DataBase", "c:\\programme\\videola\\data\\DBFILME.DB3");
+            _szDataBase  = WindowsRegistry.GetRegistry("System", "DataBase", Consts.SZ_DEFAULT_DATA_BASE);
             var szBackupDir  = WindowsRegistry.GetRegistry("System", "BackupDir", szCurrentDir);
             var szBackupDb  = WindowsRegistry.GetRegistry("System", "BackupDB", "DBFILME");
             // The target is folder + separator + trimmed name + ".db3". For example, BackupDir
@@ -714,7 +683,7 @@ namespace Videola
             try
             {
                 var frm = (FormTabView)GetFormHandle("FormTabView");
-                frm.GetPageRow(0, out szRow);
+                frm.GetPageRow(Consts.DIR_FIRST, out szRow);
             }
             catch
             {
@@ -745,7 +714,7 @@ namespace Videola
             try
             {
                 var frm = (FormTabView)GetFormHandle("FormTabView");
-                bOk = frm.GetPageRow(3, out szRow);
+                bOk = frm.GetPageRow(Consts.DIR_PREV, out szRow);
             }
             catch
             {
@@ -775,7 +744,7 @@ namespace Videola
             try
             {
                 var frm = (FormTabView)GetFormHandle("FormTabView");
-                bOk = frm.GetPageRow(2, out szRow);
+                bOk = frm.GetPageRow(Consts.DIR_NEXT, out szRow);
             }
             catch
             {
@@ -804,7 +773,7 @@ namespace Videola
             try
             {
                 var frm = (FormTabView)GetFormHandle("FormTabView");
-                frm.GetPageRow(1, out szRow);
+                frm.GetPageRow(Consts.DIR_LAST, out szRow);
             }
             catch
             {
@@ -983,7 +952,7 @@ namespace Videola
         /// </summary>
         private void barButtonItemCoverPreview_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            using (var printVorschau = new FormCover(GetLaufendeNummer(), 0, _db))
+            using (var printVorschau = new FormCover(GetLaufendeNummer(), (int)Ausgabe.Vorschau, _db))
             {
                 printVorschau.ShowDialog();
             }
@@ -992,7 +961,7 @@ namespace Videola
         private void barButtonItemCoverDrucken_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             Procs.WaitCursor(true);
-            using (var printVorschau = new FormCover(GetLaufendeNummer(), 1, _db))
+            using (var printVorschau = new FormCover(GetLaufendeNummer(), (int)Ausgabe.Drucker, _db))
             {
                 printVorschau.ShowDialog();
             }
@@ -1058,7 +1027,7 @@ namespace Videola
         /// </summary>
         private void barButtonItemDateiStatistikVorschau_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            using (var printVorschau = new FormStatistik(0, _db))
+            using (var printVorschau = new FormStatistik((int)Ausgabe.Vorschau, _db))
             {
                 printVorschau.ShowDialog();
             }
@@ -1066,7 +1035,7 @@ namespace Videola
 
         private void barButtonItemDateiStatistikDrucken_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            using (var printVorschau = new FormStatistik(1, _db))
+            using (var printVorschau = new FormStatistik((int)Ausgabe.Drucker, _db))
             {
                 printVorschau.ShowDialog();
             }
@@ -1150,8 +1119,7 @@ namespace Videola
             try
             {
                 var frm = (FormTabView)GetFormHandle("FormTabView");
-                var bSelected = barButtonItemShowSelected.Down;
-                frm.ShowSelected(bSelected);
+                frm.ShowSelected(barButtonItemShowSelected.Down);
             }
             catch (Exception exception)
             {

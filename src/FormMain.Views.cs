@@ -54,7 +54,7 @@ namespace Videola
             // When leaving the detail editor, its record number is kept and CloseVidEdit reports
             // whether data changed, which decides the table refresh below. Any other previous view
             // is treated as the poster gallery, which is only hidden and keeps its state.
-            if (_aktuelleView == 2)
+            if (_aktuelleView == Consts.VIEW_DETAILS)
             {
                 Array.ForEach(thisForm.MdiChildren, form =>
                 {
@@ -89,7 +89,7 @@ namespace Videola
                     // The current row is reset before showing, and PositioniereAlteRow runs after
                     // any refresh, so the carried record is selected in the reloaded rows.
                     frmTView.ResetAktuelleRow();
-                    _aktuelleView = 1;
+                    _aktuelleView = Consts.VIEW_OVERVIEW;
                     frmTView.Show();
                     // The table reloads only when the closed editor reported a change.
                     if (bChanged) { frmTView.TabRefresh(); }
@@ -116,7 +116,7 @@ namespace Videola
             ribbon.SelectedPage = ribbon.Pages[1];
             ActivateDetailsShortCuts(false);
 
-            if (_aktuelleView == 2)
+            if (_aktuelleView == Consts.VIEW_DETAILS)
             {
                 Array.ForEach(thisForm.MdiChildren, form =>
                 {
@@ -196,7 +196,7 @@ namespace Videola
 
                 formPoster.PositionierePoster(_szLfdNr);
             }
-            _aktuelleView = 3;
+            _aktuelleView = Consts.VIEW_POSTER;
         }
         #endregion
 
@@ -215,7 +215,7 @@ namespace Videola
 
             // From the table view, edits are saved and its current record is taken; otherwise the
             // previous view is assumed to be the gallery, whose index is taken before hiding it.
-            if (_aktuelleView == 1)
+            if (_aktuelleView == Consts.VIEW_OVERVIEW)
             {
                 try
                 {
@@ -284,7 +284,7 @@ namespace Videola
                     MessageBox.Show($"{ex.Message} : {ex.InnerException}");
                 }
             }
-            _aktuelleView = 2;
+            _aktuelleView = Consts.VIEW_DETAILS;
         }
         #endregion
     }

@@ -41,7 +41,7 @@ namespace Videola {
         /// down.
         /// </summary>
         private int _iSortBegriff = 2;
-        private int _aktuelleView = 1;
+        private int _aktuelleView = Consts.VIEW_OVERVIEW;
         /// <summary>
         /// Stays null until DbFilme.OpenDb succeeds; the open loop in Load relies on that null to
         /// keep retrying.
@@ -225,7 +225,7 @@ namespace Videola {
         /// </summary>
         private void UpdateIsAvailable(string newVersion, string downloadUrl, string abstractText, string customText)
         {
-            string curVersion = "6.0.1.115";
+            string curVersion = VideolaVersion.szVIDEOLA_VERSION;
             FormUpdateInfo form = new FormUpdateInfo(true, curVersion, newVersion, customText, downloadUrl);
             form.ShowDialog();
         }
@@ -234,7 +234,7 @@ namespace Videola {
         }
         private void UpdateNotAvailable()
         {
-            string curVersion = "6.0.1.115";
+            string curVersion = VideolaVersion.szVIDEOLA_VERSION;
             // Same dialog with the false flag: old and new version are equal, a fixed up-to-date
             // message is shown and no link is passed.
             FormUpdateInfo form = new FormUpdateInfo(false, curVersion, curVersion, "Sie haben die aktuellste Version von Videola!", "");
@@ -245,14 +245,14 @@ namespace Videola {
             // Resets _szDataBase to the registry path before showing the dialog, so after a cancel
             // it holds that value and not whatever it held before.
             dlgOpenDatabase.Filter = Properties.Resources.Info_DatabaseFilter;
-            _szDataBase = WindowsRegistry.GetRegistry("System", "DataBase", @"c:\programme\videola\data\DBFILME.DB3");
+            _szDataBase = WindowsRegistry.GetRegistry("System", "DataBase", Consts.SZ_DEFAULT_DATA_BASE);
             dlgOpenDatabase.InitialDirectory = Path.GetDirectoryName(_szDataBase);
             // A file name that does not exist yet is accepted and becomes a new, empty database.
             dlgOpenDatabase.CheckFileExists = false;
             // Returns false on cancel; the caller then decides whether to abort or retry.
             if (dlgOpenDatabase.ShowDialog() != DialogResult.OK) return false;
             _szDataBase = dlgOpenDatabase.FileName.Trim();
-            if (!Procs.DbExist(_szDataBase)) DbFilme.CreateDataBase(_szDataBase, 1);
+            if (!Procs.DbExist(_szDataBase)) DbFilme.CreateDataBase(_szDataBase, Consts.DB_CREATE_NEW);
             return true;
         }
         /// <summary>
@@ -404,14 +404,14 @@ namespace Videola {
             // Backup holen.
             //--------------------------------------------
             var szProgramDir = Directory.GetCurrentDirectory();
-            var szProgramDirPath = Path.DirectorySeparatorChar;
-            szDataDir = szProgramDir + szProgramDirPath + "DATA";
+            var cSeparator = Path.DirectorySeparatorChar;
+            szDataDir = szProgramDir + cSeparator + "DATA";
 
             //----------------------------
             // alle Vorgaben aus der Registry holen
             //----------------------------
             bool bOk = true;
-            _szDataBase = WindowsRegistry.GetRegistry("System", "DataBase", @"c:\programme\videola\data\DBFILME.DB3");
+            _szDataBase = WindowsRegistry.GetRegistry("System", "DataBase", Consts.SZ_DEFAULT_DATA_BASE);
 
             // Runs at most once because both branches break; when the file exists the body is
             // skipped and bOk stays true.
@@ -457,8 +457,7 @@ namespace Videola {
                         Procs.ShowFehlerMessage(Properties.Resources.ERR_DBBACKUP);
                 }
 
-                var dt = DateTime.Now;
-                labDatum.Caption = dt.ToShortDateString();
+                labDatum.Caption = DateTime.Now.ToShortDateString();
 
                 // bOk is reused and now means that the database opened.
                 bOk = false;
@@ -484,7 +483,7 @@ namespace Videola {
                     var szKsSql = Kindersicherung.GetKinderSicherungSql(_db);
                     if (szKsSql == null)
                     {
-                        _szCriteria = "select  F_INDEX, F_SYNCID, F_SELECT, F_PRINT, F_BOX_NR, F_BILD, F_KOPIE, F_FILMTITEL, F_ORIGINALTITEL, F_MEDIUM, F_SCHAUSPIELER, F_REGISSEUR, F_FILMLAENGE, F_JAHR, F_LAND, F_SPRACHE, F_INHALT, F_GENRE, F_FSK, F_AUFLOESUNG, F_QUALITAET, F_BEWERTUNG, F_TONFORMAT, F_2D3D, F_KOMMENTAR, F_GESEHEN , F_SERVER, F_SHARE, F_FILEPFAD FROM T_FILME ";
+                        _szCriteria = Consts.SZ_TAB_SQL;
                     }
                     else
                     {
@@ -499,16 +498,16 @@ namespace Videola {
                             if (Kindersicherung.PasswordOk(passwordBox.szPasswort, _db))
                             {
                                 bKs = false;
-                                _szCriteria = "select  F_INDEX, F_SYNCID, F_SELECT, F_PRINT, F_BOX_NR, F_BILD, F_KOPIE, F_FILMTITEL, F_ORIGINALTITEL, F_MEDIUM, F_SCHAUSPIELER, F_REGISSEUR, F_FILMLAENGE, F_JAHR, F_LAND, F_SPRACHE, F_INHALT, F_GENRE, F_FSK, F_AUFLOESUNG, F_QUALITAET, F_BEWERTUNG, F_TONFORMAT, F_2D3D, F_KOMMENTAR, F_GESEHEN , F_SERVER, F_SHARE, F_FILEPFAD FROM T_FILME ";
+                                _szCriteria = Consts.SZ_TAB_SQL;
                             }
                             else
                             {
-                                _szCriteria = "select  F_INDEX, F_SYNCID, F_SELECT, F_PRINT, F_BOX_NR, F_BILD, F_KOPIE, F_FILMTITEL, F_ORIGINALTITEL, F_MEDIUM, F_SCHAUSPIELER, F_REGISSEUR, F_FILMLAENGE, F_JAHR, F_LAND, F_SPRACHE, F_INHALT, F_GENRE, F_FSK, F_AUFLOESUNG, F_QUALITAET, F_BEWERTUNG, F_TONFORMAT, F_2D3D, F_KOMMENTAR, F_GESEHEN , F_SERVER, F_SHARE, F_FILEPFAD FROM T_FILME  WHERE " + szKsSql;
+                                _szCriteria = Consts.SZ_TAB_SQL + " WHERE " + szKsSql;
                             }
                         }
                         else
                         {
-                            _szCriteria = "select  F_INDEX, F_SYNCID, F_SELECT, F_PRINT, F_BOX_NR, F_BILD, F_KOPIE, F_FILMTITEL, F_ORIGINALTITEL, F_MEDIUM, F_SCHAUSPIELER, F_REGISSEUR, F_FILMLAENGE, F_JAHR, F_LAND, F_SPRACHE, F_INHALT, F_GENRE, F_FSK, F_AUFLOESUNG, F_QUALITAET, F_BEWERTUNG, F_TONFORMAT, F_2D3D, F_KOMMENTAR, F_GESEHEN , F_SERVER, F_SHARE, F_FILEPFAD FROM T_FILME  WHERE " + szKsSql;
+                            _szCriteria = Consts.SZ_TAB_SQL + " WHERE " + szKsSql;
                         }
                     }
                     labDBOpen.Caption = _szDataBase;

@@ -42,7 +42,7 @@ namespace Videola
         /// Guard flag: set by the column ItemCheck handler so that its own change to the select-all
         /// box does not make chkSelectAlle_CheckedChanged rewrite every item.
         /// </summary>
-        private bool _bTa;
+        private bool _bSelectedUpdate;
         /// <summary>
         /// True once a lock button passed its checks; SaveKinderSicherung returns at once while it
         /// is false.
@@ -62,12 +62,12 @@ namespace Videola
         /// Pending lock action: 0 rewrites the age and keeps the password, 1 rewrites age and
         /// password, 2 blanks the password and leaves the age record as is.
         /// </summary>
-        private int _iKsAktion = 0;
+        private int _iKsAktion = Consts.KSK_NOAKTION;
         /// <summary>
         /// Number of rows built for the header grid; FillReportsGrid uses 5, btnStandard uses 6,
         /// which adds one blank row.
         /// </summary>
-        private int _iMaxRows = 5;
+        private int _iMaxRows = Consts.MAX_REPORTS;
 
         public FormOptionen(UniConnection dataBase)
         {
@@ -296,7 +296,7 @@ namespace Videola
             }
 
             // wurde FSK geändert wenn nein, FSK gelöscht
-            if (_iKsAktion != 2)
+            if (_iKsAktion != Consts.KSK_DEAKTIVIEREN)
             {
                 // Skipped on deactivate (_iKsAktion 2), which keeps the stored age. Otherwise the
                 // selected text is looked up in TableFsk with single quotes doubled for the SQL
@@ -343,7 +343,7 @@ namespace Videola
             // überprüfe ob das Passwort geändert wurde und trage in Datenbank ein
             switch (_iKsAktion)
             {
-                case 1:
+                case Consts.KSK_AKTIVIEREN:
                     // Only case 1 carries a new password: it is encrypted and stored as Base64
                     // text, since the system table value is a string.
                     byte[] encryptBytes = Crypt.EncryptText(_szKsPassword.Trim());
@@ -363,7 +363,7 @@ namespace Videola
                     break;
                 // Deactivate overwrites the password with a single space rather than deleting the
                 // record.
-                case 2:
+                case Consts.KSK_DEAKTIVIEREN:
                     szKriterium = "F_KAT = 'Kindersicherung' AND F_KEY = 'Passwort'";
                     if (TableSystem.FindRecord(_db, szKriterium))
                     {
@@ -391,7 +391,7 @@ namespace Videola
         {
             var iCount = 0;
 
-            for (int i = 0; i < 5; i++)
+            for (int i = 0; i < Consts.MAX_REPORTS; i++)
             {
                 var szReport = Defaults.tabReports[i];
                 string szKriterium = "F_KAT = '" + Defaults.tabReports[i] + "' AND F_KEY = 'Header'";
@@ -439,7 +439,7 @@ namespace Videola
         /// </summary>
         private void FillReportsGrid()
         {
-            _iMaxRows = 5;
+            _iMaxRows = Consts.MAX_REPORTS;
 
             var optionen = new RecordOptionen[_iMaxRows];
 
@@ -451,7 +451,7 @@ namespace Videola
 
                 // With _iMaxRows at 5 this branch never runs; it fills the blank rows used when
                 // more rows are requested, as btnStandard does with 6.
-                if (i+1 > 5)
+                if (i+1 > Consts.MAX_REPORTS)
                 {
                     
                     szBericht = "";
@@ -578,7 +578,7 @@ namespace Videola
             inpPVertikal.EditValue = 0;
 
             // Six rows: the five reports plus one blank row, which SaveGrid ignores.
-            _iMaxRows = 6;
+            _iMaxRows = Consts.MAX_REPORTS + 1;
 
             var optionen = new RecordOptionen[_iMaxRows];
 
@@ -588,7 +588,7 @@ namespace Videola
                 string szUeberschrift;
                 bool bPrint;
 
-                if (i+1 > 5)
+                if (i+1 > Consts.MAX_REPORTS)
                 {
 
                     szBericht = "";
@@ -705,7 +705,7 @@ namespace Videola
 
             _bChangedKs = true;
             _bKs = true;
-            _iKsAktion = 0;
+            _iKsAktion = Consts.KSK_NOAKTION;
             _bChanged = true;
             labKS.Text = Properties.Resources.Opt_labKS_ChgNT;
             btnKSAendern.Enabled = false;
@@ -739,7 +739,7 @@ namespace Videola
 
             _bChangedKs = true;
             _bKs = false;
-            _iKsAktion = 2;
+            _iKsAktion = Consts.KSK_DEAKTIVIEREN;
             _bChanged = true;
             lsKS.SelectedIndex = -1;
             labKS.Text = Properties.Resources.Opt_labKS_OffNT;
@@ -767,7 +767,7 @@ namespace Videola
 
             _bChangedKs = true;
             _bKs = true;
-            _iKsAktion = 1;
+            _iKsAktion = Consts.KSK_AKTIVIEREN;
             _bChanged = true;
             _szKsPassword = frmSetPasswordBox.szPasswort;
             labKS.Text = Properties.Resources.Opt_labKS_OnNT;
@@ -855,13 +855,13 @@ namespace Videola
         }
         /// <summary>
         /// Checks or unchecks every column item. Each SetItemCheckState raises
-        /// chkAnzeigeColumns_ItemCheck, which sets _bTa and the changed flags, and _bTa is cleared
-        /// at the end. If _bTa is already set on entry, the change came from ItemCheck and the
-        /// items are left alone.
+        /// chkAnzeigeColumns_ItemCheck, which sets _bSelectedUpdate and the changed flags, and
+        /// _bSelectedUpdate is cleared at the end. If _bSelectedUpdate is already set on entry, the
+        /// change came from ItemCheck and the items are left alone.
         /// </summary>
         private void chkSelectAlle_CheckedChanged(object sender, EventArgs e)
         {
-            if (_bTa) return;
+            if (_bSelectedUpdate) return;
 
             // The indeterminate state counts as checked here.
             if (chkSelectAlle.CheckState != CheckState.Unchecked)
@@ -878,17 +878,17 @@ namespace Videola
                     chkAnzeigeColumns.SetItemCheckState(i, CheckState.Unchecked);
                 }
             }
-            _bTa = false;
+            _bSelectedUpdate = false;
         }
 
         /// <summary>
         /// Records a column visibility change and keeps the select-all box in step: unchecking any
-        /// item clears it, and checking sets it once all items are checked. _bTa is set while this
-        /// runs so the select-all handler ignores these updates.
+        /// item clears it, and checking sets it once all items are checked. _bSelectedUpdate is set
+        /// while this runs so the select-all handler ignores these updates.
         /// </summary>
         private void chkAnzeigeColumns_ItemCheck(object sender, DevExpress.XtraEditors.Controls.ItemCheckEventArgs e)
         {
-            _bTa = true;
+            _bSelectedUpdate = true;
             _bChanged = true;
             bNewColumnView = true;
 
@@ -900,7 +900,7 @@ namespace Videola
             {
                 if (chkAnzeigeColumns.CheckedItems.Count == chkAnzeigeColumns.ItemCount) chkSelectAlle.Checked = true;
             }
-            _bTa = false;
+            _bSelectedUpdate = false;
         }
     }
 }

@@ -356,7 +356,7 @@ namespace Videola
             // whose F_EINTRAG is on or after webDate. The D2 formats pad month and day to two
             // digits, e.g. month 3 becomes "03", so the compared text has the form year-month-day
             // and the time of day is dropped. Later NewSearch calls keep using this query.
-            szCriteria = "select  F_INDEX, F_SYNCID, F_SELECT, F_PRINT, F_BOX_NR, F_BILD, F_KOPIE, F_FILMTITEL, F_ORIGINALTITEL, F_MEDIUM, F_SCHAUSPIELER, F_REGISSEUR, F_FILMLAENGE, F_JAHR, F_LAND, F_SPRACHE, F_INHALT, F_GENRE, F_FSK, F_AUFLOESUNG, F_QUALITAET, F_BEWERTUNG, F_TONFORMAT, F_2D3D, F_KOMMENTAR, F_GESEHEN , F_SERVER, F_SHARE, F_FILEPFAD FROM T_FILME " +
+            szCriteria = Consts.SZ_TAB_SQL +
                          $" WHERE F_EINTRAG >= '{webDate.Year:D2}-{webDate.Month:D2}-{webDate.Day:D2}'";
             // FillData rebinds the grid to the new rows and Sortieren then puts the configured
             // sort back on.
@@ -624,13 +624,13 @@ namespace Videola
             switch (iDirection)
             {
                 // Schlüssel für letzte Zeile
-                case 1:
+                case Consts.DIR_LAST:
                     iAktuelleRow = gridView.RowCount - 1;
                     break;
                 // Wenn noch keine Poster angezeigt werden, wird Zeile 2mal ausgefürt
                 // Wird aus performance Gründe so gemacht. Beim Starten sind wir in Zeile 0.
                 // So wird der Key auch schon bei Aufruf geholt
-                case 2:
+                case Consts.DIR_NEXT:
                     // Moves forward while a next row exists; with 5 rows and iAktuelleRow 3 the
                     // position becomes 4, at 4 the move is refused.
                     if (iAktuelleRow + 1 >= gridView.RowCount)
@@ -638,7 +638,7 @@ namespace Videola
                     else
                         iAktuelleRow++;
                     break;
-                case 3:
+                case Consts.DIR_PREV:
                     // Schlüssel für vorige Zeile
                     if (iAktuelleRow - 1 < 0)
                         boolOk = false;
