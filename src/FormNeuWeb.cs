@@ -163,13 +163,13 @@ namespace Videola
         /// storage place and copy are reset to 0 for each film. Any failure is logged and shown,
         /// and the controls keep whatever was set before the failure.
         /// </summary>
-        private void FillVorschau(int iUi)
+        private void FillVorschau(int iMovieId)
         {
             try
             {
-                var sCuture = CultureInfo.InvariantCulture;
+                var ciInvariant = CultureInfo.InvariantCulture;
                 var client = new Tmdb(WindowsRegistry.GetRegistry("Web", "MovieDBAPIKey", ""));
-                var movie = client.GetMovieInfo(iUi,"de");
+                var movie = client.GetMovieInfo(iMovieId,"de");
                 inpLagerort.Text = "0";
                 inpKopie.Text = "0";
                 labTitel.Text = movie.title;
@@ -183,7 +183,7 @@ namespace Videola
                 var iYear = movie.release_date.Length > 0
                     ? Convert.ToDateTime(movie.release_date).Year
                     : 0;
-                inpJahr.Text = iYear.ToString(sCuture);
+                inpJahr.Text = iYear.ToString(ciInvariant);
                 inpGenre.Text = movie.genres.Count > 0
                     ? movie.genres[0].name
                     : "";
@@ -191,7 +191,7 @@ namespace Videola
                 inpFSK.Text = movie.adult
                     ? "18"
                     : "0";
-                inpLaufzeit.Text = Convert.ToString(movie.runtime, sCuture);
+                inpLaufzeit.Text = Convert.ToString(movie.runtime, ciInvariant);
                 inpUntertitel.Text = "";
                 // German is chosen whenever it is among the spoken languages. For example, [en,
                 // de] gives "de", and [en, fr] gives "en". With no languages at all the lookup key
@@ -203,7 +203,7 @@ namespace Videola
                         : "";
                 inpSprache.Text = GetSprache(szKeyLanguage.ToUpper());
                 memoInhalt.Text = movie.overview;
-                TmdbMovieCast cast= client.GetMovieCast(iUi);
+                TmdbMovieCast cast= client.GetMovieCast(iMovieId);
                 // Joins all cast names with ", ": A, B, C becomes "A, B, C".
                 for (int i = 0; i < cast.cast.Count; i++) {
                     memoSchauspieler.Text =i==0 ? cast.cast[i].name: memoSchauspieler.Text + ", " + cast.cast[i].name;
@@ -217,7 +217,7 @@ namespace Videola
 
                 // The poster path from the service is appended to a fixed base URL for
                 // 500-pixel-wide images.
-                GetPoster("http://image.tmdb.org/t/p/w500" + movie.poster_path);
+                GetPoster(Consts._mp + movie.poster_path);
                 // Enabled only here, so saving is possible once some film has reached the preview.
                 btnUebernehmen.Enabled = true;
             }
@@ -284,9 +284,9 @@ namespace Videola
                 Procs.WriteProtokol("grdResultate_DoubleClick - Lade Daten fuer Vorschau Endet");
         }
 
-        private void GetDetails(int iUi)
+        private void GetDetails(int iMovieId)
         {
-            FillVorschau(iUi);
+            FillVorschau(iMovieId);
         }
 
         /// <summary>
@@ -411,7 +411,7 @@ namespace Videola
             if (bProtokoll)
                 Procs.WriteProtokol("SatzAufbereiten Start");
 
-            var bSerienauffrischung =
+            var bAutoDefaultsUpdate =
                 Convert.ToBoolean(WindowsRegistry.GetRegistry("Web", "AutoDefaultsUpdate", "False"));
 
             try
@@ -434,9 +434,9 @@ namespace Videola
                 TableFilme.szOriginalTitel = inpOriginaltitel.Text.Trim().Length > 100 ? inpOriginaltitel.Text.Trim().Substring(0, 100) : inpOriginaltitel.Text.Trim();
                 TableFilme.szRegisseur = inpRegisseur.Text.Trim().Length > 100 ? inpRegisseur.Text.Trim().Substring(0, 100) : inpRegisseur.Text.Trim();
                 string szJahr = inpJahr.Text.Trim().Length > 100 ? inpJahr.Text.Trim().Substring(0, 20) : inpJahr.Text.Trim();
-                int iNCountWert = 0;
+                int iJahr = 0;
                 // Non-numeric year text gives 0.
-                TableFilme.iJahr = Int32.TryParse(szJahr, out iNCountWert) ? iNCountWert : 0;
+                TableFilme.iJahr = Int32.TryParse(szJahr, out iJahr) ? iJahr : 0;
                 TableFilme.bPrint = true;
                 // Fields the preview does not fill start empty instead of keeping the last loaded film's values.
                 TableFilme.bSelect = false;
@@ -466,13 +466,13 @@ namespace Videola
                     ms.Close();
                 }
 
-                var szZsatz = "F_TEXT = '" + inpLand.Text.Trim().Replace("'", "''") + "'";
+                var szKriterium = "F_TEXT = '" + inpLand.Text.Trim().Replace("'", "''") + "'";
                 // Every lookup starts from this default key, and it stays when the text is not
                 // found and the flag is off.
                 TableFilme.szLand = "00001-001";
-                if (TableLand.FindRecord(_db, szZsatz.Trim()))
+                if (TableLand.FindRecord(_db, szKriterium.Trim()))
                     TableFilme.szLand = TableLand.szSyncId;
-                else if (bSerienauffrischung)
+                else if (bAutoDefaultsUpdate)
                 {
                     TableLand.szText = inpLand.Text.Trim();
                     TableLand.szKennung = "...";
@@ -491,33 +491,33 @@ namespace Videola
                     TableLand.szSyncId = string.Format("{0:00000}-{1}", TableLand.GetLastNr(_db) + 1, _szSyncUser);
                     TableLand.InsertRecord(_db);
                     // Searching again after the insert is how the new row's sync id is obtained.
-                    if (TableLand.FindRecord(_db, szZsatz.Trim()))
+                    if (TableLand.FindRecord(_db, szKriterium.Trim()))
                         TableFilme.szLand = TableLand.szSyncId;
                 }
 
                 TableFilme.szGenre = "00001-001";
-                szZsatz = "F_TEXT = '" + inpGenre.Text.Trim().Replace("'", "''") + "'";
-                if (TableGenre.FindRecord(_db, szZsatz.Trim()))
+                szKriterium = "F_TEXT = '" + inpGenre.Text.Trim().Replace("'", "''") + "'";
+                if (TableGenre.FindRecord(_db, szKriterium.Trim()))
                     TableFilme.szGenre = TableGenre.szSyncId;
-                else if (bSerienauffrischung)
+                else if (bAutoDefaultsUpdate)
                 {
                     TableGenre.szText = inpGenre.Text.Trim();
                     TableGenre.szSyncId = string.Format("{0:00000}-{1}", TableGenre.GetLastNr(_db) + 1, _szSyncUser);
                     TableGenre.InsertRecord(_db);
-                    if (TableGenre.FindRecord(_db, szZsatz))
+                    if (TableGenre.FindRecord(_db, szKriterium))
                         TableFilme.szGenre = TableGenre.szSyncId;
                 }
 
                 TableFilme.szSprache = "00001-001";
-                szZsatz = "F_TEXT = '" + inpSprache.Text.Trim().Replace("'", "''") + "'";
-                if (TableSprache.FindRecord(_db, szZsatz.Trim()))
+                szKriterium = "F_TEXT = '" + inpSprache.Text.Trim().Replace("'", "''") + "'";
+                if (TableSprache.FindRecord(_db, szKriterium.Trim()))
                     TableFilme.szSprache = TableSprache.szSyncId;
-                else if (bSerienauffrischung)
+                else if (bAutoDefaultsUpdate)
                 {
                     TableSprache.szText = inpSprache.Text.Trim();
                     TableSprache.szSyncId = string.Format("{0:00000}-{1}", TableSprache.GetLastNr(_db) + 1, _szSyncUser);
                     TableSprache.InsertRecord(_db);
-                    if (TableSprache.FindRecord(_db, szZsatz))
+                    if (TableSprache.FindRecord(_db, szKriterium))
                         TableFilme.szSprache = TableSprache.szSyncId;
                 }
 
@@ -525,10 +525,10 @@ namespace Videola
                 TableFilme.szFsk = "00001-001";
                 // "Keine Jugendfreigabe" is matched as age 18; any other text is put into the
                 // filter as it stands, so "0" gives F_ALTER = 0.
-                szZsatz = inpFSK.Text.Trim() == "Keine Jugendfreigabe" ? "F_ALTER = 18" : "F_ALTER = " + inpFSK.Text.Trim();
-                if (TableFsk.FindRecord(_db, szZsatz.Trim()))
+                szKriterium = inpFSK.Text.Trim() == Consts.NO_JFG ? "F_ALTER = 18" : "F_ALTER = " + inpFSK.Text.Trim();
+                if (TableFsk.FindRecord(_db, szKriterium.Trim()))
                     TableFilme.szFsk = TableFsk.szSyncId;
-                else if (bSerienauffrischung)
+                else if (bAutoDefaultsUpdate)
                 {
                     TableFsk.szText = inpFSK.Text.Trim();
                     // A new rating row takes its age from the same text; non-numeric text throws
@@ -536,7 +536,7 @@ namespace Videola
                     TableFsk.iAlter = Convert.ToInt16(inpFSK.Text.Trim());
                     TableFsk.szSyncId = string.Format("{0:00000}-{1}", TableFsk.GetLastNr(_db) + 1, _szSyncUser);
                     TableFsk.InsertRecord(_db);
-                    if (TableFsk.FindRecord(_db, szZsatz))
+                    if (TableFsk.FindRecord(_db, szKriterium))
                         TableFilme.szFsk = TableFsk.szSyncId;
                 }
 

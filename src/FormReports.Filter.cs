@@ -125,11 +125,11 @@ namespace Videola
 			}
 
 
-			// szTechDetails collects one OR chain at a time and is cleared before each list. With
+			// szOderListe collects one OR chain at a time and is cleared before each list. With
 			// two checked ratings a and b it becomes " [F_BEWERTUNG] = 'a' OR [F_BEWERTUNG] =
 			// 'b'". The leading space comes from formatting "{0} " with an empty {0}. Each chain
 			// goes into brackets, so the AND of the next filter or of the lock applies to all of it.
-			String szTechDetails = "";
+			String szOderListe = "";
 
 			// The Value of each item is the sync id stored by FillComboBoxes, not the display
 			// text, so the comparison is against the stored id.
@@ -137,11 +137,11 @@ namespace Videola
 			{
 			    if (cmbBewertung.Properties.Items[i].CheckState == CheckState.Checked)
 				{
-					szTechDetails = string.Format(
-							szTechDetails.Length > 0
+					szOderListe = string.Format(
+							szOderListe.Length > 0
 								? "{0} OR [F_BEWERTUNG] = '{1}'"
 								: "{0} [F_BEWERTUNG] = '{1}'"
-						, szTechDetails
+						, szOderListe
 						, EscapeSql(cmbBewertung.Properties.Items[i].Value)
 					);
 				}
@@ -149,355 +149,355 @@ namespace Videola
 
 			// When no item is checked the chain stays empty and this filter adds nothing. Leaving
 			// every item unchecked therefore means the filter does not apply.
-			if (szTechDetails.Length > 0)
+			if (szOderListe.Length > 0)
 			{
 			    _szCriteria =
 			        (_szCriteria.Length > 0)
-			        ? _szCriteria + " AND (" + szTechDetails + ")"
-			        : " WHERE (" + szTechDetails + ")";
+			        ? _szCriteria + " AND (" + szOderListe + ")"
+			        : " WHERE (" + szOderListe + ")";
 			}
 
 
-			szTechDetails = "";
+			szOderListe = "";
 			for (int i = 0; i < cmbMedium.Properties.Items.Count; i++)
 			{
 			    if (cmbMedium.Properties.Items[i].CheckState == CheckState.Checked)
 				{
-					szTechDetails = string.Format(
-							szTechDetails.Length > 0
+					szOderListe = string.Format(
+							szOderListe.Length > 0
 								? "{0} OR [F_MEDIUM] = '{1}'"
 								: "{0} [F_MEDIUM] = '{1}'"
-						, szTechDetails
+						, szOderListe
 						, EscapeSql(cmbMedium.Properties.Items[i].Value)
 					);
 				}
 			}
 
-			if (szTechDetails.Length > 0)
+			if (szOderListe.Length > 0)
 			{
 			    _szCriteria =
 			        (_szCriteria.Length > 0)
-			        ? _szCriteria + " AND (" + szTechDetails + ")"
-			        : " WHERE (" + szTechDetails + ")";
+			        ? _szCriteria + " AND (" + szOderListe + ")"
+			        : " WHERE (" + szOderListe + ")";
 			}
 
 
-			szTechDetails = "";
+			szOderListe = "";
 			for (int i = 0; i < cmbGenre.Properties.Items.Count; i++)
 			{
 			    if (cmbGenre.Properties.Items[i].CheckState == CheckState.Checked)
 				{
-					szTechDetails = string.Format(
-							szTechDetails.Length > 0
+					szOderListe = string.Format(
+							szOderListe.Length > 0
 								? "{0} OR [F_GENRE] = '{1}'"
 								: "{0} [F_GENRE] = '{1}'"
-						, szTechDetails
+						, szOderListe
 						, EscapeSql(cmbGenre.Properties.Items[i].Value)
 					);
 				}
 			}
 
-			if (szTechDetails.Length > 0)
+			if (szOderListe.Length > 0)
 			{
 			    _szCriteria =
 			        (_szCriteria.Length > 0)
-			        ? _szCriteria + " AND (" + szTechDetails + ")"
-			        : " WHERE (" + szTechDetails + ")";
+			        ? _szCriteria + " AND (" + szOderListe + ")"
+			        : " WHERE (" + szOderListe + ")";
 			}
 
 
-			szTechDetails = "";
+			szOderListe = "";
 			for (int i = 0; i < cmbLand.Properties.Items.Count; i++)
 			{
 			    if (cmbLand.Properties.Items[i].CheckState == CheckState.Checked)
 				{
-					szTechDetails = string.Format(
-							szTechDetails.Length > 0
+					szOderListe = string.Format(
+							szOderListe.Length > 0
 								? "{0} OR [F_LAND] = '{1}'"
 								: "{0} [F_LAND] = '{1}'"
-						, szTechDetails
+						, szOderListe
 						, EscapeSql(cmbLand.Properties.Items[i].Value)
 					);
 				}
 			}
 
-			if (szTechDetails.Length > 0)
+			if (szOderListe.Length > 0)
 			{
 			    _szCriteria =
 			        (_szCriteria.Length > 0)
-			        ? _szCriteria + " AND (" + szTechDetails + ")"
-			        : " WHERE (" + szTechDetails + ")";
+			        ? _szCriteria + " AND (" + szOderListe + ")"
+			        : " WHERE (" + szOderListe + ")";
 			}
 
 
-			szTechDetails = "";
+			szOderListe = "";
 			for (int i = 0; i < cmbFSK.Properties.Items.Count; i++)
 			{
 			    if (cmbFSK.Properties.Items[i].CheckState == CheckState.Checked)
 				{
-					szTechDetails = string.Format(
-							szTechDetails.Length > 0
+					szOderListe = string.Format(
+							szOderListe.Length > 0
 								? "{0} OR [F_FSK] = '{1}'"
 								: "{0} [F_FSK] = '{1}'"
-						, szTechDetails
+						, szOderListe
 						, EscapeSql(cmbFSK.Properties.Items[i].Value)
 					);
 				}
 			}
 
-			if (szTechDetails.Length > 0)
+			if (szOderListe.Length > 0)
 			{
 			    _szCriteria =
 			        (_szCriteria.Length > 0)
-			        ? _szCriteria + " AND (" + szTechDetails + ")"
-			        : " WHERE (" + szTechDetails + ")";
+			        ? _szCriteria + " AND (" + szOderListe + ")"
+			        : " WHERE (" + szOderListe + ")";
 			}
 
 
-			szTechDetails = "";
+			szOderListe = "";
 			for (int i = 0; i < cmbSprache.Properties.Items.Count; i++)
 			{
 			    if (cmbSprache.Properties.Items[i].CheckState == CheckState.Checked)
 				{
-					szTechDetails = string.Format(
-							szTechDetails.Length > 0
+					szOderListe = string.Format(
+							szOderListe.Length > 0
 								? "{0} OR [F_SPRACHE] = '{1}'"
 								: "{0} [F_SPRACHE] = '{1}'"
-						, szTechDetails
+						, szOderListe
 						, EscapeSql(cmbSprache.Properties.Items[i].Value)
 					);
 				}
 			}
 
-			if (szTechDetails.Length > 0)
+			if (szOderListe.Length > 0)
 			{
 			    _szCriteria =
 			        (_szCriteria.Length > 0)
-			        ? _szCriteria + " AND (" + szTechDetails + ")"
-			        : " WHERE (" + szTechDetails + ")";
+			        ? _szCriteria + " AND (" + szOderListe + ")"
+			        : " WHERE (" + szOderListe + ")";
 			}
 
 
-			szTechDetails = "";
+			szOderListe = "";
 			for (int i = 0; i < cmbQualitaet.Properties.Items.Count; i++)
 			{
 			    if (cmbQualitaet.Properties.Items[i].CheckState == CheckState.Checked)
 				{
-					szTechDetails = string.Format(
-						szTechDetails.Length > 0
+					szOderListe = string.Format(
+						szOderListe.Length > 0
 							? "{0} OR [F_QUALITAET] = '{1}'"
 							: "{0} [F_QUALITAET] = '{1}'"
-						, szTechDetails
+						, szOderListe
 						, EscapeSql(cmbQualitaet.Properties.Items[i].Value)
 					);
 				}
 			}
 
-			if (szTechDetails.Length > 0)
+			if (szOderListe.Length > 0)
 			{
 			    _szCriteria =
 			        (_szCriteria.Length > 0)
-			        ? _szCriteria + " AND (" + szTechDetails + ")"
-			        : " WHERE (" + szTechDetails + ")";
+			        ? _szCriteria + " AND (" + szOderListe + ")"
+			        : " WHERE (" + szOderListe + ")";
 			}
 
-			szTechDetails = "";
+			szOderListe = "";
 			for (int i = 0; i < cmbAufloesung.Properties.Items.Count; i++)
 			{
 			    if (cmbAufloesung.Properties.Items[i].CheckState == CheckState.Checked)
 				{
-					szTechDetails =
+					szOderListe =
 			            string.Format(
-						    szTechDetails.Length > 0
+						    szOderListe.Length > 0
 							    ? "{0} OR [F_AUFLOESUNG] = '{1}'"
 							    : "{0} [F_AUFLOESUNG] = '{1}'"
-			                , szTechDetails
+			                , szOderListe
 			                , EscapeSql(cmbAufloesung.Properties.Items[i].Value)
 			            );
 				}
 			}
 
-			if (szTechDetails.Length > 0)
+			if (szOderListe.Length > 0)
 			{
 			    _szCriteria =
 			        (_szCriteria.Length > 0)
-			        ? _szCriteria + " AND (" + szTechDetails + ")"
-			        : " WHERE (" + szTechDetails + ")";
+			        ? _szCriteria + " AND (" + szOderListe + ")"
+			        : " WHERE (" + szOderListe + ")";
 			}
 
 
 			// Box numbers are written without quotes and without EscapeSql. FillComboBoxes creates
 			// these values from GetInt32 in invariant culture, so they are always plain digits.
-			szTechDetails = "";
+			szOderListe = "";
 			for (int i = 0; i < cmbLagerort.Properties.Items.Count; i++)
 			{
 			    if (cmbLagerort.Properties.Items[i].CheckState == CheckState.Checked)
 				{
-					szTechDetails =
+					szOderListe =
 			            string.Format(
-							szTechDetails.Length > 0
+							szOderListe.Length > 0
 								? "{0} OR [F_BOX_NR] = {1}"
 								: "{0} [F_BOX_NR] = {1}"
-							, szTechDetails
+							, szOderListe
 							, cmbLagerort.Properties.Items[i].Value
 						);
 				}
 			}
 
-			if (szTechDetails.Length > 0)
+			if (szOderListe.Length > 0)
 			{
 			    _szCriteria =
 			        (_szCriteria.Length > 0)
-			        ? _szCriteria + " AND (" + szTechDetails + ")"
-			        : " WHERE (" + szTechDetails + ")";
+			        ? _szCriteria + " AND (" + szOderListe + ")"
+			        : " WHERE (" + szOderListe + ")";
 			}
 
 
-			szTechDetails = "";
+			szOderListe = "";
 			for (int i = 0; i < cmbSubtitel.Properties.Items.Count; i++)
 			{
 			    if (cmbSubtitel.Properties.Items[i].CheckState == CheckState.Checked)
 				{
-					szTechDetails = string.Format(
-							szTechDetails.Length > 0
+					szOderListe = string.Format(
+							szOderListe.Length > 0
 								? "{0} OR [F_SUBTITLE] = '{1}'"
 								: "{0} [F_SUBTITLE] = '{1}'"
-						, szTechDetails
+						, szOderListe
 						, EscapeSql(cmbSubtitel.Properties.Items[i].Value)
 					);
 				}
 			}
 
-			if (szTechDetails.Length > 0)
+			if (szOderListe.Length > 0)
 			{
 			    _szCriteria =
 			        (_szCriteria.Length > 0)
-			        ? _szCriteria + " AND (" + szTechDetails + ")"
-			        : " WHERE (" + szTechDetails + ")";
+			        ? _szCriteria + " AND (" + szOderListe + ")"
+			        : " WHERE (" + szOderListe + ")";
 			}
 
 
-			szTechDetails = "";
+			szOderListe = "";
 			for (int i = 0; i < cmbTonformat.Properties.Items.Count; i++)
 			{
 			    if (cmbTonformat.Properties.Items[i].CheckState == CheckState.Checked)
 				{
-					szTechDetails = string.Format(
-							szTechDetails.Length > 0
+					szOderListe = string.Format(
+							szOderListe.Length > 0
 								? "{0} OR [F_TONFORMAT] = '{1}'"
 								: "{0} [F_TONFORMAT] = '{1}'"
-						, szTechDetails
+						, szOderListe
 						, EscapeSql(cmbTonformat.Properties.Items[i].Value)
 					);
 				}
 			}
 
-			if (szTechDetails.Length > 0)
+			if (szOderListe.Length > 0)
 			{
 			    _szCriteria =
 			        (_szCriteria.Length > 0)
-			        ? _szCriteria + " AND (" + szTechDetails + ")"
-			        : " WHERE (" + szTechDetails + ")";
+			        ? _szCriteria + " AND (" + szOderListe + ")"
+			        : " WHERE (" + szOderListe + ")";
 			}
 
 
-			szTechDetails = "";
+			szOderListe = "";
 			for (int i = 0; i < cmb2D3D.Properties.Items.Count; i++)
 			{
 			    if (cmb2D3D.Properties.Items[i].CheckState == CheckState.Checked)
 				{
-					szTechDetails = string.Format(
-							szTechDetails.Length > 0
+					szOderListe = string.Format(
+							szOderListe.Length > 0
 								? "{0} OR [F_2D3D] = '{1}'"
 								: "{0} [F_2D3D] = '{1}'"
-						, szTechDetails
+						, szOderListe
 						, EscapeSql(cmb2D3D.Properties.Items[i].Value)
 					);
 				}
 			}
 
-			if (szTechDetails.Length > 0)
+			if (szOderListe.Length > 0)
 			{
 			    _szCriteria =
 			        (_szCriteria.Length > 0)
-			        ? _szCriteria + " AND (" + szTechDetails + ")"
-			        : " WHERE (" + szTechDetails + ")";
+			        ? _szCriteria + " AND (" + szOderListe + ")"
+			        : " WHERE (" + szOderListe + ")";
 			}
 
 
 			// The year items hold F_JAHR read as strings, so the year filter quotes them, unlike
 			// the numeric box, copy and seen filters.
-			szTechDetails = "";
+			szOderListe = "";
 			for (int i = 0; i < cmbJahr.Properties.Items.Count; i++)
 			{
 			    if (cmbJahr.Properties.Items[i].CheckState == CheckState.Checked)
 			    {
-			        szTechDetails = string.Format(
-			                szTechDetails.Length > 0
+			        szOderListe = string.Format(
+			                szOderListe.Length > 0
 			                    ? "{0} OR [F_JAHR] = '{1}'"
 			                    : "{0} [F_JAHR] = '{1}'"
-			            , szTechDetails
+			            , szOderListe
 			            , EscapeSql(cmbJahr.Properties.Items[i].Value)
 			        );
 			    }
 			}
 
-			if (szTechDetails.Length > 0)
+			if (szOderListe.Length > 0)
 			{
 			    _szCriteria =
 			        (_szCriteria.Length > 0)
-			        ? _szCriteria + " AND (" + szTechDetails + ")"
-			        : " WHERE (" + szTechDetails + ")";
+			        ? _szCriteria + " AND (" + szOderListe + ")"
+			        : " WHERE (" + szOderListe + ")";
 			}
 
 
 			// Copy and seen values come from GetInt32, like the box numbers, and are compared as
 			// unquoted numbers.
-			szTechDetails = "";
+			szOderListe = "";
 			for (int i = 0; i < cmbKopie.Properties.Items.Count; i++)
 			{
 			    if (cmbKopie.Properties.Items[i].CheckState == CheckState.Checked)
 				{
-					szTechDetails = string.Format(
-							szTechDetails.Length > 0
+					szOderListe = string.Format(
+							szOderListe.Length > 0
 								? "{0} OR [F_KOPIE] = {1}"
 								: "{0} [F_KOPIE] = {1}"
-						, szTechDetails
+						, szOderListe
 						, cmbKopie.Properties.Items[i].Value
 					);
 				}
 			}
 
-			if (szTechDetails.Length > 0)
+			if (szOderListe.Length > 0)
 			{
 			    _szCriteria =
 			        (_szCriteria.Length > 0)
-			        ? _szCriteria + " AND (" + szTechDetails + ")"
-			        : " WHERE (" + szTechDetails + ")";
+			        ? _szCriteria + " AND (" + szOderListe + ")"
+			        : " WHERE (" + szOderListe + ")";
 			}
 
 
-			szTechDetails = "";
+			szOderListe = "";
 			for (int i = 0; i < cmbGesehen.Properties.Items.Count; i++)
 			{
 			    if (cmbGesehen.Properties.Items[i].CheckState == CheckState.Checked)
 				{
-					szTechDetails = string.Format(
-							szTechDetails.Length > 0
+					szOderListe = string.Format(
+							szOderListe.Length > 0
 								? "{0} OR [F_GESEHEN] = {1}"
 								: "{0} [F_GESEHEN] = {1}"
-						, szTechDetails
+						, szOderListe
 						, cmbGesehen.Properties.Items[i].Value
 					);
 				}
 			}
 
-			if (szTechDetails.Length > 0)
+			if (szOderListe.Length > 0)
 			{
 			    _szCriteria =
 			        (_szCriteria.Length > 0)
-			        ? _szCriteria + " AND (" + szTechDetails + ")"
-			        : " WHERE (" + szTechDetails + ")";
+			        ? _szCriteria + " AND (" + szOderListe + ")"
+			        : " WHERE (" + szOderListe + ")";
 			}
 
 

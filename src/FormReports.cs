@@ -168,7 +168,7 @@ namespace Videola
             string szSql;
             switch (_iReport)
             {
-                case 1:
+                case (int)Reports.Detailbericht:
                     szSql = "SELECT * FROM V_DETAILS " + _szCriteria + _szOrder;
                     var rep = new ReportDetail();
                     rep.SetDb(_db, szSql);
@@ -177,7 +177,7 @@ namespace Videola
                     _report = rep;
                     break;
 
-                case 2:
+                case (int)Reports.Tabellenuebersicht:
                     szSql = "SELECT F_FILMTITEL, F_BILD, F_GESEHEN from T_FILME ORDER BY F_GESEHEN DESC LIMIT 10";
                     var rep2 = new ReportTop10();
                     rep2.SetDb(_db, szSql);
@@ -186,7 +186,7 @@ namespace Videola
                     _report = rep2;
                     break;
 
-                case 3:
+                case (int)Reports.Datenblaetter:
                     szSql = "SELECT * FROM V_DETAILS " + _szCriteria + _szOrder;
                     var rep3 = new ReportKatalog();
                     rep3.SetDb(_db, szSql);
@@ -195,7 +195,7 @@ namespace Videola
                     _report = rep3;
                     break;
 
-                case 4:
+                case (int)Reports.SpezialDetailbericht:
                     szSql = "SELECT * FROM V_DETAILS " + _szCriteria + _szOrder;
                     var rep4 = new ReportSpezialDetail();
                     rep4.SetDb(_db, szSql);
@@ -216,7 +216,7 @@ namespace Videola
 
             try
             {
-                if (_iAusgabe == 0)
+                if (_iAusgabe == (int)Ausgabe.Vorschau)
                 {
                     _report.CreateDocument(true);
                     _report.ShowPreviewDialog();
@@ -246,7 +246,7 @@ namespace Videola
 
         private void lbReport_SelectedIndexChanged(object sender, EventArgs e)
         {
-            EnableControls(lbReport.SelectedIndex != 2);
+            EnableControls(lbReport.SelectedIndex != (int)Reports.Tabellenuebersicht);
 
             _iReport = lbReport.SelectedIndex;
             SetSortFeld(_iReport);

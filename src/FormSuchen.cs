@@ -324,16 +324,16 @@ namespace Videola
 
             // Starts at -1. When bKs is set it is replaced by the child-protection maximum on
             // every row; otherwise it is not consulted.
-            int maxKsActualisierung = -1;
+            int iMaxAlter = -1;
 
             resDb = TableFsk.OpenTable(_db, " ORDER BY F_SYNCID");
             while (TableFsk.NextRecord(resDb))
             {
                 //wir prüfen, ob die auwahloption mit der auswahl des benutzers einverstanden ist (bei jugendgeschützem medium lt. altersbeschränkung)
-                if (bKs) maxKsActualisierung = Kindersicherung.GetMaxAlter(_db);
+                if (bKs) iMaxAlter = Kindersicherung.GetMaxAlter(_db);
                 // With bKs and a maximum of 12, ratings with iAlter 0, 6 and 12 are listed, while
                 // 16 and 18 are left out. A protected user therefore cannot pick a higher rating.
-                if (TableFsk.iAlter <= maxKsActualisierung || !bKs) cmbFSK.Properties.Items.Add(TableFsk.szText);
+                if (TableFsk.iAlter <= iMaxAlter || !bKs) cmbFSK.Properties.Items.Add(TableFsk.szText);
             }
 
             TableFsk.CloseTable(resDb);

@@ -307,7 +307,7 @@ namespace Videola
             if (_iAktion == 1)
             {
                 // Thread wird erstellt.
-                var thread = new BackgroundWorker();
+                var worker = new BackgroundWorker();
 
                 // The marquee is started on the UI thread before the worker begins; all control
                 // updates stay in this handler and in RunWorkerCompleted.
@@ -317,7 +317,7 @@ namespace Videola
                 btnClose.Enabled = false;
 
                 // Funktion, welche in der BackgroundWorker ausgeführt werden soll
-                thread.DoWork += (x, s) =>
+                worker.DoWork += (x, s) =>
                 {
                     // Datenbankbackup
                     if (File.Exists(_databasename+".bkp"))
@@ -380,7 +380,7 @@ namespace Videola
                 };
 
                 // Wird nach vollstaendiger Ausfuehrung ausgefuehrt
-                thread.RunWorkerCompleted += (y, s) =>
+                worker.RunWorkerCompleted += (y, s) =>
                 {
                     // RunWorkerCompleted runs on the UI thread because the worker was started from
                     // the click handler, so controls can be updated directly here.
@@ -404,7 +404,7 @@ namespace Videola
                 };
 
                 // Thread starten
-                thread.RunWorkerAsync();
+                worker.RunWorkerAsync();
                  }
                 else
                 {
