@@ -50,11 +50,11 @@ namespace Videola
             try
             {
                 // Connect with DB
-                string dBFilme = string.Format("Provider=SQLite;Data Source={0};FailIfMissing={1};Pooling=true;", szDatabase.Trim(), bMissing);
+                string szConnect = string.Format("Provider=SQLite;Data Source={0};FailIfMissing={1};Pooling=true;", szDatabase.Trim(), bMissing);
 
                 // The connection string trims the file name and writes bMissing through bool
                 // formatting, so FailIfMissing receives True or False.
-                UniConnection sqTempDB = new UniConnection(dBFilme);
+                UniConnection sqTempDB = new UniConnection(szConnect);
 
                 // Errors from opening the file are raised here, and the catch turns them into a
                 // null result.
@@ -93,9 +93,7 @@ namespace Videola
                 // The command is bound to the connection passed in, so a closed or null dataBase
                 // fails here or in ExecuteReader.
                 UniCommand cmCommand = new UniCommand(szSql, dataBase);
-                UniDataReader sqReader = cmCommand.ExecuteReader();
-
-                return sqReader;
+                return cmCommand.ExecuteReader();
             }
             catch (UniException e)
             {
@@ -251,7 +249,7 @@ namespace Videola
                 // T_SYSTEM is a key/value table grouped by F_KAT and looked up by F_KEY. Its
                 // indexes cover each column alone and the pair, for queries by category, by key,
                 // or both.
-                if (iAktion == 1)
+                if (iAktion == Consts.DB_CREATE_NEW)
                 {
                     szSql = "CREATE TABLE [T_SYSTEM] ([F_INDEX] INTEGER NOT NULL PRIMARY KEY AUTOINCREMENT, [F_KAT] VARCHAR(20), [F_KEY] VARCHAR(30), [F_WERT] VARCHAR(255));";
                     cmSql.CommandText = szSql;
@@ -280,7 +278,7 @@ namespace Videola
                 InsertDefaults(newDataBase, ref szSql, "T_BEWERTUNG", "T_TONFORMAT", "T_FSK", "T_GENRE", "T_LAND", "T_MEDIUM", "T_AUFLOESUNG", "T_QUALITAET", "T_SPRACHE", "T_SUBTITLE", "T_2D3D");
 
                 // The schema built here is the current one, so DbUpdate.DbAktuell has nothing to do.
-                if (iAktion == 1)
+                if (iAktion == Consts.DB_CREATE_NEW)
                 {
                     szSql = "INSERT INTO T_SYSTEM (F_KAT, F_KEY, F_WERT) VALUES(:F_KAT, :F_KEY, :F_WERT)";
                     UniCommand cmVersion = new UniCommand(szSql, newDataBase);

@@ -214,10 +214,10 @@ namespace Videola
     {
       _db = DbFilme.OpenDb(szDataBase, true, true);
       // The dialog receives both the open connection and the database path.
-      FormSynConv lo = new FormSynConv(_db, szDataBase);
+      FormSynConv frmSynConv = new FormSynConv(_db, szDataBase);
       // ShowDialog blocks until the user closes the form, so the upgrade chain pauses here.
-      lo.ShowDialog();
-      lo.Dispose();
+      frmSynConv.ShowDialog();
+      frmSynConv.Dispose();
       if (_db != null) { DbFilme.CloseDb(_db); }
       return true;
     }
@@ -898,7 +898,7 @@ namespace Videola
         _db = DbFilme.OpenDb(szDataBase, true, true);
         UniCommand cmd = _db.CreateCommand();
         
-        #region Tabelle neu erstellen _VIDEOLA-196
+        #region Tabelle neu erstellen
         // The quality indexes are dropped before the rename because indexes follow a renamed table
         // and keep their names. The new T_QUALITAET could not reuse those names otherwise.
         SQL = "DROP INDEX IF EXISTS I_QUALITAET_2;";
@@ -945,7 +945,7 @@ namespace Videola
         cmd.ExecuteNonQuery();
         #endregion
 
-        #region _VIDEOLA-196
+        #region F_AUFLOESUNG in T_FILME anlegen und T_QUALITAET neu befüllen
         // The new column defaults to '00001-001' and is filled from F_QUALITAET right after.
         SQL = "ALTER TABLE T_FILME ADD COLUMN F_AUFLOESUNG VARCHAR(8) DEFAULT '00001-001';";
         cmd.CommandText = SQL;

@@ -49,32 +49,32 @@ namespace Videola
 
                     switch (cmbFelder.SelectedIndex)
                     {
-                        case 0:
+                        case Consts.FIELD_PRINT:
                             // Values are the combo indexes, not their texts. The combos hold FALSE
                             // at 0 and TRUE at 1, so replacing false with true gives UPDATE
                             // T_FILME SET F_PRINT = '1' WHERE F_PRINT = '0'. An unselected combo
                             // yields '-1'.
-                            _szSql = string.Format("UPDATE T_FILME SET {0} = '{1}' WHERE {0} = '{2}'"
+                            _szSql = string.Format(Consts.SQL_GLOBAL_UPDATE
                                                   , "F_PRINT"
                                                   , cmbNeuerWert.SelectedIndex
                                                   , cmbAlterWert.SelectedIndex);
                             break;
-                        case 1:
+                        case Consts.FIELD_BOX_NR:
                             // Typed text is trimmed and each single quote is doubled so it stays
                             // inside the SQL literal, e.g. O'Neil becomes O''Neil. An empty box
                             // matches and writes ''.
-                            _szSql = string.Format("UPDATE T_FILME SET {0} = '{1}' WHERE {0} = '{2}'"
+                            _szSql = string.Format(Consts.SQL_GLOBAL_UPDATE
                                                   , "F_BOX_NR"
                                                   , inpNeuerWert.Text.Trim().Replace("'", "''")
                                                   , inpAlterWert.Text.Trim().Replace("'", "''"));
                             break;
-                        case 2:
-                            _szSql = string.Format("UPDATE T_FILME SET {0} = '{1}' WHERE {0} = '{2}'"
+                        case Consts.FIELD_KOPIE:
+                            _szSql = string.Format(Consts.SQL_GLOBAL_UPDATE
                                                   , "F_KOPIE"
                                                   , inpNeuerWert.Text.Trim().Replace("'", "''")
                                                   , inpAlterWert.Text.Trim().Replace("'", "''"));
                             break;
-                        case 3:
+                        case Consts.FIELD_MEDIUM:
                             // The films table holds the lookup row's sync id, not its text, so the
                             // chosen text is resolved to a row first. The old id is copied out
                             // before the second FindRecord because both lookups go through the
@@ -86,12 +86,12 @@ namespace Videola
 
                             // With old id 3 and new id 7 this becomes UPDATE T_FILME SET F_MEDIUM
                             // = '7' WHERE F_MEDIUM = '3'.
-                            _szSql = string.Format("UPDATE T_FILME SET {0} = '{1}' WHERE {0} = '{2}'"
+                            _szSql = string.Format(Consts.SQL_GLOBAL_UPDATE
                                                   , "F_MEDIUM"
                                                   , szSyncIdNeu
                                                   , szSyncIdAlt);
                             break;
-                        case 4:
+                        case Consts.FIELD_LAND:
                             // Same text-to-sync-id resolution as the medium case, against
                             // TableLand, reusing the two locals declared there.
                             TableLand.FindRecord(_db, "F_TEXT = '" + cmbAlterWert.Text.Trim().Replace("'", "''") + "'");
@@ -99,67 +99,67 @@ namespace Videola
                             TableLand.FindRecord(_db, "F_TEXT = '" + cmbNeuerWert.Text.Trim().Replace("'", "''") + "'");
                             szSyncIdNeu = TableLand.szSyncId;
 
-                            _szSql = string.Format("UPDATE T_FILME SET {0} = '{1}' WHERE {0} = '{2}'"
+                            _szSql = string.Format(Consts.SQL_GLOBAL_UPDATE
                                 , "F_LAND"
                                 , szSyncIdNeu
                                 , szSyncIdAlt);
                             break;
-                        case 5:
+                        case Consts.FIELD_SPRACHE:
                             // Same resolution against TableSprache for the F_SPRACHE column.
                             TableSprache.FindRecord(_db, "F_TEXT = '" + cmbAlterWert.Text.Trim().Replace("'", "''") + "'");
                             szSyncIdAlt = TableSprache.szSyncId;
                             TableSprache.FindRecord(_db, "F_TEXT = '" + cmbNeuerWert.Text.Trim().Replace("'", "''") + "'");
                             szSyncIdNeu = TableSprache.szSyncId;
 
-                            _szSql = string.Format("UPDATE T_FILME SET {0} = '{1}' WHERE {0} = '{2}'"
+                            _szSql = string.Format(Consts.SQL_GLOBAL_UPDATE
                                 , "F_SPRACHE"
                                 , szSyncIdNeu
                                 , szSyncIdAlt);
                             break;
-                        case 6:
+                        case Consts.FIELD_GENRE:
                             // Same resolution against TableGenre for the F_GENRE column.
                             TableGenre.FindRecord(_db, "F_TEXT = '" + cmbAlterWert.Text.Trim().Replace("'", "''") + "'");
                             szSyncIdAlt = TableGenre.szSyncId;
                             TableGenre.FindRecord(_db, "F_TEXT = '" + cmbNeuerWert.Text.Trim().Replace("'", "''") + "'");
                             szSyncIdNeu = TableGenre.szSyncId;
 
-                            _szSql = string.Format("UPDATE T_FILME SET {0} = '{1}' WHERE {0} = '{2}'"
+                            _szSql = string.Format(Consts.SQL_GLOBAL_UPDATE
                                                   , "F_GENRE"
                                                   , szSyncIdNeu
                                                   , szSyncIdAlt);
                             break;
-                        case 7:
+                        case Consts.FIELD_FSK:
                             // Same resolution against TableFsk for the F_FSK column.
                             TableFsk.FindRecord(_db, "F_TEXT = '" + cmbAlterWert.Text.Trim().Replace("'", "''") + "'");
                             szSyncIdAlt = TableFsk.szSyncId;
                             TableFsk.FindRecord(_db, "F_TEXT = '" + cmbNeuerWert.Text.Trim().Replace("'", "''") + "'");
                             szSyncIdNeu = TableFsk.szSyncId;
 
-                            _szSql = string.Format("UPDATE T_FILME SET {0} = '{1}' WHERE {0} = '{2}'"
+                            _szSql = string.Format(Consts.SQL_GLOBAL_UPDATE
                                                   , "F_FSK"
                                                   , szSyncIdNeu
                                                   , szSyncIdAlt);
                             break;
-                        case 8:
+                        case Consts.FIELD_QUALITAET:
                             // Same resolution against TableQualitaet for the F_QUALITAET column.
                             TableQualitaet.FindRecord(_db, "F_TEXT = '" + cmbAlterWert.Text.Trim().Replace("'", "''") + "'");
                             szSyncIdAlt = TableQualitaet.szSyncId;
                             TableQualitaet.FindRecord(_db, "F_TEXT = '" + cmbNeuerWert.Text.Trim().Replace("'", "''") + "'");
                             szSyncIdNeu = TableQualitaet.szSyncId;
 
-                            _szSql = string.Format("UPDATE T_FILME SET {0} = '{1}' WHERE {0} = '{2}'"
+                            _szSql = string.Format(Consts.SQL_GLOBAL_UPDATE
                                 , "F_QUALITAET"
                                 , szSyncIdNeu
                                 , szSyncIdAlt);
                             break;
-                        case 9:
+                        case Consts.FIELD_BEWERTUNG:
                             // Same resolution against TableBewertung for the F_BEWERTUNG column.
                             TableBewertung.FindRecord(_db, "F_TEXT = '" + cmbAlterWert.Text.Trim().Replace("'", "''") + "'");
                             szSyncIdAlt = TableBewertung.szSyncId;
                             TableBewertung.FindRecord(_db, "F_TEXT = '" + cmbNeuerWert.Text.Trim().Replace("'", "''") + "'");
                             szSyncIdNeu = TableBewertung.szSyncId;
 
-                            _szSql = string.Format("UPDATE T_FILME SET {0} = '{1}' WHERE {0} = '{2}'"
+                            _szSql = string.Format(Consts.SQL_GLOBAL_UPDATE
                                 , "F_BEWERTUNG"
                                 , szSyncIdNeu
                                 , szSyncIdAlt);
@@ -172,7 +172,7 @@ namespace Videola
                             Table2D3D.FindRecord(_db, "F_TEXT = '" + cmbNeuerWert.Text.Trim().Replace("'", "''") + "'");
                             szSyncIdNeu = Table2D3D.szSyncId;
 
-                            _szSql = string.Format("UPDATE T_FILME SET {0} = '{1}' WHERE {0} = '{2}'"
+                            _szSql = string.Format(Consts.SQL_GLOBAL_UPDATE
                                 , "F_2D3D"
                                 , szSyncIdNeu
                                 , szSyncIdAlt);
@@ -236,7 +236,7 @@ namespace Videola
             switch (cmbFelder.SelectedIndex)
             {
                 // Bool-Felder
-                case 0:
+                case Consts.FIELD_PRINT:
                     cmbAlterWert.Properties.Items.Clear();
                     cmbNeuerWert.Properties.Items.Clear();
 
@@ -248,10 +248,10 @@ namespace Videola
                     cmbNeuerWert.Properties.Items.Add(Resources.TRUE);
                     break;
                 // Char-Felder
-                case 1:
+                case Consts.FIELD_BOX_NR:
                 // Both text fields share free-text mode; earlier typing is cleared and the combo
                 // groups are hidden in favour of the text box groups.
-                case 2:
+                case Consts.FIELD_KOPIE:
                     inpAlterWert.Text = "";
                     inpNeuerWert.Text = "";
                     layoutWertAuswahl.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
@@ -260,7 +260,7 @@ namespace Videola
                     layoutAlterWertFrei.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
                     break;
                 // Auswahlwerte in Tabellen
-                case 3:
+                case Consts.FIELD_MEDIUM:
                     // Both combos get the same texts in F_SYNCID order, and the reader is closed
                     // once NextRecord reports no more rows.
                     UniDataReader rtm = TableMedium.OpenTable(_db, " ORDER BY F_SYNCID");
@@ -271,7 +271,7 @@ namespace Videola
                     }
                     TableMedium.CloseTable(rtm);
                     break;
-                case 4:
+                case Consts.FIELD_LAND:
                     // Same filling pattern for the country lookup table.
                     UniDataReader rtl = TableLand.OpenTable(_db, " ORDER BY F_SYNCID");
                     while (TableLand.NextRecord(rtl))
@@ -281,7 +281,7 @@ namespace Videola
                     }
                     TableLand.CloseTable(rtl);
                     break;
-                case 5:
+                case Consts.FIELD_SPRACHE:
                     // Same filling pattern for the language lookup table.
                     UniDataReader rts = TableSprache.OpenTable(_db, " ORDER BY F_SYNCID");
                     while (TableSprache.NextRecord(rts))
@@ -291,7 +291,7 @@ namespace Videola
                     }
                     TableSprache.CloseTable(rts);
                     break;
-                case 6:
+                case Consts.FIELD_GENRE:
                     // Same filling pattern for the genre lookup table.
                     UniDataReader rtge = TableGenre.OpenTable(_db, " ORDER BY F_SYNCID");
                     while (TableGenre.NextRecord(rtge))
@@ -301,7 +301,7 @@ namespace Videola
                     }
                     TableGenre.CloseTable(rtge);
                     break;
-                case 7:
+                case Consts.FIELD_FSK:
                     // Same filling pattern for the age rating lookup table.
                     UniDataReader rtfsk = TableFsk.OpenTable(_db, " ORDER BY F_SYNCID");
                     while (TableFsk.NextRecord(rtfsk))
@@ -311,7 +311,7 @@ namespace Videola
                     }
                     TableFsk.CloseTable(rtfsk);
                     break;
-                case 8:
+                case Consts.FIELD_QUALITAET:
                     // Same filling pattern for the quality lookup table.
                     UniDataReader rtqua = TableQualitaet.OpenTable(_db, " ORDER BY F_SYNCID");
                     while (TableQualitaet.NextRecord(rtqua))
@@ -321,7 +321,7 @@ namespace Videola
                     }
                     TableFsk.CloseTable(rtqua);
                     break;
-                case 9:
+                case Consts.FIELD_BEWERTUNG:
                     // Same filling pattern for the rating lookup table.
                     UniDataReader rtbew = TableBewertung.OpenTable(_db, " ORDER BY F_SYNCID");
                     while (TableBewertung.NextRecord(rtbew))

@@ -126,8 +126,7 @@ namespace Videola
     /// </summary>
     private void navVorgaben_SelectedLinkChanged(object sender, NavBarSelectedLinkChangedEventArgs e)
     {
-      NavBarItemLink aktuelleItem = e.Link;
-      ComponentCollectionItem aktuelleNav = (ComponentCollectionItem)aktuelleItem.Item;
+      ComponentCollectionItem aktuelleNav = (ComponentCollectionItem)e.Link.Item;
       switch (aktuelleNav.Name)
       {
         case "navBewertung":
@@ -440,8 +439,7 @@ namespace Videola
       }
       else
       {
-        DialogResult dr = Procs.AktionsMessage(Properties.Resources.ACT_DELETEREC, MessageBoxButtons.YesNo);
-        if (dr == DialogResult.Yes)
+        if (Procs.AktionsMessage(Properties.Resources.ACT_DELETEREC, MessageBoxButtons.YesNo) == DialogResult.Yes)
         {
           Delete(_szAktuellerNav);
         }

@@ -618,7 +618,7 @@ namespace Videola
                 case "navBewertung":
                     szCaption = Properties.Resources.VorWork_Bewertung_Caption;
                     szToolTip = Properties.Resources.VorWork_Bewertung_Hint;
-                    ShowControls(szCaption, szToolTip, 0);
+                    ShowControls(szCaption, szToolTip, Consts.LB_BEWERTUNG);
                     // The label tells the user the picture size that fits the matching picture
                     // box, here 25 by 25 to match picBewertung.
                     this.labAuflösung.Text = Properties.Resources.Info_Optimale_Aufloesung + " : " + Properties.Resources.Info_25_x_25_Pixel;
@@ -630,13 +630,13 @@ namespace Videola
                     inpKennung.ToolTip = Properties.Resources.VorWork_inpAlter_Hint;
                     szCaption = Properties.Resources.VorWork_FSK_Caption;
                     szToolTip = Properties.Resources.VorWork_FSK_Hint;
-                    ShowControls(szCaption, szToolTip, 1);
+                    ShowControls(szCaption, szToolTip, Consts.LB_FSK);
                     this.labAuflösung.Text = Properties.Resources.Info_Optimale_Aufloesung + " : " + Properties.Resources.Info_74_x_75_Pixel;
                     break;
                 case "navGenre":
                     szCaption = Properties.Resources.VorWork_Genre_Caption;
                     szToolTip = Properties.Resources.VorWork_Genre_Hint;
-                    ShowControls(szCaption, szToolTip, 2);
+                    ShowControls(szCaption, szToolTip, Consts.LB_GENRE);
                     this.labAuflösung.Text = Properties.Resources.Info_Optimale_Aufloesung + " : " + Properties.Resources.Info_40_x_40_Pixel;
                     break;
                 case "navLand":
@@ -644,13 +644,13 @@ namespace Videola
                     inpKennung.ToolTip = Properties.Resources.VorWork_inpKennung_Hint;
                     szCaption = Properties.Resources.VorWork_Land_Caption;
                     szToolTip = Properties.Resources.VorWork_Land_Hint;
-                    ShowControls(szCaption, szToolTip, 3);
+                    ShowControls(szCaption, szToolTip, Consts.LB_LAND);
                     this.labAuflösung.Text = Properties.Resources.Info_Optimale_Aufloesung + " : " + Properties.Resources.Info_30_x_20_Pixel;
                     break;
                 case "navMedium":
                     szCaption = Properties.Resources.VorWork_Medium_Caption;
                     szToolTip = Properties.Resources.VorWork_Medium_Hint;
-                    ShowControls(szCaption, szToolTip, 4);
+                    ShowControls(szCaption, szToolTip, Consts.LB_MEDIUM);
                     this.labAuflösung.Text = Properties.Resources.Info_Optimale_Aufloesung + " : " + Properties.Resources.Info_40_x_40_Pixel;
                     break;
                 case "navAufloesung":
@@ -658,31 +658,31 @@ namespace Videola
                     szToolTip = Properties.Resources.VorWork_Aufloesung_Hint;
                     // Resolution uses code 10 rather than the next free number, and ShowControls
                     // handles it in its own case.
-                    ShowControls(szCaption, szToolTip, 10);
+                    ShowControls(szCaption, szToolTip, Consts.LB_AUFLOESUNG);
                     this.labAuflösung.Text = Properties.Resources.Info_Optimale_Aufloesung + " : " + Properties.Resources.Info_44_x_40_Pixel;
                     break;
                 case "navQualitaet":
                     szCaption = Properties.Resources.VorWork_Qualitaet_Caption;
                     szToolTip = Properties.Resources.VorWork_Qualitaet_Hint;
-                    ShowControls(szCaption, szToolTip, 5);
+                    ShowControls(szCaption, szToolTip, Consts.LB_QUALITAET);
                     this.labAuflösung.Text = Properties.Resources.Info_Optimale_Aufloesung + " : " + Properties.Resources.Info_52_x_22_Pixel;
                     break;
                 case "navSprache":
                     szCaption = Properties.Resources.VorWork_Sprache_Caption;
                     szToolTip = Properties.Resources.VorWork_Sprache_Hint;
-                    ShowControls(szCaption, szToolTip, 6);
+                    ShowControls(szCaption, szToolTip, Consts.LB_SPRACHE);
                     this.labAuflösung.Text = Properties.Resources.Info_Optimale_Aufloesung + " : " + Properties.Resources.Info_30_x_20_Pixel;
                     break;
                 case "navSubtitle":
                     szCaption = Properties.Resources.VorWork_Subtitle_Caption;
                     szToolTip = Properties.Resources.VorWork_Subtitle_Hint;
-                    ShowControls(szCaption, szToolTip, 7);
+                    ShowControls(szCaption, szToolTip, Consts.LB_SUBTITLE);
                     this.labAuflösung.Text = Properties.Resources.Info_Optimale_Aufloesung + " : " + Properties.Resources.Info_30_x_20_Pixel;
                     break;
                 case "nav2D3D":
                     szCaption = Properties.Resources.VorWork_2D3D_Caption;
                     szToolTip = Properties.Resources.VorWork_2D3D_Hint;
-                    ShowControls(szCaption, szToolTip, 9);
+                    ShowControls(szCaption, szToolTip, Consts.LB_2D_3D);
                     this.labAuflösung.Text = Properties.Resources.Info_Optimale_Aufloesung + " : " + Properties.Resources.Info_40_x_32_Pixel;
                     break;
                 // Any other key is treated as an audio format. It is shown with code 8, which
@@ -690,7 +690,7 @@ namespace Videola
                 default:
                     szCaption = Properties.Resources.VorWork_Tonformat_Caption;
                     szToolTip = Properties.Resources.VorWork_Subtitle_Hint;
-                    ShowControls(szCaption, szToolTip, 8);
+                    ShowControls(szCaption, szToolTip, Consts.LB_TONFORMAT);
                     this.labAuflösung.Text = Properties.Resources.Info_Optimale_Aufloesung + " : " + Properties.Resources.Info_52_x_22_Pixel;
                     break;
             }
@@ -726,8 +726,8 @@ namespace Videola
             {
                 // Language and subtitle entries show a flag but have no code of their own, so the
                 // code field is disabled.
-                case 6:
-                case 7:
+                case Consts.LB_SPRACHE:
+                case Consts.LB_SUBTITLE:
                     // Sprache & Subtitle
                     this.inpText.Visible = true;
                     this.inpKennung.Enabled = false;
@@ -745,7 +745,7 @@ namespace Videola
                     break;
                 // FSK is one of the two cases that enable the code field, because SaveRecord
                 // converts it to the age.
-                case 1:
+                case Consts.LB_FSK:
                     this.inpText.Visible = true;
                     this.inpKennung.Enabled = true;
                     this.picFlag.Visible = false;
@@ -759,7 +759,7 @@ namespace Videola
                     break;
                 // Country is the other case that enables the code field, which SaveRecord stores
                 // as szKennung.
-                case 3:
+                case Consts.LB_LAND:
                     this.inpText.Visible = true;
                     this.inpKennung.Enabled = true;
                     this.picFlag.Visible = true;
@@ -772,7 +772,7 @@ namespace Videola
                     this.picFSK.Visible = false;
                     break;
                 // Rating shows only picBewertung and no code field.
-                case 0:
+                case Consts.LB_BEWERTUNG:
                     this.inpText.Visible = true;
                     this.inpKennung.Enabled = false;
                     this.picFlag.Visible = false;
@@ -785,8 +785,8 @@ namespace Videola
                     this.picFSK.Visible = false;
                     break;
                 // Genre and Medium share one picture box and one layout.
-                case 2:
-                case 4:
+                case Consts.LB_GENRE:
+                case Consts.LB_MEDIUM:
                     this.inpText.Visible = true;
                     this.inpKennung.Enabled = false;
                     this.picFlag.Visible = false;
@@ -800,7 +800,7 @@ namespace Videola
                     break;
                 // Quality shows the picTonformat box, the same box as the default audio-format
                 // case.
-                case 5:
+                case Consts.LB_QUALITAET:
                     this.inpText.Visible = true;
                     this.inpKennung.Enabled = false;
                     this.picFlag.Visible = false;
@@ -813,7 +813,7 @@ namespace Videola
                     this.picFSK.Visible = false;
                     break;
                 // Resolution shows its own box, picAufloesung.
-                case 10:
+                case Consts.LB_AUFLOESUNG:
                     this.inpText.Visible = true;
                     this.inpKennung.Enabled = false;
                     this.picFlag.Visible = false;
@@ -827,7 +827,7 @@ namespace Videola
                     break;
                 // 2D/3D shows pic2D3D, whose size matches the recommended 40 by 32 in the Load
                 // handler.
-                case 9:
+                case Consts.LB_2D_3D:
                     this.inpText.Visible = true;
                     this.inpKennung.Enabled = false;
                     this.picFlag.Visible = false;

@@ -12,8 +12,8 @@ using System.Net.NetworkInformation;
 namespace Videola {
     class InstallationsStatistik {
         private const string UPP_STAT = "http://stats.example/statistik.php?p=videola";
-        private const string _sm = "&m=";
-        private const string _sv = "&v=";
+        private const string SZ_PARAM_MAC = "&m=";
+        private const string SZ_PARAM_VERSION = "&v=";
 
         public static bool Upp() {
 
@@ -22,7 +22,7 @@ namespace Videola {
             string szMac = GetMac();
 
             string szVersion = VideolaVersion.szVIDEOLA_VERSION;
-            string UrlStat = UPP_STAT + _sm + szMac + _sv + szVersion;
+            string UrlStat = UPP_STAT + SZ_PARAM_MAC + szMac + SZ_PARAM_VERSION + szVersion;
 
             try {
                 byte[] bData;

@@ -179,7 +179,7 @@ namespace Videola {
             string szPathFileName;
 
             // Pfad und Dateiname holen
-            szPathFileName = Directory.GetCurrentDirectory() + "\\videola.log";
+            szPathFileName = Directory.GetCurrentDirectory() + "\\" + Consts.SZ_LOG_DATEI;
 
             if(File.Exists(szPathFileName)) {
                 using(StreamWriter outputFile = File.AppendText(szPathFileName)) {

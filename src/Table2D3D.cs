@@ -21,21 +21,21 @@ namespace Videola
 		public static long GetLastNr( UniConnection dataBase )
 		{
       //Zuerst einmal Variabel initiallisieren
-      long lp_retLong = 0;
+      long lLastNr = 0;
 
       UniDataReader sqReader = new UniCommand("SELECT seq FROM SQLITE_SEQUENCE WHERE name='T_2D3D'", dataBase).ExecuteReader();
       try
       {
         while (sqReader.Read())
         {      //Ggf. den Datensatz holen
-          lp_retLong = (sqReader.GetInt64(0));      //Dann die Daten lesen
+          lLastNr = (sqReader.GetInt64(0));      //Dann die Daten lesen
         }
       }
       finally
       {
         sqReader.Close();
       }
-      return lp_retLong;
+      return lLastNr;
 		}  
     
     //==========================================================================

@@ -61,8 +61,7 @@ namespace Videola {
             // a clause with a leading space, such as " ORDER BY F_TEXT". The returned reader stays
             // open until CloseTable.
             UniCommand cmd = new UniCommand("SELECT * FROM T_AUFLOESUNG" + szOrderBy + ";", dataBase);
-            UniDataReader tAuf = cmd.ExecuteReader();
-            return tAuf;
+            return cmd.ExecuteReader();
         }
 
         public static void CloseTable(UniDataReader sqReader) {

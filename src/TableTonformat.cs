@@ -59,7 +59,7 @@ namespace Videola
         {
             // Stays 0 when SQLite_Sequence has no row for T_TONFORMAT, as before the first insert
             // into the table; if rows are read, the loop keeps the last one.
-            Int64 i64 = 0;
+            Int64 lLastNr = 0;
             UniCommand sqCommand = new UniCommand("SELECT seq FROM SQLITE_SEQUENCE WHERE name='T_TONFORMAT'", dataBase);
             UniDataReader sqReader = sqCommand.ExecuteReader();
 
@@ -67,13 +67,13 @@ namespace Videola
             {
                 while (sqReader.Read())
                 {
-                    i64 = sqReader.GetInt64(0);
+                    lLastNr = sqReader.GetInt64(0);
                 }
             }
 
             // Right after InsertRecord this is the F_INDEX just assigned; it is the highest number
             // ever handed out, so after rows 1 to 17 were inserted and 17 deleted it is still 17.
-            return i64;
+            return lLastNr;
         }
 
         /// <summary>
@@ -84,9 +84,9 @@ namespace Videola
         {
             // Counts rows through OID, SQLite's built-in row id, so NULL columns do not affect the
             // count, and an empty table gives 0.
-            UniCommand sqReader = new UniCommand("SELECT COUNT(OID) FROM T_TONFORMAT;", dataBase);
+            UniCommand sqCommand = new UniCommand("SELECT COUNT(OID) FROM T_TONFORMAT;", dataBase);
 
-            return (Int64)sqReader.ExecuteScalar();
+            return (Int64)sqCommand.ExecuteScalar();
         }
 
         /// <summary>
@@ -99,11 +99,10 @@ namespace Videola
             // szOrderBy is appended unchanged, so " ORDER BY F_TEXT" yields "SELECT * FROM
             // T_TONFORMAT ORDER BY F_TEXT;" and an empty string gives the rows unsorted.
             UniCommand sqCommand = new UniCommand("SELECT * FROM T_TONFORMAT" + szOrderBy + ";", dataBase);
-            UniDataReader sqReader = sqCommand.ExecuteReader();
 
             // The caller owns this open reader, reads rows from it with NextRecord and must hand
             // it to CloseTable afterwards.
-            return sqReader;
+            return sqCommand.ExecuteReader();
         }
 
         /// <summary>

@@ -255,7 +255,7 @@ namespace Videola
             }
             catch (Exception ex)
             {
-                System.Windows.Forms.MessageBox.Show(ex.Message.ToString(System.Globalization.CultureInfo.InvariantCulture));
+                System.Windows.Forms.MessageBox.Show(ex.Message);
             }
 
         }
