@@ -370,7 +370,7 @@ namespace Videola
             {
                 int iPort = Convert.ToInt16(WindowsRegistry.GetRegistry("Web", "Port", "0"));
                 string szUsername = WindowsRegistry.GetRegistry("Web", "Username", "");
-                string szPassword = Crypt.DecryptText(WindowsRegistry.GetRegistry("Web", "Passwort",(byte[])null));
+                string szPassword = Procs.NoZeroString(Crypt.DecryptText(WindowsRegistry.GetRegistry("Web", "Passwort", Crypt.EncryptText(""))));
                 Uri sUri = new Uri(WindowsRegistry.GetRegistry("Web", "ProxyServer", "") + ":" + iPort.ToString(CultureInfo.InvariantCulture).Trim() + "/");
                 
                 var proxy = new WebProxy

@@ -178,6 +178,7 @@ namespace Videola
 
             chkProxy.Checked = Convert.ToBoolean(WindowsRegistry.GetRegistry("Web", "UseProxy", "False"));
             inpBenutzer.Text = WindowsRegistry.GetRegistry("Web", "Username", "");
+            inpPasswort.Text = Procs.NoZeroString(Crypt.DecryptText(WindowsRegistry.GetRegistry("Web", "Passwort", Crypt.EncryptText(""))));
             inpProxy.Text = WindowsRegistry.GetRegistry("Web", "ProxyServer", "");
             inpPort.Text = WindowsRegistry.GetRegistry("Web", "Port", "");
 
@@ -714,8 +715,8 @@ namespace Videola
         }
 
         /// <summary>
-        /// Requires the current password; on success it stages _iKsAktion 2, clears the age
-        /// selection and allows re-activation.
+        /// Requires the current password; on success it stages _iKsAktion 2 and clears the age
+        /// selection, so re-activation waits until an age is clicked.
         /// </summary>
         private void btnKSDeaktivieren_Click(object sender, EventArgs e)
         {
@@ -746,7 +747,7 @@ namespace Videola
             labKS.ForeColor = Color.Green;
             btnKSAendern.Enabled = false;
             btnKSDeaktivieren.Enabled = false;
-            btnKSAktivieren.Enabled = true;
+            btnKSAktivieren.Enabled = false;
         }
 
         /// <summary>

@@ -84,12 +84,10 @@ namespace Videola {
                 // Anzahl der Spalten
                 int columnCount = view.RealColumnCount;
                 // The scroll offset is the number of full tile rows before the focused row times
-                // one tile height plus the gap. With RealColumnCount 8, columnCount becomes 4, and
-                // focused row 10 gives 10 / 4 = 2, so Position = 2 * (380 + 20) = 800.
+                // one tile height plus the gap. With RealColumnCount 4, focused row 10 gives
+                // 10 / 4 = 2, so Position = 2 * (380 + 20) = 800.
                 if(columnCount == 0) {
                     columnCount = 1;
-                } else {
-                    columnCount = columnCount / 2;
                 }
                 //positionieren
                 gridViewPoster.Position = ((gridViewPoster.FocusedRowHandle / columnCount) * (gridViewPoster.OptionsTiles.ItemSize.Height + gridViewPoster.OptionsTiles.IndentBetweenItems));

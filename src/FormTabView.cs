@@ -420,15 +420,14 @@ namespace Videola
         /// </summary>
         public void TabRefresh(UniConnection dataBase)
         {
-            // FillData and GetNaechsteNr run before dataBase is stored in _dbFilme, so both still
-            // use the connection held before this call; only the record count shown afterwards
-            // queries the connection passed in.
+            // dataBase is stored in _dbFilme first, so FillData, GetNaechsteNr and the record
+            // count shown afterwards all use the connection passed in.
             Procs.WaitCursor(true);
+            _dbFilme = dataBase;
             FillData();
             Sortieren();
             dsPoster = dsFilme;
             _lNaechsteLfdNr = GetNaechsteNr();
-            _dbFilme = dataBase;
             Procs.ShowDbSaetze(
                 $"{TableFilme.GetAnzahlSaetze(_dbFilme)} {Resources.ANZAHL_FILME}", this);
             Procs.WaitCursor(false);

@@ -1123,8 +1123,9 @@ namespace Videola
         private void barButtonItemTableUnSelect_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             frmTabView fT = (frmTabView)fGetForm("frmTabView");
-            // Calls UnSelect on the table view found by name.
-            fT.UnSelect();
+            // Calls UnSelect on the table view found by name, if one is open.
+            if (fT != null)
+                fT.UnSelect();
         }
 
         protected override void Dispose(bool disposing)

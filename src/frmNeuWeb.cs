@@ -596,7 +596,7 @@ namespace Videola
                 port = Convert.ToInt16(windowsRegistry.GetRegistry("Web", "Port", "0"));
                 username = windowsRegistry.GetRegistry("Web", "Username", "");
                 // The password is stored as bytes in the registry and decrypted before use.
-                password = crypt.DecryptText(windowsRegistry.GetRegistry("Web", "Passwort", (byte[]) null));
+                password = procs.NoZeroString(crypt.DecryptText(windowsRegistry.GetRegistry("Web", "Passwort", crypt.EncryptText(""))));
                 proxyServer = windowsRegistry.GetRegistry("Web", "ProxyServer", "");
                 proxyUri = new Uri(string.Format("{0}:{1}/", proxyServer, port.ToString(CultureInfo.InvariantCulture).Trim()));
                 WebProxy objProxy = new WebProxy
@@ -726,7 +726,7 @@ namespace Videola
                         var arrPic = new Byte[objMemStrm.Length];
                         objMemStrm.Position = 0;
                         objMemStrm.Read(arrPic, 0, Convert.ToInt32(objMemStrm.Length));
-                        tableFilme.picBild = arrPic;
+                        tableLand.picBild = arrPic;
                         objMemStrm.Close();
                         tableLand.InsertRecord(_dbConnection);
                         // The record is read back with the same filter to get the SyncId that

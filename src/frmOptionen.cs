@@ -175,6 +175,8 @@ namespace Videola
                 Convert.ToBoolean(windowsRegistry.GetRegistry("Web", "UseProxy", "False"));
             //Benutzername lesen
             inpBenutzer.Text = windowsRegistry.GetRegistry("Web", "Username", "");
+            //Proxypasswort lesen
+            inpPasswort.Text = procs.NoZeroString(crypt.DecryptText(windowsRegistry.GetRegistry("Web", "Passwort", crypt.EncryptText(""))));
             //Proxyservername lesen
             inpProxy.Text = windowsRegistry.GetRegistry("Web", "ProxyServer", "");
             //Port lesen
@@ -901,9 +903,9 @@ namespace Videola
                     lsKS.SelectedIndex = -1;
                     labKS.Text = Properties.Resources.Opt_labKS_OffNT;
                     labKS.ForeColor = Color.Green;
-                    // Aktivieren is enabled again at once, so the lock can be set up again in the
-                    // same session.
-                    btnKSAktivieren.Enabled = true;
+                    // Aktivieren stays disabled until an age is clicked, so the lock can be set up
+                    // again in the same session with an age.
+                    btnKSAktivieren.Enabled = false;
                     btnKSAendern.Enabled = false;
                     btnKSDeaktivieren.Enabled = false;
                 }

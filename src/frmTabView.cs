@@ -871,6 +871,7 @@ namespace Videola
       } // if else
 
       szNewLfdNr = lNextLfdNr.ToString(CultureInfo.InvariantCulture);
+      lNextLfdNr = lNextLfdNr + 1;
       bNewRow = true;
     } // InitNewRow()
 

@@ -64,6 +64,7 @@ namespace Videola.Tests
             AddFilm("Metropolis", 1927, 1);
             WindowsRegistry.SetRegistry("System", "BackupDB", "SICHERUNG");
             WindowsRegistry.SetRegistry("Cover", "LandscapeHorizontal", "5");
+            WindowsRegistry.SetRegistry("Web", "Passwort", Crypt.EncryptText("Proxy-Geheimnis"));
             TableSystem.szKat = "Report_1"; TableSystem.szKey = "Header"; TableSystem.szWert = "Meine Liste";
             Assert.True(TableSystem.InsertRecord(_db));
             string szDatei = null, szKopf = null; object oCover = null;
@@ -88,6 +89,7 @@ namespace Videola.Tests
             Assert.Empty(Meldungen);
             Assert.Equal("True", WindowsRegistry.GetRegistry("Web", "MovieDB", ""));
             Assert.Equal("False", WindowsRegistry.GetRegistry("AnzeigeTable", "5", ""));
+            Assert.Equal("Proxy-Geheimnis", Procs.NoZeroString(Crypt.DecryptText(WindowsRegistry.GetRegistry("Web", "Passwort", (byte[])null))));
             Assert.True(Feld<DevExpress.XtraBars.BarItem>(frmMain, "barButtonItemInternet").Enabled);
             Assert.False(Tabelle.Columns["F_GESEHEN"].Visible);
             _db = DbFilme.OpenDb(szDataBase, false, true);
@@ -318,6 +320,7 @@ namespace Videola.Tests
                 Assert.True(TableSystem.InsertRecord(_db));
             }
             string szAuswahl = null;
+            bool bAktivieren = true;
             BeiDialog<FormKsPasswordBox>(frm =>
             {
                 Feld<TextEdit>(frm, "inpPasswort").Text = "geheim";
@@ -335,12 +338,15 @@ namespace Videola.Tests
                     Taste(p, "btnOk");
                 });
                 Taste(frm, szButton);
+                bAktivieren = Feld<SimpleButton>(frm, "btnKSAktivieren").Enabled;
                 Taste(frm, "btnSave");
                 Taste(frm, "btnClose");
             });
             StarteProgramm(szDataBase);
             Klick("barButtonItemExtrasOptionen");
             Assert.Equal("FSK 12", szAuswahl);
+            // After deactivating, activation waits until an age is picked again.
+            Assert.False(bAktivieren);
             Assert.Equal(new[] { Properties.Resources.ResourceManager.GetString(szMeldung) }, Meldungen);
             _db = DbFilme.OpenDb(szDataBase, false, true);
             Assert.Equal(szAktiv, Systemwert("Kindersicherung", "Aktiv"));
