@@ -238,10 +238,10 @@ namespace Videola
             try
             {
                 // dB anlegen
-                UniConnection newDataBase = new UniConnection(@"Data Source=" + szDatabase.Trim() + ";FailIfMissing=False");
+                UniConnection newDataBase = new UniConnection(@"Provider=SQLite;Data Source=" + szDatabase.Trim() + ";FailIfMissing=False");
 
                 // FailIfMissing=False lets Open create the file when it does not exist. Unlike
-                // OpenDb, this string has no Provider or Pooling keys.
+                // OpenDb, this string has no Pooling key.
                 newDataBase.Open();
 
                 UniCommand cmSql = newDataBase.CreateCommand();
@@ -266,14 +266,17 @@ namespace Videola
                 if (iAktion == 2)
                 {
                     szSql = "DROP TABLE T_FILME";
+                    cmSql.CommandText = szSql;
+                    cmSql.ExecuteNonQuery();
                 }
 
                 // Tables must exist before indexes, triggers and views refer to them. Passing
-                // false creates permanent tables with plain names.
-                DbFilme.CreateTables(newDataBase, false);
-                DbFilme.CreateIndexes(newDataBase);
-                DbFilme.CreateTriggers(newDataBase);
-                DbFilme.CreateView(newDataBase);
+                // false creates permanent tables with plain names. A helper that fails makes the
+                // whole build report false.
+                bRet = DbFilme.CreateTables(newDataBase, false);
+                bRet &= DbFilme.CreateIndexes(newDataBase);
+                bRet &= DbFilme.CreateTriggers(newDataBase);
+                bRet &= DbFilme.CreateView(newDataBase);
 
                 InsertDefaults(newDataBase, ref szSql, "T_BEWERTUNG", "T_TONFORMAT", "T_FSK", "T_GENRE", "T_LAND", "T_MEDIUM", "T_AUFLOESUNG", "T_QUALITAET", "T_SPRACHE", "T_SUBTITLE", "T_2D3D");
 

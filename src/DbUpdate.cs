@@ -321,11 +321,16 @@ namespace Videola
     private static bool UpdateV17(string szDataBase)
     {
       bool mbTrue = true;
+      // Set once COMMIT has run; only VACUUM can fail after it, with nothing left to roll back.
+      bool bCommit = false;
       string SQL = "";
       try
       {
         _db = DbFilme.OpenDb(szDataBase, true, true);
         UniCommand cmd = _db.CreateCommand();
+        // The rebuild runs in one transaction, so a failure midway drops no table for good.
+        cmd.CommandText = "BEGIN;";
+        cmd.ExecuteNonQuery();
 
         #region T_2D3D
         // The new table uses the same shape as the other lookup tables: an autoincrement index, a
@@ -745,6 +750,9 @@ namespace Videola
         cmd3.CommandText = SQL;
         cmd3.ExecuteNonQuery();
         DbFilme.CreateView(_db);
+        cmd3.CommandText = "COMMIT;";
+        cmd3.ExecuteNonQuery();
+        bCommit = true;
         // VACUUM runs after all the drops and copies to rewrite the database file.
         cmd3.CommandText = "vacuum;";
         cmd3.ExecuteNonQuery();
@@ -754,6 +762,7 @@ namespace Videola
         Procs.WriteErrorLog("Create dB - Script: " + SQL);
         Procs.WriteErrorLog(e);
         mbTrue = false;
+        if (!bCommit && _db != null) { DbFilme.RunQuery(_db, "ROLLBACK;"); }
       }
       if (_db != null) { DbFilme.CloseDb(_db); }
       return mbTrue;

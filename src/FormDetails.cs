@@ -874,9 +874,10 @@ namespace Videola
             // Land, Wertung, Genre, Qualität, Auflösung, Sprache, Untertitel, Tonformat, FSK and
             // 2D/3D all follow the same text-to-id lookup as Medium.
             TableFilme.szLand = TableLand.FindRecord(_db, szWhere)?TableLand.szSyncId : @"00001-001";
-            // The year is free text in a TextEdit and is parsed as a whole number.
+            // The year is free text in a TextEdit and is parsed as a whole number; an empty field
+            // gives 0, like an empty copy field.
             if(inpJahr.Text != null)
-                TableFilme.iJahr = Convert.ToInt32(inpJahr.Text);
+                TableFilme.iJahr = inpJahr.Text.Trim().Length > 0 ? Convert.ToInt32(inpJahr.Text) : 0;
             //  ------------------------------- //
             //  Wertung                         //
             //  ------------------------------- //

@@ -204,12 +204,13 @@ namespace Videola
                 inpSprache.Text = GetSprache(szKeyLanguage.ToUpper());
                 memoInhalt.Text = movie.overview;
                 TmdbMovieCast cast= client.GetMovieCast(iMovieId);
+                memoSchauspieler.Text = inpRegisseur.Text = "";
                 // Joins all cast names with ", ": A, B, C becomes "A, B, C".
                 for (int i = 0; i < cast.cast.Count; i++) {
                     memoSchauspieler.Text =i==0 ? cast.cast[i].name: memoSchauspieler.Text + ", " + cast.cast[i].name;
                 }
                 // Each director overwrites the last, so the field ends with the last director
-                // listed; with none, the previous film's director stays.
+                // listed; with none, it stays empty.
                 foreach (Crew crew in cast.crew.Where(t => t.job == "Director"))
                 {
                     inpRegisseur.Text = crew.name;
@@ -321,7 +322,7 @@ namespace Videola
         }
         /// <summary>
         /// Order matters: SatzAufbereiten fills the TableFilme fields from the controls, and
-        /// SaveRecord then inserts them. The count of saved films shown in the main window is
+        /// SaveRecord then inserts them, only if that succeeded. The count of saved films shown in the main window is
         /// refreshed only after a successful insert.
         /// </summary>
         private void FilmUebernahme()
@@ -329,9 +330,7 @@ namespace Videola
             if (bProtokoll)
                 Procs.WriteProtokol("FilmUebernahme Start");
 
-            SatzAufbereiten();
-
-            if (SaveRecord())
+            if (SatzAufbereiten() && SaveRecord())
             {
                 Procs.ShowNewSaetze(TableFilme.GetAnzahlSaetze(_db) + " " + Properties.Resources.ANZAHL_FILME,
                     _mainfrm);
@@ -403,11 +402,11 @@ namespace Videola
         /// Copies the preview controls into the TableFilme fields. For each lookup table it
         /// searches for the displayed text. If that text is missing and the AutoDefaultsUpdate
         /// registry flag is set, it inserts the text and searches again to get the new sync id. Any
-        /// exception is logged, and the fields set up to that point stay as they are for the insert
-        /// that follows.
+        /// exception is logged and gives false, so the film is not inserted.
         /// </summary>
-        private void SatzAufbereiten()
+        private bool SatzAufbereiten()
         {
+            var bOk = true;
             if (bProtokoll)
                 Procs.WriteProtokol("SatzAufbereiten Start");
 
@@ -546,10 +545,12 @@ namespace Videola
             {
                 Procs.WriteErrorLog("Satz aufbereiten");
                 Procs.WriteErrorLog(ex);
+                bOk = false;
             }
 
             if (bProtokoll)
                 Procs.WriteProtokol("SatzAufbereiten Endet");
+            return bOk;
         }
         private void frmNeuWeb_Load(object sender, EventArgs e)
         {

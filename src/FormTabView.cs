@@ -1198,14 +1198,16 @@ namespace Videola
             try
             {
                 // Update goes through the changed rows of T_FILME and runs the command that
-                // matches each row state. A failure is shown and logged, and the steps below still
-                // run, so bChanged is reset and the menu disabled even when nothing was written.
+                // matches each row state. A failure is shown and logged, and the rows not written
+                // stay changed, so bChanged and the menu stay as they are.
                 _adapterFilme.Update(dsFilme, "T_FILME");
             }
             catch (Exception ex)
             {
                 Procs.ShowFehlerMessage(Resources.ERR_SAVEGRID);
                 Procs.WriteErrorLog(ex);
+                Procs.WaitCursor(false);
+                return;
             }
 
             // After inserts the whole grid is reloaded.

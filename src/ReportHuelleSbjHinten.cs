@@ -118,8 +118,8 @@ namespace Videola
             this.StyleTitel.BackColor = colorTitelBack;
             this.StyleTitel.ForeColor = colorTitelText;
             this.StyleTitelMitte.Font = new Font(font, 7f, FontStyle.Bold);
-            this.StyleTitelMitte.BackColor = colorTitelBack;
-            this.StyleTitelMitte.ForeColor = colorTitelText;
+            this.StyleTitelMitte.BackColor = colorMitteBack;
+            this.StyleTitelMitte.ForeColor = colorMitteText;
             this.StyleSchauspieler.Font = new Font(font, 7f, FontStyle.Regular);
             this.StyleSchauspieler.ForeColor = colorSchauspielerText;
             this.StyleInhalt.Font = new Font(font, 8f, System.Drawing.FontStyle.Regular);

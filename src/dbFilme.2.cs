@@ -180,7 +180,7 @@ namespace Videola
                 // FailIfMissing=False lets Open create an empty file when none exists. This
                 // connection is used only for the build and is closed once every step has
                 // finished.
-                UniConnection dbMeta = new UniConnection(string.Format("Data Source={0};FailIfMissing=False", szDatabase.Trim()));
+                UniConnection dbMeta = new UniConnection(string.Format("Provider=SQLite;Data Source={0};FailIfMissing=False", szDatabase.Trim()));
                 dbMeta.Open();
                 UniCommand comm = dbMeta.CreateCommand();
                 if (iAktion == 1)
@@ -196,15 +196,15 @@ namespace Videola
                 if (iAktion == 2) //Database Update
                 {
                    szSql = "DROP TABLE T_FILME";
+                   comm.CommandText = szSql; comm.ExecuteNonQuery();
                 }
                 // The steps run in dependency order: tables first, then the indexes, triggers and
-                // views that name them. Their bool results are ignored, and each step catches and
-                // logs its own UniException. So this method returns false only when opening the
-                // file or a T_SYSTEM statement throws.
-                dbFilme.CreateTables(dbMeta, false);
-                dbFilme.CreateIndexes(dbMeta);
-                dbFilme.CreateTriggers(dbMeta);
-                dbFilme.CreateView(dbMeta);
+                // views that name them. Each step catches and logs its own UniException, and a
+                // step that fails makes this method return false.
+                returnValue = dbFilme.CreateTables(dbMeta, false);
+                returnValue &= dbFilme.CreateIndexes(dbMeta);
+                returnValue &= dbFilme.CreateTriggers(dbMeta);
+                returnValue &= dbFilme.CreateView(dbMeta);
                 dbMeta.Close();
             }
             catch (UniException e)

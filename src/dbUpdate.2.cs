@@ -415,6 +415,8 @@ namespace Videola
         {
 
             bool bOK = true;
+            // Set once COMMIT has run; only VACUUM can fail after it, with nothing left to roll back.
+            bool bCommit = false;
 
 
             string s = string.Empty;
@@ -423,6 +425,9 @@ namespace Videola
 
                 dbConn = dbFilme.OpenDb(szBackup, true, true);
                 UniCommand sqCmd = dbConn.CreateCommand();
+                // The rebuild runs in one transaction, so a failure midway drops no table for good.
+                sqCmd.CommandText = "BEGIN;";
+                sqCmd.ExecuteNonQuery();
 
                 // New lookup table shaped like the others: sync ID, display text, image and
                 // last-change time. F_UPDATE defaults to the insert time, so the seeded rows get a
@@ -1121,6 +1126,9 @@ namespace Videola
 
                 // views neu erstellen
                 dbFilme.CreateView(dbConn);
+                xformCmd3.CommandText = "COMMIT;";
+                xformCmd3.ExecuteNonQuery();
+                bCommit = true;
 
                 // jetzt das Compact
                 xformCmd3.CommandText = "vacuum;";
@@ -1135,6 +1143,7 @@ namespace Videola
                 procs.WriteErrorLog(string.Format("Create dB - Script: {0}", s));
                 procs.WriteErrorLog(ex);
                 bOK = false;
+                if (!bCommit && dbConn != null) dbFilme.RunQuery(dbConn, "ROLLBACK;");
             }
             finally
             {

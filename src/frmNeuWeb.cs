@@ -312,9 +312,10 @@ namespace Videola
 
                 // Hole vollständige Schauspielerliste.
                 TmdbMovieCast movieCast = tmdb.GetMovieCast(iUId);
+                memoSchauspieler.Text = inpRegisseur.Text = "";
 
-                // Joins all cast names with ", ": names A, B, C give "A, B, C". Index 0 overwrites
-                // the memo, so the previous film's cast is replaced.
+                // Joins all cast names with ", ": names A, B, C give "A, B, C". The memo is
+                // emptied first, so the previous film's cast is replaced.
                 for (var i = 0; i < movieCast.cast.Count; i++)
                 {
                     memoSchauspieler.Text = i == 0
@@ -530,11 +531,8 @@ namespace Videola
             }
 
             // 1. Daten aufbereiten
-            SatzAufbereiten();
-
-            // SaveRecord runs even when preparation stopped early in its catch, so fields not
-            // reached keep whatever values tableFilme held before.
-            if (SaveRecord())
+            // SaveRecord runs only when preparation did not stop early in its catch.
+            if (SatzAufbereiten() && SaveRecord())
             {
                 // After a successful insert the main form is told the new total number of films.
                 procs.ShowNewSaetze(String.Format("{0} {1}", tableFilme.GetAnzahlSaetze(_dbConnection), Resources.ANZAHL_FILME), _mainFrm);
@@ -636,8 +634,9 @@ namespace Videola
         /// <summary>
         /// Methode um den Satz für die Datenbank aufzubereiten
         /// </summary>
-        private void SatzAufbereiten()
+        private bool SatzAufbereiten()
         {
+            bool bOk = true;
             if (bProtokoll)
             {
                 procs.WriteProtokol("SatzAufbereiten Start");
@@ -686,10 +685,11 @@ namespace Videola
                 tableFilme.szInhalt = memoInhalt.Text.Trim();
 
                 //  Bild laden
+                tableFilme.picBild = null;
                 if (picPoster.Image != null)
                 {
                     // The poster is re-encoded as JPEG in memory, the stream is rewound, and its
-                    // bytes are copied into picBild; with no poster picBild is not touched.
+                    // bytes are copied into picBild; with no poster picBild stays empty.
                     var objMemStrm = new MemoryStream();
                     picPoster.Image.Save(objMemStrm, ImageFormat.Jpeg);
                     var arrPic = new Byte[objMemStrm.Length];
@@ -822,14 +822,16 @@ namespace Videola
             }
             catch (Exception ex)
             {
-                // Only logged; FilmUebernahme still goes on to save with the fields filled so far.
+                // Logged, and FilmUebernahme does not save the partly filled fields.
                 procs.WriteErrorLog("Satz aufbereiten");
                 procs.WriteErrorLog(ex);
+                bOk = false;
             }
             if (bProtokoll)
             {
                 procs.WriteProtokol("SatzAufbereiten Endet");
             }
+            return bOk;
         }
 
         /// <summary>

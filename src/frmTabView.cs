@@ -265,11 +265,11 @@ namespace Videola
     public void TabRefresh(UniConnection dataBase)
     {
       procs.WaitCursor(true);
+      dbConnection = dataBase;
 
       LoadFilme();
       SortGrid();
       lNextLfdNr = GetNextLfdNr();
-      dbConnection = dataBase;
       procs.ShowDbSaetze(string.Format("{0} {1}", tableFilme.GetAnzahlSaetze(dbConnection), Resources.ANZAHL_FILME), this) ;
 
       procs.WaitCursor(false);
@@ -751,7 +751,7 @@ namespace Videola
         daFilme.DeleteCommand = cmdDelete;
       }
 
-      try {daFilme.Update(dsFilme, "T_FILME");} catch (Exception ex) { procs.ShowFehlerMessage(Resources.ERR_SAVEGRID); procs.WriteErrorLog(ex);}
+      try {daFilme.Update(dsFilme, "T_FILME");} catch (Exception ex) { procs.ShowFehlerMessage(Resources.ERR_SAVEGRID); procs.WriteErrorLog(ex); procs.WaitCursor(false); return; }
 
       if (bReadSet) TabRefresh();
 

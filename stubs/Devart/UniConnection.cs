@@ -13,13 +13,19 @@ namespace Devart.Data.Universal
 
         public UniConnection(string connectionString) { ConnectionString = connectionString; }
 
-        // Always SQLite: the Provider key is dropped, the rest goes to Mono.Data.Sqlite. Pooling is
-        // dropped too: Mono's pool resets statements of a connection another thread used, which crashes.
+        private bool _bProvider;
+
+        // Always SQLite: the Provider key, which Open needs, is dropped, the rest goes to Mono.Data.Sqlite.
+        // Pooling is dropped too: Mono's pool resets statements of a connection another thread used, which crashes.
         public override string ConnectionString
         {
             get => Inner.ConnectionString;
-            set => Inner.ConnectionString = string.Join(";", (value ?? "").Split(';')
-                .Where(p => !new[] { "Provider", "Pooling" }.Contains(p.Split('=')[0].Trim(), StringComparer.OrdinalIgnoreCase)));
+            set
+            {
+                _bProvider = (value ?? "").Split(';').Any(p => p.Split('=')[0].Trim().Equals("Provider", StringComparison.OrdinalIgnoreCase));
+                Inner.ConnectionString = string.Join(";", (value ?? "").Split(';')
+                    .Where(p => !new[] { "Provider", "Pooling" }.Contains(p.Split('=')[0].Trim(), StringComparer.OrdinalIgnoreCase)));
+            }
         }
 
         public override string Database => Inner.Database;
@@ -29,6 +35,7 @@ namespace Devart.Data.Universal
 
         public override void Open()
         {
+            if (!_bProvider) throw new InvalidOperationException("Provider is not specified.");
             try
             {
                 Inner.Open();

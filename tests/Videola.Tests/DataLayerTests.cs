@@ -36,6 +36,18 @@ namespace Videola.Tests
         }
 
         [Fact]
+        public void FailedUpdateToSchema17IsRolledBack()
+        {
+            string szDataBase = NewDatabase();
+            AddFilm("Nosferatu", 1922, 1);
+            // schema 16 (no 2D/3D table) with a copy table left by an interrupted earlier run
+            new Devart.Data.Universal.UniCommand("DROP TABLE T_2D3D; CREATE TABLE T_TEMP_GENRE (F_INDEX INTEGER); UPDATE T_SYSTEM SET F_WERT = '16' WHERE F_KAT = 'DB' AND F_KEY = 'VERSION'", _db).ExecuteNonQuery();
+            Assert.False(DbUpdate.DbAktuell(szDataBase));
+            Assert.Equal(0, Scalar("SELECT COUNT(*) FROM sqlite_master WHERE name = 'T_2D3D'"));
+            Assert.Equal(1, Scalar("SELECT COUNT(*) FROM T_FILME"));
+        }
+
+        [Fact]
         public void FilmIsInsertedFoundUpdatedAndDeleted()
         {
             NewDatabase();

@@ -255,6 +255,18 @@ namespace Videola.Tests
         }
 
         [Fact]
+        public void NewFilmWithoutAYearIsInsertedWithYear0()
+        {
+            ZeigeDetails(FilmeMitPostern(), 0);
+            Klick("barButtonItemDetailsNeu");
+            NosferatuEingeben();
+            Eingabe("inpJahr", "");
+            Klick("barButtonItemDetailsSave");
+            Assert.Equal(Properties.Resources.ERR_INSERT_FILM_OK, Status("labStatus"));
+            Assert.Equal(0L, Convert.ToInt64(Wert("F_JAHR", "F_FILMTITEL = 'Nosferatu'")));
+        }
+
+        [Fact]
         public void SeenCountsUpAndDeleteRemovesTheFilm()
         {
             ZeigeDetails(FilmeMitPostern(), 1);

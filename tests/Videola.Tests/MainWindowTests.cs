@@ -220,7 +220,7 @@ namespace Videola.Tests
             StarteProgramm(DbMitFilmen("filme.db3", "Metropolis"));
             // schema 12: lookups keyed by F_INDEX, films refer to them by number, no sync ids
             string szAlt = Path.Combine(szDir, "alt.db3");
-            var dbAlt = new UniConnection("Data Source=" + szAlt + ";FailIfMissing=False");
+            var dbAlt = new UniConnection("Provider=SQLite;Data Source=" + szAlt + ";FailIfMissing=False");
             dbAlt.Open();
             string szSql = "CREATE TABLE T_SYSTEM (F_INDEX INTEGER PRIMARY KEY AUTOINCREMENT, F_KAT VARCHAR(20), F_KEY VARCHAR(30), F_WERT VARCHAR(255));" +
                 "INSERT INTO T_SYSTEM (F_KAT, F_KEY, F_WERT) VALUES('DB', 'VERSION', '12');" +

@@ -309,6 +309,16 @@ namespace Videola.Tests
         }
 
         [Fact]
+        public void FehlgeschlagenesSpeichernBehaeltDieAenderungen()
+        {
+            Starte();
+            Tippe(Zeile("Casablanca"), "F_GESEHEN", "");
+            Klick("barButtonItemTabelleSave");
+            Assert.Contains(Properties.Resources.ERR_SAVEGRID, Meldungen);
+            Assert.True(Offen<FormTabView>().bChanged);
+        }
+
+        [Fact]
         public void LoeschenMitNeinBehaeltDieZeile()
         {
             Starte();

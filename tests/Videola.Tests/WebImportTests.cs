@@ -163,6 +163,28 @@ namespace Videola.Tests
                 Assert.Equal(posterSize, bild.Size);
         }
 
+        [Fact]
+        public void PreviewWithoutCastOrDirectorKeepsNothingOfTheFilmBefore()
+        {
+            string szDataBase = WebDatenbank();
+            StarteProgramm(szDataBase);
+            ImDialog(frm => { Suche(frm, "Matrix"); Suche(frm, "Arbeiter"); }, true);
+            _db = DbFilme.OpenDb(szDataBase, false, true);
+            Assert.Equal(1, Scalar("SELECT COUNT(*) FROM T_FILME WHERE F_FILMTITEL = 'Arbeiter verlassen die Lumière-Werke' AND F_SCHAUSPIELER = '' AND F_REGISSEUR = ''"));
+        }
+
+        [Fact]
+        public void TakeoverWithAnAgeRatingThatIsNoNumberSavesNothing()
+        {
+            string szDataBase = WebDatenbank();
+            WindowsRegistry.SetRegistry("Web", "AutoDefaultsUpdate", "True");
+            StarteProgramm(szDataBase);
+            ImDialog(frm => { Suche(frm, "Matrix"); Feld<TextEdit>(frm, "inpFSK").Text = "ab 16"; }, true);
+            Assert.Contains(Properties.Resources.ERR_WEBSAVENOK, Meldungen);
+            _db = DbFilme.OpenDb(szDataBase, false, true);
+            Assert.Equal(0, Scalar("SELECT COUNT(*) FROM T_FILME"));
+        }
+
         [Theory]
         [InlineData("Titanic", "videola-test-key", null)]
         [InlineData("Matrix", "falscher-key", "Errorcode : 7 - Invalid API key")]
